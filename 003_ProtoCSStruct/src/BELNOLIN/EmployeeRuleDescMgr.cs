@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using Welritra;
+
+namespace BELNOLIN
+{
+    /// <summary>
+    /// Singleton table of EmployeeRuleDesc rows keyed by GetKey1. It loads from text or binary
+    /// files, with optional key-only loading and lazy row reads.
+    /// </summary>
+    public class EmployeeRuleDescMgr : Welritra.IConfigManager
+    {
+        /// <summary>
+        /// One entry per accepted row. Line is used only for rows loaded key-only, and ReadAlready
+        /// marks Item as complete.
+        /// </summary>
+        public class ItemData
+        {
+            public EmployeeRuleDesc Item;
+            public int Line;
+            public bool ReadAlready;
+        }
+
+        private static EmployeeRuleDescMgr _instance;
+        private static readonly object syslock = new object();
+        private TabBinFile m_tbf;
+        private TabTextFile m_tf;
+
+        public static EmployeeRuleDescMgr Instance
+        {
+            get
+            {
+                // Double-checked lock so that concurrent first callers share a single instance.
+                if (_instance == null)
+                {
+                    lock (syslock)
+                    {
+                        if (_instance == null)
+                        {
+                            _instance = new EmployeeRuleDescMgr();
+                        }
+                    }
+                }
+                return _instance;
+            }
+        }
+
+        protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
+        protected SortedList<int, EmployeeRuleDesc> m_ItemDescTable = new SortedList<int, EmployeeRuleDesc>();
+        /// <summary>
+        /// Built from m_ItemTable on the first access after a load; both loads clear it so it
+        /// reflects the new data.
+        /// </summary>
+        public SortedList<int, EmployeeRuleDesc> ItemTable
+        {
+            get
+            {
+                if (m_ItemDescTable.Count == 0)
+                {
+                    foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
+                    {
+                        m_ItemDescTable.Add(kv.Key, kv.Value.Item);
+                    }
+                }
+                return m_ItemDescTable;
+            }
+        }
+        /// <summary>
+        /// Binary load. Always returns true; rejected rows are only counted in m_ErrorCount.
+        /// </summary>
+        public override bool InitBin(string fileName, Byte[] fileContent)
+        {
+            m_ErrorCount = 0;
+            m_ItemTable.Clear();
+            m_ItemDescTable.Clear();
+
+            m_tbf = new TabBinFile(fileName, fileContent);
+            while (m_tbf.Next())
+            {
+                ItemData itemData = new ItemData();
+                itemData.Item = new EmployeeRuleDesc();
+                EmployeeRuleDesc item = itemData.Item;
+                // Key-only mode restarts at column 0 so the key is read first.
+                if (m_readKeyOnly)
+                    m_tbf.SetCurrentCol(0);
+                if (false == item.ReadItemBin(m_tbf, m_readKeyOnly))
+                {
+                    TraceLog.Error("Failed to InitBin TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+                // The first row with a given key wins; a later duplicate is logged, counted and
+                // dropped.
+                if (m_ItemTable.ContainsKey(item.GetKey1()))
+                {
+                    TraceLog.Error("Failed to InitBin TabManager:{0}, multi key:{1}, line: {2}", this.ToString(), item.GetKey1(), m_tbf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+                m_ItemTable.Add(item.GetKey1(), itemData);
+                // Keep the line for a later lazy read, or mark the row complete now.
+                if (m_readKeyOnly)
+                    itemData.Line = m_tbf.CurrentLine;
+                else
+                    itemData.ReadAlready = true;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Text load with the same rules as InitBin; it always returns true.
+        /// </summary>
+        public override bool Init(string fileName, string fileContent)
+        {
+            m_ErrorCount = 0;
+            m_ItemTable.Clear();
+            m_ItemDescTable.Clear();
+
+            m_tf = new TabTextFile(fileName, fileContent);
+            while (m_tf.Next())
+            {
+                ItemData itemData = new ItemData();
+                itemData.Item = new EmployeeRuleDesc();
+                EmployeeRuleDesc item = itemData.Item;
+                if (false == item.ReadItem(m_tf, m_readKeyOnly))
+                {
+                    TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+                if (m_ItemTable.ContainsKey(item.GetKey1()))
+                {
+                    TraceLog.Error("Failed to init TabManager:{0}, multi key:{1}, line: {2}", this.ToString(), item.GetKey1(), m_tf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+                m_ItemTable.Add(item.GetKey1(), itemData);
+                if (m_readKeyOnly)
+                    itemData.Line = m_tf.CurrentLine;
+                else
+                    itemData.ReadAlready = true;
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// Returns null for an unknown key. A row loaded key-only is read from the binary file on
+        /// the first request.
+        /// </summary>
+        public EmployeeRuleDesc GetConfig(int key)
+        {
+            ItemData itemData = null;
+            if(!m_ItemTable.TryGetValue(key, out itemData))
+            {
+                return null;
+            }
+            if (itemData.ReadAlready)
+            {
+                return itemData.Item;
+            }
+            // Stored line then column 0, because ReadItemBin reads fields in order from the
+            // current position.
+            m_tbf.SetCurrentLine(itemData.Line);
+            m_tbf.SetCurrentCol(0);
+            // Marked before the read, so each row is read at most once.
+            itemData.ReadAlready = true;
+            if (false == itemData.Item.ReadItemBin(m_tbf, false))
+            {
+                TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
+                return null;
+            }
+            return itemData.Item;
+
+        }
+
+    }
+}

@@ -1,0 +1,2 @@
+using Welritra;
+using System.Collections;

@@ -1,0 +1,174 @@
+using Welritra;
+using System.Collections.Generic;
+/// <summary>
+/// Keyed by int; holds LevelCfgDesc rows with the same load and lazy-read scheme as the other
+/// managers.
+/// </summary>
+public class LevelCfgDescMgr : IConfigManager	
+{
+	static LevelCfgDescMgr		_instance						= null;
+	private	TabBinFile					m_tbf;
+	private TabTextFile					m_tf;
+
+	private static readonly object[] syslock = new object[] { };
+	public static LevelCfgDescMgr Instance
+    {
+		get
+		{
+            if (_instance == null)
+            {
+                lock (syslock)
+                {
+                    if (_instance == null)
+                    {
+                        _instance = new LevelCfgDescMgr();
+                    }
+                }
+            }
+			return _instance;
+		}
+	}
+
+	public class ItemData
+	{
+		public LevelCfgDesc Item;
+		public int Line;
+		public bool ReadAlready;
+	}
+	protected SortedList<int, ItemData>			m_ItemTable						= new SortedList<int, ItemData>();
+	protected SortedList<int, LevelCfgDesc>				m_ItemDescTable					= new SortedList<int, LevelCfgDesc>();
+
+	/// <summary>
+	/// Built once from m_ItemTable; key-only rows appear here unfilled until GetConfig reads them.
+	/// </summary>
+	public SortedList<int, LevelCfgDesc> ItemTable
+	{
+        get
+        {
+            if ( m_ItemDescTable.Count == 0 )
+            {
+                foreach ( var itor in m_ItemTable )
+                {
+					m_ItemDescTable.Add( itor.Key, itor.Value.Item );
+                }
+            }
+            return m_ItemDescTable;
+        }
+    }
+
+    public override bool InitBin(string fileName, byte[] fileContent)
+	{
+        m_ErrorCount = 0;
+        m_ItemTable.Clear();
+        m_ItemDescTable.Clear();
+        m_tbf = new TabBinFile(fileName, fileContent);
+		while( m_tbf.Next() )
+		{
+            ItemData itemData = new ItemData();
+			itemData.Item = new LevelCfgDesc();
+			LevelCfgDesc item = itemData.Item;
+			// Key-only reads start at column 0 so the key is read from the first column.
+			if (m_readKeyOnly)
+			{
+				m_tbf.SetCurrentCol(0);
+			}
+			if (!item.ReadItemBin(m_tbf, m_readKeyOnly))
+			{
+				TraceLog.Error("Failed to InitBin TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
+				++m_ErrorCount;
+				continue;
+			}
+
+			// A repeated key keeps the first row; later ones are logged and counted.
+			if (m_ItemTable.ContainsKey(item.GetKey1()))
+			{
+				TraceLog.Error("Failed to InitBin TabManager:{0}, multi key:{1}, line: {2}", this.ToString(), item.GetKey1() , m_tbf.CurrentLine);
+				++m_ErrorCount;
+				continue;
+			}
+
+			m_ItemTable.Add(item.GetKey1(), itemData);
+
+			if (m_readKeyOnly)
+			{
+				itemData.Line = m_tbf.CurrentLine;
+			}
+			else
+			{
+				itemData.ReadAlready = true;
+			}
+		}
+
+		return true;
+	}
+
+	public override bool Init(string fileName, string fileContent)
+	{
+        m_ErrorCount = 0;
+
+        m_ItemTable.Clear();
+        m_ItemDescTable.Clear();
+        m_tf = new TabTextFile(fileName, fileContent);
+		while( m_tf.Next() )
+		{
+            ItemData itemData = new ItemData();
+            itemData.Item = new LevelCfgDesc();
+			LevelCfgDesc item = itemData.Item;
+			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			{
+				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
+				++m_ErrorCount;
+				continue;
+			}
+
+            if (m_ItemTable.ContainsKey(item.GetKey1()))
+			{
+				TraceLog.Error("Failed to init TabManager:{0}, multi key:{1}, line: {2}", this.ToString(), item.GetKey1() , m_tf.CurrentLine);
+				++m_ErrorCount;
+				continue;
+			}
+
+            m_ItemTable.Add(item.GetKey1(), itemData);
+
+			if (m_readKeyOnly)
+			{
+				itemData.Line = m_tf.CurrentLine;
+			}
+			else
+			{
+				itemData.ReadAlready = true;
+			}
+		}
+		
+
+		return true;
+	}
+
+    /// <summary>
+    /// Null for an unknown key or a failed reread; ReadAlready is set before reading, so a failed
+    /// row is never retried.
+    /// </summary>
+    public LevelCfgDesc GetConfig(int key)
+	{
+		ItemData itemData;
+        if (!m_ItemTable.TryGetValue(key, out itemData))
+		{
+			return null;
+		}
+
+		if (itemData.ReadAlready)
+		{
+			return itemData.Item;
+		}
+
+		m_tbf.SetCurrentLine(itemData.Line);
+		m_tbf.SetCurrentCol(0);
+		itemData.ReadAlready = true;
+        if (!itemData.Item.ReadItemBin(m_tbf, false))
+        {
+            TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
+            return null;
+        }
+        return itemData.Item;
+	}
+}

@@ -1,0 +1,97 @@
+using System;
+
+
+namespace ProtoCSStruct
+{
+	public unsafe partial struct RepeatedUint_4 
+	{
+		/// <summary>
+		/// 4 bytes per uint × 4 = 16 bytes inline.
+		/// </summary>
+		const int BuffSize = 4 * 4;
+		public const int MaxCount = 4;
+		public int Count;
+
+		public fixed byte Buffer[BuffSize];
+
+		public int GetCount()
+		{
+			return this.Count;
+		}
+
+		public int GetMaxCount()
+		{
+			return RepeatedUint_4.MaxCount;
+		}
+		
+		/// <summary>
+		/// The check comes before the write, so the 5th Add throws and Count stays 4. Otherwise it
+		/// writes slot Count and then increments it.
+		/// </summary>
+		public void Add(ref uint item)
+		{
+			if(this.Count >= RepeatedUint_4.MaxCount)
+				throw new ArgumentOutOfRangeException("class RepeatedUint_4 count"+this.Count);
+			this.Get(this.Count++) = item;
+		}
+		
+		public void Add(uint item)
+		{
+			if(this.Count >= RepeatedUint_4.MaxCount)
+				throw new ArgumentOutOfRangeException("class RepeatedUint_4 count"+this.Count);
+			this.Get(this.Count++) = item;
+		}
+
+		/// <summary>
+		/// Copies exactly other.Count values; slots above that keep old data.
+		/// </summary>
+		public void CopyFrom(ref RepeatedUint_4 other)
+		{
+			this.Count = other.Count;
+			for(var i = 0;i < this.Count;i++)
+			{
+				this[i] = other[i];
+			}
+		}
+
+		public void RemoveAll()
+		{
+			this.Count = 0;
+		}
+
+		/// <summary>
+		/// Resets Count only; stored values stay in the buffer.
+		/// </summary>
+		public void Clear()
+		{
+			if(this.Count == 0)
+				return;
+			this.Count = 0;
+		}
+
+		/// <summary>
+		/// Empty returns 0, so the field is omitted entirely. Otherwise tag + length prefix + data.
+		/// With dataSize 3, the varint length prefix takes one byte.
+		/// </summary>
+		public int CalculateSize(uint tag)
+		{
+			if (this.Count == 0)
+				return 0;
+			int dataSize = this.CalculateDataSize();
+			return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag) + dataSize;
+		}
+
+		public override String ToString()
+		{
+			System.Text.StringBuilder builder = new System.Text.StringBuilder();
+			builder.Append('{');
+			for(int i = 0;i < this.Count;i++)
+			{
+				builder.Append(this.Get(i).ToString());
+				builder.Append(',');
+			}
+			builder.Append('}');
+			return builder.ToString();
+		}
+	}
+}

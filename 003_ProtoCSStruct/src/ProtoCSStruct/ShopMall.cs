@@ -1,0 +1,469 @@
+using ProtoCSStruct;
+namespace ProtoCSStruct
+{
+    /// <summary>
+    /// 商城相关协议
+    /// </summary>
+    public struct CsStrShopMallDescReq : IStructMessage<CsStrShopMallDescReq>
+    {       
+        /// <summary>
+        /// The struct has no fields, but SizeOf is still reported as 8 rather than 0.
+        /// </summary>
+        public const int SizeOf = 8;
+
+        public int StructSizeof()
+        {
+            return SizeOf;
+        }    
+       
+        public string GetName()
+        {
+            return @"CsStrShopMallDescReq";
+        }
+
+        /// <summary>
+        /// An empty request always encodes to zero bytes.
+        /// </summary>
+        public int CalculateSize()
+        {
+            int __ret1 = 0;
+            return __ret1;
+        }
+
+        public void Clear()
+        {
+        }
+
+        public void CopyFrom(ref CsStrShopMallDescReq other)
+        {
+        }
+
+        public void WriteTo(CodedOutputStream output)
+        {
+        }
+
+        /// <summary>
+        /// Any incoming fields are skipped, so a request carrying extra data is still accepted.
+        /// </summary>
+        public void ReadFrom(CodedInputStream input)
+        {
+            uint num;
+            while((num = input.ReadTag()) != 0) {
+            switch(num) {
+                default: {
+                    input.SkipLastField();
+                    break;
+                }
+              }
+            }
+            return;
+        }
+
+        public override string ToString()
+        {       
+            MessageFormat __p2 = new MessageFormat();
+            __p2.WriteLine(@"{ }");
+            return __p2.ToString();
+        }
+
+        public static StructMessageParser<CsStrShopMallDescReq> Parser = new StructMessageParser<CsStrShopMallDescReq>();
+
+    }
+
+    public struct CsStrShopMallDescRes : IStructMessage<CsStrShopMallDescRes>
+    {       
+        /// <summary>
+        /// Large fixed footprint, because every repeated list is reserved at full capacity
+        /// (256/256/16/32/128/256) even when empty. Copy or pass it by ref to avoid moving this
+        /// much data.
+        /// </summary>
+        public const int SizeOf = 347696;
+        public RepeatedStrPayDiamondDesc_256 PayDiamond;
+        public RepeatedStrPassCardDesc_256 PassCard;
+        public RepeatedStrVipCfgDesc_16 VipCfg;
+        public RepeatedStrPayPrepayItemDesc_32 PayPrepayItem;
+        public RepeatedStrMonthlyCardDesc_128 MonthlyCard;
+        public RepeatedstrMarketShopGoodsDesc_256 MarketShop;
+
+        public int StructSizeof()
+        {
+            return SizeOf;
+        }    
+       
+        public string GetName()
+        {
+            return @"CsStrShopMallDescRes";
+        }
+
+        public int CalculateSize()
+        {
+            int __ret7 = 0;
+            // Tags 10, 18, 26, 34, 42 and 50 are fields 1 to 6, each with wire type 2; an empty
+            // list contributes nothing.
+            if(PayDiamond.GetCount() != 0) {
+                __ret7 += PayDiamond.CalculateSize(10);
+            }
+            if(PassCard.GetCount() != 0) {
+                __ret7 += PassCard.CalculateSize(18);
+            }
+            if(VipCfg.GetCount() != 0) {
+                __ret7 += VipCfg.CalculateSize(26);
+            }
+            if(PayPrepayItem.GetCount() != 0) {
+                __ret7 += PayPrepayItem.CalculateSize(34);
+            }
+            if(MonthlyCard.GetCount() != 0) {
+                __ret7 += MonthlyCard.CalculateSize(42);
+            }
+            if(MarketShop.GetCount() != 0) {
+                __ret7 += MarketShop.CalculateSize(50);
+            }
+            return __ret7;
+        }
+
+        public void Clear()
+        {
+            PayDiamond.Clear();
+            PassCard.Clear();
+            VipCfg.Clear();
+            PayPrepayItem.Clear();
+            MonthlyCard.Clear();
+            MarketShop.Clear();
+        }
+
+        /// <summary>
+        /// Copies each list through its own CopyFrom, replacing this message's contents list by
+        /// list.
+        /// </summary>
+        public void CopyFrom(ref CsStrShopMallDescRes other)
+        {
+            PayDiamond.CopyFrom(ref other.PayDiamond);
+            PassCard.CopyFrom(ref other.PassCard);
+            VipCfg.CopyFrom(ref other.VipCfg);
+            PayPrepayItem.CopyFrom(ref other.PayPrepayItem);
+            MonthlyCard.CopyFrom(ref other.MonthlyCard);
+            MarketShop.CopyFrom(ref other.MarketShop);
+        }
+
+        public void WriteTo(CodedOutputStream output)
+        {
+            if(PayDiamond.GetCount() != 0) {
+                PayDiamond.WriteTo(output, 10);
+            }
+            if(PassCard.GetCount() != 0) {
+                PassCard.WriteTo(output, 18);
+            }
+            if(VipCfg.GetCount() != 0) {
+                VipCfg.WriteTo(output, 26);
+            }
+            if(PayPrepayItem.GetCount() != 0) {
+                PayPrepayItem.WriteTo(output, 34);
+            }
+            if(MonthlyCard.GetCount() != 0) {
+                MonthlyCard.WriteTo(output, 42);
+            }
+            if(MarketShop.GetCount() != 0) {
+                MarketShop.WriteTo(output, 50);
+            }
+        }
+
+        /// <summary>
+        /// Each list reads its own length-delimited block. What happens when more entries arrive
+        /// than a list's capacity is decided by the repeated type.
+        /// </summary>
+        public void ReadFrom(CodedInputStream input)
+        {
+            uint num;
+            while((num = input.ReadTag()) != 0) {
+            switch(num) {
+                default: {
+                    input.SkipLastField();
+                    break;
+                }
+                case 10: {
+                    PayDiamond.ReadFrom(input, 10);
+                    break;
+                }
+                case 18: {
+                    PassCard.ReadFrom(input, 18);
+                    break;
+                }
+                case 26: {
+                    VipCfg.ReadFrom(input, 26);
+                    break;
+                }
+                case 34: {
+                    PayPrepayItem.ReadFrom(input, 34);
+                    break;
+                }
+                case 42: {
+                    MonthlyCard.ReadFrom(input, 42);
+                    break;
+                }
+                case 50: {
+                    MarketShop.ReadFrom(input, 50);
+                    break;
+                }
+              }
+            }
+            return;
+        }
+
+        public override string ToString()
+        {       
+            MessageFormat __p7 = new MessageFormat();
+            __p7.WriteLine(@"{");
+            __p7.Indent();
+            __p7.WriteLine(@"PayDiamond : " + PayDiamond.ToString() + @",");
+            __p7.WriteLine(@"PassCard : " + PassCard.ToString() + @",");
+            __p7.WriteLine(@"VipCfg : " + VipCfg.ToString() + @",");
+            __p7.WriteLine(@"PayPrepayItem : " + PayPrepayItem.ToString() + @",");
+            __p7.WriteLine(@"MonthlyCard : " + MonthlyCard.ToString() + @",");
+            __p7.WriteLine(@"MarketShop : " + MarketShop.ToString() + @" }");
+            __p7.Outdent();
+            return __p7.ToString();
+        }
+
+        public static StructMessageParser<CsStrShopMallDescRes> Parser = new StructMessageParser<CsStrShopMallDescRes>();
+
+    }
+
+    public struct DBIDValue : IStructMessage<DBIDValue>
+    {       
+        /// <summary>
+        /// An int plus a long would be 12 bytes, but this reports 16, which allows for the padding
+        /// that aligns the long to 8.
+        /// </summary>
+        public const int SizeOf = 16;
+        public int Id;
+        public long Value;
+
+        public int StructSizeof()
+        {
+            return SizeOf;
+        }    
+       
+        public string GetName()
+        {
+            return @"DBIDValue";
+        }
+
+        public int CalculateSize()
+        {
+            int __ret4 = 0;
+            if(Id != 0) {
+                __ret4 += 1 + WireFormat.ComputeInt32Size(Id);
+            }
+            if(Value != 0) {
+                // Value uses int64 varint sizing; a negative Value always takes 10 bytes.
+                __ret4 += 1 + WireFormat.ComputeInt64Size(Value);
+            }
+            return __ret4;
+        }
+
+        public void Clear()
+        {
+            if (Id != 0) {
+                Id = 0;
+            }
+            if (Value != 0) {
+                Value = 0;
+            }
+        }
+
+        public void CopyFrom(ref DBIDValue other)
+        {
+            Id = other.Id;
+            Value = other.Value;
+        }
+
+        public void WriteTo(CodedOutputStream output)
+        {
+            if(Id != 0) {
+                output.WriteTag(8);
+                output.WriteInt32(Id);
+            }
+            if(Value != 0) {
+                output.WriteTag(16);
+                output.WriteInt64(Value);
+            }
+        }
+
+        public void ReadFrom(CodedInputStream input)
+        {
+            uint num;
+            while((num = input.ReadTag()) != 0) {
+            switch(num) {
+                default: {
+                    input.SkipLastField();
+                    break;
+                }
+                case 8: {
+                    Id = input.ReadInt32();
+                    break;
+                }
+                case 16: {
+                    Value = input.ReadInt64();
+                    break;
+                }
+              }
+            }
+            return;
+        }
+
+        public override string ToString()
+        {       
+            MessageFormat __p4 = new MessageFormat();
+            __p4.WriteLine(@"{");
+            __p4.Indent();
+            __p4.WriteLine(@"Id : " + Id.ToString() + @",");
+            __p4.WriteLine(@"Value : " + Value.ToString() + @" }");
+            __p4.Outdent();
+            return __p4.ToString();
+        }
+
+        public static StructMessageParser<DBIDValue> Parser = new StructMessageParser<DBIDValue>();
+
+    }
+
+    /// <summary>
+    /// 玩家信息 -- 周
+    /// </summary>
+    public struct DBStatWeekly : IStructMessage<DBStatWeekly>
+    {       
+        /// <summary>
+        /// 2 longs and 2 ints give 24 bytes with no padding.
+        /// </summary>
+        public const int SizeOf = 24;
+        public long LastWeeklyTime;     //上次领周礼包时间
+        public long WinChip;     //周赢芯片
+        public int ShareFBSignAddDiamond;     //分享Facebook签到翻倍
+        public int ReceiveFriendGift;     //好友礼物领取次数
+
+        public int StructSizeof()
+        {
+            return SizeOf;
+        }    
+       
+        public string GetName()
+        {
+            return @"DBStatWeekly";
+        }
+
+        /// <summary>
+        /// Negative values in any of these fields are encoded as 10-byte varints, 11 bytes
+        /// including the tag.
+        /// </summary>
+        public int CalculateSize()
+        {
+            int __ret5 = 0;
+            if(LastWeeklyTime != 0) {
+                __ret5 += 1 + WireFormat.ComputeInt64Size(LastWeeklyTime);
+            }
+            if(WinChip != 0) {
+                __ret5 += 1 + WireFormat.ComputeInt64Size(WinChip);
+            }
+            if(ShareFBSignAddDiamond != 0) {
+                __ret5 += 1 + WireFormat.ComputeInt32Size(ShareFBSignAddDiamond);
+            }
+            if(ReceiveFriendGift != 0) {
+                __ret5 += 1 + WireFormat.ComputeInt32Size(ReceiveFriendGift);
+            }
+            return __ret5;
+        }
+
+        public void Clear()
+        {
+            if (LastWeeklyTime != 0) {
+                LastWeeklyTime = 0;
+            }
+            if (WinChip != 0) {
+                WinChip = 0;
+            }
+            if (ShareFBSignAddDiamond != 0) {
+                ShareFBSignAddDiamond = 0;
+            }
+            if (ReceiveFriendGift != 0) {
+                ReceiveFriendGift = 0;
+            }
+        }
+
+        public void CopyFrom(ref DBStatWeekly other)
+        {
+            LastWeeklyTime = other.LastWeeklyTime;
+            WinChip = other.WinChip;
+            ShareFBSignAddDiamond = other.ShareFBSignAddDiamond;
+            ReceiveFriendGift = other.ReceiveFriendGift;
+        }
+
+        public void WriteTo(CodedOutputStream output)
+        {
+            if(LastWeeklyTime != 0) {
+                output.WriteTag(8);
+                output.WriteInt64(LastWeeklyTime);
+            }
+            if(WinChip != 0) {
+                output.WriteTag(16);
+                output.WriteInt64(WinChip);
+            }
+            if(ShareFBSignAddDiamond != 0) {
+                output.WriteTag(24);
+                output.WriteInt32(ShareFBSignAddDiamond);
+            }
+            if(ReceiveFriendGift != 0) {
+                output.WriteTag(32);
+                output.WriteInt32(ReceiveFriendGift);
+            }
+        }
+
+        /// <summary>
+        /// Fields missing from the stream are not reset. Reuse of an instance requires Clear to
+        /// avoid keeping last week's values.
+        /// </summary>
+        public void ReadFrom(CodedInputStream input)
+        {
+            uint num;
+            while((num = input.ReadTag()) != 0) {
+            switch(num) {
+                default: {
+                    input.SkipLastField();
+                    break;
+                }
+                case 8: {
+                    LastWeeklyTime = input.ReadInt64();
+                    break;
+                }
+                case 16: {
+                    WinChip = input.ReadInt64();
+                    break;
+                }
+                case 24: {
+                    ShareFBSignAddDiamond = input.ReadInt32();
+                    break;
+                }
+                case 32: {
+                    ReceiveFriendGift = input.ReadInt32();
+                    break;
+                }
+              }
+            }
+            return;
+        }
+
+        public override string ToString()
+        {       
+            MessageFormat __p5 = new MessageFormat();
+            __p5.WriteLine(@"{");
+            __p5.Indent();
+            __p5.WriteLine(@"LastWeeklyTime : " + LastWeeklyTime.ToString() + @",");
+            __p5.WriteLine(@"WinChip : " + WinChip.ToString() + @",");
+            __p5.WriteLine(@"ShareFBSignAddDiamond : " + ShareFBSignAddDiamond.ToString() + @",");
+            __p5.WriteLine(@"ReceiveFriendGift : " + ReceiveFriendGift.ToString() + @" }");
+            __p5.Outdent();
+            return __p5.ToString();
+        }
+
+        public static StructMessageParser<DBStatWeekly> Parser = new StructMessageParser<DBStatWeekly>();
+
+    }
+}

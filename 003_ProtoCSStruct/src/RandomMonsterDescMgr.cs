@@ -1,0 +1,150 @@
+/**
+ **Generate By Tools, Don't Modify It.
+ */
+using System.Collections.Generic;
+
+using Welritra;
+
+/// <summary>
+/// Loads the random monster template table, keyed by Id.
+/// </summary>
+public class RandomMonsterDescMgr : IConfigManager
+{
+    public RandomMonsterDescMgr() {}
+    private static RandomMonsterDescMgr _instance;
+    private static readonly object syslock = new object();
+
+    /// <summary>
+    /// Lazily created singleton with a double-checked lock.
+    /// </summary>
+    public static RandomMonsterDescMgr Instance {
+        get {
+            if (_instance == null) {
+                lock(syslock) {
+                    if (_instance == null) {
+                        _instance = new RandomMonsterDescMgr();
+                    }
+                }
+            }
+            return _instance;
+        }
+    }
+
+    TabBinFile m_tbf = null;
+    TabTextFile m_tf = null;
+    protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
+    protected SortedList<int, RandomMonsterDesc> m_ItemDescTable = new SortedList<int, RandomMonsterDesc>();
+    /// <summary>
+    /// Id-keyed view, built once after a load. It is rebuilt on every access while the table is
+    /// empty.
+    /// </summary>
+    public SortedList<int, RandomMonsterDesc> ItemTable {
+        get {
+            if (m_ItemDescTable.Count == 0) {
+                foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
+                    m_ItemDescTable.Add(item.Key, item.Value.Item);
+            }
+            return m_ItemDescTable;
+        }
+    }
+
+    public class ItemData {
+        public RandomMonsterDesc Item;
+        public int Line;
+        public bool ReadAlready;
+    }
+    //按行读场景读取表
+    public override bool InitBin(string fileName, byte[] fileContent)   {
+        // Reloading clears both tables before reading the new file.
+        m_ErrorCount = 0;
+        m_ItemTable.Clear();
+        m_ItemDescTable.Clear();
+        m_tbf = new TabBinFile(fileName, fileContent);
+
+        while (m_tbf.Next())    {
+            ItemData itemData = new ItemData();
+            itemData.Item = new RandomMonsterDesc();
+
+            RandomMonsterDesc item = itemData.Item;
+            // In key-only mode each row is read from column 0.
+            if (m_readKeyOnly)
+                m_tbf.SetCurrentCol(0);
+            if (!item.ReadItemBin(m_tbf, m_readKeyOnly))  {
+                TraceLog.Error("Failed to InitBin TabManager:{0}, read line error, line: {1}", ToString(), m_tbf.CurrentLine);
+                ++m_ErrorCount;
+                continue;
+            }
+            // With a duplicate Id the first row is kept. Later ones are logged and counted, and
+            // the load still returns true.
+            if (m_ItemTable.ContainsKey(item.GetKey1())) {
+                TraceLog.Error("Failed to InitBin TabManager:{0}, multi key:{1}, line: {2}", ToString(), item.GetKey1(), m_tbf.CurrentLine);
+                ++m_ErrorCount;
+                continue;
+            }
+            m_ItemTable.Add(item.GetKey1(), itemData);
+
+            if (m_readKeyOnly) {
+                itemData.Line = m_tbf.CurrentLine;
+            } else {
+                itemData.ReadAlready = true;
+            }
+        }
+        return true;
+    }
+
+    public override bool Init(string fileName, string fileContent)   {
+        m_ErrorCount = 0;
+        m_ItemTable.Clear();
+        m_ItemDescTable.Clear();
+        m_tf = new TabTextFile(fileName, fileContent);
+
+        while (m_tf.Next()) {
+            ItemData itemData = new ItemData();
+            itemData.Item = new RandomMonsterDesc();
+
+            RandomMonsterDesc item = itemData.Item;
+            
+            if (!item.ReadItem(m_tf, m_readKeyOnly))  {
+                TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
+                ++m_ErrorCount;
+                continue;
+            }
+            if (m_ItemTable.ContainsKey(item.GetKey1())) {
+                TraceLog.Error("Failed to init TabManager:{0}, multi key:{1}, line: {2}", ToString(), item.GetKey1(), m_tf.CurrentLine);
+                ++m_ErrorCount;
+                continue;
+            }
+            m_ItemTable.Add(item.GetKey1(), itemData);
+
+            if (m_readKeyOnly) {
+                itemData.Line = m_tf.CurrentLine;
+            } else {
+                itemData.ReadAlready = true;
+            }
+        }
+        return true;
+    }
+    
+    /// <summary>
+    /// Returns null for an unknown Id. A pending row is read from the binary file when first
+    /// requested.
+    /// </summary>
+    public RandomMonsterDesc GetConfig(int key) {
+        ItemData itemData;
+        if (!m_ItemTable.TryGetValue(key, out itemData))
+            return null;
+        if (itemData.ReadAlready)
+            return itemData.Item;
+
+        // 获取数据
+        m_tbf.SetCurrentLine(itemData.Line);
+        m_tbf.SetCurrentCol(0);
+        // Marked read before the read, so a failed read is not attempted again.
+        itemData.ReadAlready = true;
+        if (!itemData.Item.ReadItemBin(m_tbf, false))  {
+            TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tbf.CurrentLine);
+            return null;
+        }
+        return itemData.Item;
+    }
+};

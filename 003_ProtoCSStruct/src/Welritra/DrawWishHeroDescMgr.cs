@@ -1,0 +1,188 @@
+using System.Collections.Generic;
+using System.Collections;
+
+namespace Welritra
+{
+    /// <summary>
+    /// Singleton table of wish-hero pools keyed by poolId, loaded either fully or key-first with
+    /// rows filled on first GetConfig.
+    /// </summary>
+    public class DrawWishHeroDescMgr : IConfigManager
+    {
+        private static DrawWishHeroDescMgr _instance;
+        private static readonly object syslock = new object();
+        private TabBinFile m_tbf;
+        private TabTextFile m_tf;
+        public static DrawWishHeroDescMgr Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    lock (syslock)
+                    {
+                        if (_instance == null)
+                        {
+                            _instance = new DrawWishHeroDescMgr();
+                        }
+                    }
+                }
+                return _instance;
+            }
+        }
+        /// <summary>
+        /// Holds every accepted row; m_ItemDescTable is only a lazily built copy of these entries.
+        /// </summary>
+        protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
+        protected SortedList<int, DrawWishHeroDesc> m_ItemDescTable = new SortedList<int, DrawWishHeroDesc>();
+        public class ItemData
+        {
+            public DrawWishHeroDesc Item;
+            public int Line;
+            public bool ReadAlready;
+        }
+        /// <summary>
+        /// Builds the plain key-to-desc view once on first access after Init or InitBin cleared it;
+        /// with key-only loading these descs may still hold only their key.
+        /// </summary>
+        public SortedList<int, DrawWishHeroDesc> ItemTable
+        {
+            get
+            {
+                if (m_ItemDescTable.Count == 0)
+                {
+                    foreach (var item in m_ItemTable)
+                    {
+                        m_ItemDescTable.Add(item.Key, item.Value.Item);
+                    }
+                }
+                return m_ItemDescTable;
+            }
+        }
+        /// <summary>
+        /// Keeps m_tbf alive after loading because deferred GetConfig reads seek back into it.
+        /// </summary>
+        public override bool InitBin(string fileName, byte[] fileContent)
+        {
+            m_ErrorCount = 0;
+            m_ItemTable.Clear();
+            m_ItemDescTable.Clear();
+            m_tbf = new TabBinFile(fileName, fileContent);
+            while (m_tbf.Next())
+            {
+                ItemData item = new ItemData();
+                item.Item = new DrawWishHeroDesc();
+
+                DrawWishHeroDesc config = item.Item;
+
+                if (m_readKeyOnly)
+                {
+                    // Forces each row to start at column 0 so the key is read from the first
+                    // field.
+                    m_tbf.SetCurrentCol(0);
+                }
+
+                if (!config.ReadItemBin(m_tbf, m_readKeyOnly))
+                {
+                    TraceLog.Error("Failed to InitBin TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+                // check multikey
+                if (m_ItemTable.ContainsKey(config.GetKey1()))
+                {
+                    TraceLog.Error("Failed to InitBin TabManager:{0}, multi key:{1}, line: {2}", this.ToString(), config.GetKey1(), m_tbf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+
+                m_ItemTable.Add(config.GetKey1(), item);
+
+                if (m_readKeyOnly)
+                {
+                    // The line is kept so GetConfig can seek back to it for the full read.
+                    item.Line = m_tbf.CurrentLine;
+                }
+                else
+                {
+                    item.ReadAlready = true;
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Text loading; m_tbf is never set here, so deferred reads in GetConfig only work after
+        /// InitBin.
+        /// </summary>
+        public override bool Init(string fileName, string fileContent)
+        {
+            m_ErrorCount = 0;
+            m_ItemTable.Clear();
+            m_ItemDescTable.Clear();
+            m_tf = new TabTextFile(fileName, fileContent);
+            while (m_tf.Next())
+            {
+                ItemData item = new ItemData();
+                item.Item = new DrawWishHeroDesc();
+
+                DrawWishHeroDesc config = item.Item;
+
+                if (!config.ReadItem(m_tf, m_readKeyOnly))
+                {
+                    TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+                // check multikey
+                if (m_ItemTable.ContainsKey(config.GetKey1()))
+                {
+                    TraceLog.Error("Failed to init TabManager:{0}, multi key:{1}, line: {2}", this.ToString(), config.GetKey1(), m_tf.CurrentLine);
+                    m_ErrorCount++;
+                    continue;
+                }
+
+                m_ItemTable.Add(config.GetKey1(), item);
+
+                if (m_readKeyOnly)
+                {
+                    item.Line = m_tf.CurrentLine;
+                }
+                else
+                {
+                    item.ReadAlready = true;
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Returns null for an unknown key or when the deferred read fails.
+        /// </summary>
+        public DrawWishHeroDesc GetConfig(int key)
+        {
+            ItemData tmpItem;
+            // not found
+            if (!m_ItemTable.TryGetValue(key, out tmpItem))
+            {
+                return null;
+            }
+
+            // already read
+            if (tmpItem.ReadAlready)
+            {
+                return tmpItem.Item;
+            }
+
+            // 读取第二级数据
+            m_tbf.SetCurrentLine(tmpItem.Line);
+            m_tbf.SetCurrentCol(0);
+            // read
+            tmpItem.ReadAlready = true;
+            if (!tmpItem.Item.ReadItemBin(m_tbf, false))
+            {
+                TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
+                return null;
+            }
+            return tmpItem.Item;
+        }
+    }
+}

@@ -1,0 +1,999 @@
+using Www.Welritra;
+
+namespace Welritra
+{
+    /// <summary>
+    /// Singleton that fills one shared packer with a table from integer message identifiers to
+    /// protobuf parsers, so received bytes can be decoded by looking up their identifier.
+    /// </summary>
+    public class ProtoRegister : Singleton<ProtoRegister> 
+    {
+        /// <summary>
+        /// The packer is fetched once when this singleton is built, so every registration below
+        /// writes into the same instance that ProtoPackerFactory hands out, and decoding code
+        /// reading from that factory sees these entries.
+        /// </summary>
+        ProtoCSStructPacker m_protocsstructPacker = Singleton<ProtoPackerFactory>.Instance.GetProtoCSStructPacker();
+        /// <summary>
+        /// Empty constructor; all the work happens in RegisterAllPacket, which must be called
+        /// before any message is decoded, or lookups for these identifiers find no parser.
+        /// </summary>
+        public ProtoRegister()
+        { }
+
+        /// <summary>
+        /// Entry point for startup; it only forwards to RegisterAllCSStructPacket, so both register
+        /// the same set of parsers.
+        /// </summary>
+        public void RegisterAllPacket()
+        {
+            RegisterAllCSStructPacket();
+        }
+
+        /// <summary>
+        /// Runs the four groups in turn: account client-server, account server-server, game
+        /// client-server, game server-server. Each group casts a value from its own enum to int, so
+        /// the four enums share one key space in the packer, and two members with the same numeric
+        /// value in different enums would compete for one entry.
+        /// </summary>
+        public void RegisterAllCSStructPacket()
+        {
+            // Account-level client-server messages, such as authentication, game list, ping,
+            // version check and Facebook guest binding.
+            RegisterCSStructPacket();
+            // Server-to-server account traffic between account, login, database and HTTP helper
+            // services.
+            RegisterSSStructPacket();
+            // The largest group: all client-server gameplay messages.
+            RegisterCSGameStructPacket();
+            // Server-to-server gameplay messages; the tail of this group also holds the guild and
+            // activity messages from eCSGameStruct.
+            RegisterSSGameStructPacket();
+        }
+
+        /// <summary>
+        /// Each call pairs one identifier with the parser of the message type sent under it; a
+        /// wrong pairing still registers, then fails or misreads only when that message arrives.
+        /// </summary>
+        private void RegisterCSStructPacket()
+        {
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Account_Auth_Req), ProtoCSStruct.CSAccountAuthReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Account_Auth_Res), ProtoCSStruct.CSAccountAuthRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Game_List_Req), ProtoCSStruct.CSGameListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Game_List_Res), ProtoCSStruct.CSGameListRes.Parser);
+            // CSPing.Parser is also registered later for EProto_CS_Chat_Ping, so one parser type
+            // serves two identifiers.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Ping), ProtoCSStruct.CSPing.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Version_Check_Req), ProtoCSStruct.CSVersionCheckReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Version_Check_Res), ProtoCSStruct.CSVersionCheckRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Sys_Login_Notice_Req), ProtoCSStruct.CSSysLoginNoticeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Sys_Login_Notice_Res), ProtoCSStruct.CSSysLoginNoticeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Big_Msg_Test), ProtoCSStruct.CSBigMsgTest.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Bind_Guest_Facebook_Req), ProtoCSStruct.CSBindGuestFacebookReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Bind_Guest_Facebook_Res), ProtoCSStruct.CSBindGuestFacebookRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Unbind_Guest_Facebook_Req), ProtoCSStruct.CSUnBindGuestFacebookReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Unbind_Guest_Facebook_Res), ProtoCSStruct.CSUnBindGuestFacebookRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Notify_Wait_Player_Remain_Time), ProtoCSStruct.CSNotifyWaitPlayerRemainTime.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Update_Account_Grade_Req), ProtoCSStruct.CSUpdateAccountGradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSStruct.EProto_CS_Update_Account_Grade_Res), ProtoCSStruct.CSUpdateAccountGradeRes.Parser);
+        }
+
+        /// <summary>
+        /// Every parser here comes from ProtoCSStruct even though the identifiers come from
+        /// eSSStruct; the type namespace does not show which side a message flows on.
+        /// </summary>
+        private void RegisterSSStructPacket()
+        {
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Get_Client_Version_Req), ProtoCSStruct.SSGetClientVersionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Get_Client_Version_Res), ProtoCSStruct.SSGetClientVersionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_HttpCheck_Account_Token), ProtoCSStruct.SSHttpCheckAccountToken.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_QueryAccountInfoDB), ProtoCSStruct.SSQueryAccountInfoDB.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_LoginCheckValid_Req), ProtoCSStruct.SSLoginCheckValidReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_LoginCheckValid_Res), ProtoCSStruct.SSLoginCheckValidRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_GameReportRealmlist_Req), ProtoCSStruct.SSGameReportRealmlistReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_GameReportRealmlist_Res), ProtoCSStruct.SSGameReportRealmlistRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_QuerySnsFriendAccount_Req), ProtoCSStruct.SSQuerySnsFriendAccountReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_QuerySnsFriendAccount_Res), ProtoCSStruct.SSQuerySnsFriendAccountRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Query_Http_Sns_Friend_List_Req), ProtoCSStruct.SSQueryHttpSnsFriendListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Query_Http_Sns_Friend_List_Res), ProtoCSStruct.SSQueryHttpSnsFriendListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_QueryDBSnsFriendAccount_Req), ProtoCSStruct.SSQueryDBSnsFriendAccountReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_QueryDBSnsFriendAccount_Res), ProtoCSStruct.SSQueryDBSnsFriendAccountRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Bind_Guest_Facebook_Http_Check_Req), ProtoCSStruct.SSBindGuestFacebookHttpCheckReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Bind_Guest_Facebook_Http_Check_Res), ProtoCSStruct.SSBindGuestFacebookHttpCheckRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Bind_Guest_Facebook_Db_Req), ProtoCSStruct.SSBindGuestFacebookDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Bind_Guest_Facebook_Db_Res), ProtoCSStruct.SSBindGuestFacebookDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_UnBind_Guest_Facebook_Db_Req), ProtoCSStruct.SSUnbindGuestFacebookDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_UnBind_Guest_Facebook_Db_Res), ProtoCSStruct.SSUnbindGuestFacebookDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_UnBind_Guest_Facebook_Notify_Http), ProtoCSStruct.SSUnbindGuestFacebookNotifyHttp.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Sns_Friend_Sync_AddFriend), ProtoCSStruct.SSSnsFriendSyncAddFriend.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Update_Account_Last_Login_Realm), ProtoCSStruct.SSUpdateAccountLastLoginRealm.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Realm_Brief_Req), ProtoCSStruct.SSRealmBriefReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Realm_Brief_Res), ProtoCSStruct.SSRealmBriefRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_RealmRole_Brief_Req), ProtoCSStruct.SSRealmRoleBriefReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_RealmRole_Brief_Res), ProtoCSStruct.SSRealmRoleBriefRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Update_RealmRole_Brief), ProtoCSStruct.SSUpdateRealmRoleBrief.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Update_Account_Grade_Db_Req), ProtoCSStruct.SSUpdateAccountGradeDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Update_Account_Grade_Db_Res), ProtoCSStruct.SSUpdateAccountGradeDbRes.Parser);
+            // SSGoogleFirebasePush is registered here under eSSStruct and again in
+            // RegisterSSGameStructPacket under eSSGameStruct; both identifiers decode to the same
+            // message type.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Google_Firebase_Push), ProtoCSStruct.SSGoogleFirebasePush.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Query_Uid_By_Fbuserid_Req), ProtoCSStruct.SSQueryUidByFbuseridReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Query_Uid_By_Fbuserid_Res), ProtoCSStruct.SSQueryUidByFbuseridRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Change_Facebook_Uid_Db_Req), ProtoCSStruct.SSChangeFacebookUidDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSStruct.EProto_SS_Change_Facebook_Uid_Db_Res), ProtoCSStruct.SSChangeFacebookUidDbRes.Parser);
+        }
+
+        /// <summary>
+        /// Entries are grouped by feature: payment, items, chat, notices, sign-in, activities,
+        /// settings, mail, friends, ranking, arena, levels, tasks, battle, heroes, equipment,
+        /// mainland, map and rooms, shop, card draw, hang-up rewards, dungeon, wilderness, proving
+        /// ground, campaign, main city, mine, dispatch, treasure, commander and exchange codes.
+        /// </summary>
+        private void RegisterCSGameStructPacket()
+        {
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Login_Req), ProtoCSStruct.CSLoginReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Login_Res), ProtoCSStruct.CSLoginRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_QueryRole_Req), ProtoCSStruct.CSQueryRoleReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_QueryRole_Res), ProtoCSStruct.CSQueryRoleRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Client_HotPatch_FilePush), ProtoCSStruct.CSClientHotPatchFilePush.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_report_invite_me_fbuserid), ProtoCSStruct.CSReportInviteMeFbuserid.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_report_invite_me_fbuserid_res), ProtoCSStruct.CSReportInviteMeFbuseridRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_GooglePay_Req), ProtoCSStruct.CSPayGoogleReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_GooglePay_Res), ProtoCSStruct.CSPayGoogleRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_GooglePay_Success_Req), ProtoCSStruct.CSPayGoogleSuccessReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_GooglePay_Success_Res), ProtoCSStruct.CSPayGoogleSuccessRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_Get_FreeItem_Req), ProtoCSStruct.CSPayGetFreeItemReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_Get_FreeItem_Res), ProtoCSStruct.CSPayGetFreeItemRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_New_Item_Notify), ProtoCSStruct.CSPayNewItemNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_PassCard_Data_Chg_Notify), ProtoCSStruct.CSPassCardDataChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_MonthlyCard_Data_Chg_Notify), ProtoCSStruct.CSMonthlyCardDataChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_BuyPassCardPoint_Req), ProtoCSStruct.CSBuyPassCardPointReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_BuyPassCardPoint_Res), ProtoCSStruct.CSBuyPassCardPointRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_Get_PassCard_Item_Req), ProtoCSStruct.CSGetPassCardItemReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_Get_PassCard_Item_Res), ProtoCSStruct.CSGetPassCardItemRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Prepay_Item_Req), ProtoCSStruct.CSPayGetPrepayItemReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Prepay_Item_Res), ProtoCSStruct.CSPayGetPrepayItemRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Prepay_Item_Data_Chg_Notify), ProtoCSStruct.CSPrepayItemDataChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Client_TriggerItemArrive_Req), ProtoCSStruct.CSClientTriggerItemArriveReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_Player_Payinfo_Chg_Notify), ProtoCSStruct.CSPayPlayerPayinfoChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_DiamondHolder_Query_Req), ProtoCSStruct.CSPayDiamondHolderQueryReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Pay_DiamondHolder_Query_Res), ProtoCSStruct.CSPayDiamondHolderQueryRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsStrShopMallDescReq), ProtoCSStruct.CsStrShopMallDescReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsStrShopMallDescRes), ProtoCSStruct.CsStrShopMallDescRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Goods_Change_Notify), ProtoCSStruct.CSPlayerGoodsChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Use_Item_Req), ProtoCSStruct.CSUseItemReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Use_Item_Res), ProtoCSStruct.CSUseItemRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_QueryBagChangeHistoryList_Req), ProtoCSStruct.CSQueryBagChangeHistoryListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_QueryBagChangeHistoryList_Res), ProtoCSStruct.CSQueryBagChangeHistoryListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Chat_Login_Req), ProtoCSStruct.CSChatLoginReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Chat_Login_Res), ProtoCSStruct.CSChatLoginRes.Parser);
+            // The chat ping identifier reuses the plain CSPing parser, while the chat pong
+            // identifier is paired with CSChatPing.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Chat_Ping), ProtoCSStruct.CSPing.Parser);
+            // A pong identifier decodes with the CSChatPing type, so the message type name and the
+            // identifier name do not match one-to-one.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Chat_Pong), ProtoCSStruct.CSChatPing.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Gmcmd), ProtoCSStruct.CSGmCmd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Chat_Msg_Req), ProtoCSStruct.CSChatReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Chat_Msg_Res), ProtoCSStruct.CSChatRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Channel_Chat_Data_Req), ProtoCSStruct.CSQueryChatDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Channel_Chat_Data_Res), ProtoCSStruct.CSQueryChatDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Client_Channel_Cache_Data_Req), ProtoCSStruct.CSChannelCacheDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Client_Channel_Cache_Data_Res), ProtoCSStruct.CSChannelCacheDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Recv_Private_Chat_Notify), ProtoCSStruct.CSRecvPrivateChatNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sys_Notice_Lamp), ProtoCSStruct.CSSysNoticeLamp.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sys_Notice), ProtoCSStruct.CSSysNotice.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Sys_Notice_Req), ProtoCSStruct.CSQuerySysNoticeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Sys_Notice_Res), ProtoCSStruct.CSQuerySysNoticeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Sys_UpNotice_Res), ProtoCSStruct.CSQuerySysUpNoticeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Survey_Req), ProtoCSStruct.CSQuerySurveyReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Survey_Res), ProtoCSStruct.CSQuerySurveyRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Statistics_Change_Notify), ProtoCSStruct.CSStatisticsChg.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sign_Get_Award_Req), ProtoCSStruct.CSGetSignRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sign_Get_Award_Res), ProtoCSStruct.CSGetSignRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sign_Get_AwardAll_Req), ProtoCSStruct.CSGetSignRewardAllReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sign_Get_AwardAll_Res), ProtoCSStruct.CSGetSignRewardAllRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Sign_Data_Chg), ProtoCSStruct.CSSignDataChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_ContinueLogin_Data_Chg), ProtoCSStruct.CSContinueLoginDataChg.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_OnlineReward_Req), ProtoCSStruct.CSGetOnlineRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_OnlineReward_Res), ProtoCSStruct.CSGetOnlineRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_Click_Rename_Req), ProtoCSStruct.CSRenameReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_Click_Rename_Res), ProtoCSStruct.CSRenameRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_Click_Change_Icon_Req), ProtoCSStruct.CSChangeIconReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_Click_Change_Icon_Res), ProtoCSStruct.CSChangeIconRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_GetRewardReq), ProtoCSStruct.CSGetTimeLimitActivityRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_GetRewardRes), ProtoCSStruct.CSGetTimeLimitActivityRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_DataChgNotify), ProtoCSStruct.CSTimeLimitActivityDataChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Activity_Point_Reward_Req), ProtoCSStruct.CSGetActivityPointRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Activity_Point_Reward_Res), ProtoCSStruct.CSGetActivityPointRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Point_Data_Chg_Notify), ProtoCSStruct.CSActivityPointDataChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Activity_Daily_Gift_Req), ProtoCSStruct.CSGetTimeLimitActivityDailyGiftReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Activity_Daily_Gift_Res), ProtoCSStruct.CSGetTimeLimitActivityDailyGiftRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Common_Dynamic_Req), ProtoCSStruct.CSCommonDynamicReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Common_Dynamic_Res), ProtoCSStruct.CSCommonDynamicRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_CliReport_Bill_Req), ProtoCSStruct.CSCliReportBillReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_AdidReportReq), ProtoCSStruct.CSAdidReportReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_FirebaseIdReportReq), ProtoCSStruct.CSFirebaseIdReportReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_FirebaseSubscribeTopic), ProtoCSStruct.CSFirebaseSubscribeTopic.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SaveClientDataReq), ProtoCSStruct.CSSaveClientDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SaveClientDataRes), ProtoCSStruct.CSSaveClientDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SaveClientBitFlagReq), ProtoCSStruct.CSSaveClientBitFlagReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SaveClientBitFlagRes), ProtoCSStruct.CSSaveClientBitFlagRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_AchievDataChangeNotify), ProtoCSStruct.CSAchievDataChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_TipOff_Player_Req), ProtoCSStruct.CSTipOffPlayerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Gag_Chat_Notify), ProtoCSStruct.CSGagChatNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hide_MyInfo_Req), ProtoCSStruct.CSHideMyInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hide_MyInfo_Res), ProtoCSStruct.CSHideMyInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Tutorial_Rewards_Req), ProtoCSStruct.CSTutorialRewardsReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Tutorial_Rewards_Res), ProtoCSStruct.CSTutorialRewardsRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Set_Language_Req), ProtoCSStruct.CSSetLanguageReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Set_Language_Res), ProtoCSStruct.CSSetLanguageRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Achievement_Award_Req), ProtoCSStruct.CSGetAchievementAwardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Achievement_Award_Res), ProtoCSStruct.CSGetAchievementAwardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_ManualUnlockSysReq), ProtoCSStruct.CsManualUnlockSysReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_ManualUnlockSysRes), ProtoCSStruct.CsManualUnlockSysRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_ChangeIconFrameReq), ProtoCSStruct.CSChangeIconFrameReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_ChangeIconFrameRes), ProtoCSStruct.CSChangeIconFrameRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_PowerCliReq), ProtoCSStruct.CsPowerCliReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_QueryMail_Req), ProtoCSStruct.CSQueryMailReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_QueryMail_Res), ProtoCSStruct.CSQueryMailRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mail_Op_Req), ProtoCSStruct.CSMailOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mail_Op_Res), ProtoCSStruct.CSMailOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mail_SendToPlayer_Req), ProtoCSStruct.CSMailSendToPlayerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mail_SendToPlayer_Res), ProtoCSStruct.CSMailSendToPlayerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Friend_List_Req), ProtoCSStruct.CSQueryFriendListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Friend_List_Res), ProtoCSStruct.CSQueryFriendListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Stat_Change_Notify), ProtoCSStruct.CSFriendSelfChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_List_Change_Notify), ProtoCSStruct.CSFriendListChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Friend_Status_Req), ProtoCSStruct.CSQueryFriendStatusReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Friend_Status_Res), ProtoCSStruct.CSQueryFriendStatusRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Operate_Req), ProtoCSStruct.CSFriendOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Operate_Res), ProtoCSStruct.CSFriendOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Operate_List_Change_Notify), ProtoCSStruct.CSFriendOpListChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Friend_Operate_Req), ProtoCSStruct.CSQueryFriendOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Friend_Operate_Res), ProtoCSStruct.CSQueryFriendOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Query_Blacklist_Req), ProtoCSStruct.CSFriendQueryBlacklistReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Query_Blacklist_Res), ProtoCSStruct.CSFriendQueryBlacklistRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Gift_Op_Req), ProtoCSStruct.CSFriendGiftOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Gift_Op_Res), ProtoCSStruct.CSFriendGiftOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Gift_AutoOp_Req), ProtoCSStruct.CSFriendGiftAutoOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Gift_AutoOp_Res), ProtoCSStruct.CSFriendGiftAutoOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Send_Gift_Notify), ProtoCSStruct.CSFriendSendGiftNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Friend_Gift_Data_Req), ProtoCSStruct.CSGetFriendGiftDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Friend_Gift_Data_Res), ProtoCSStruct.CSGetFriendGiftDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Stranger_List_Change_Notify), ProtoCSStruct.CSFriendStrangerListChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Stranger_List_Delete_Notify), ProtoCSStruct.CSFriendStrangerListDeleteNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Query_Stranger_Req), ProtoCSStruct.CSFriendQueryStrangerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Query_Stranger_Res), ProtoCSStruct.CSFriendQueryStrangerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Query_Info_By_Uid_Req), ProtoCSStruct.CSFriendQueryInfoByUidReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Query_Info_By_Uid_Res), ProtoCSStruct.CSFriendQueryInfoByUidRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Get_Recommender_Req), ProtoCSStruct.CSFriendGetRecommenderReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Get_Recommender_Res), ProtoCSStruct.CSFriendGetRecommenderRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Set_Personalized_Signature_Req), ProtoCSStruct.CSSetPersonalizedSignatureReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Set_Personalized_Signature_Res), ProtoCSStruct.CSSetPersonalizedSignatureRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Set_Setting_Req), ProtoCSStruct.CSFriendSetSettingReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Friend_Set_Setting_Res), ProtoCSStruct.CSFriendSetSettingRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Get_Reward_Req), ProtoCSStruct.CSActivityGetRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Get_Reward_Res), ProtoCSStruct.CSActivityGetRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Finish_Reward_By_Client), ProtoCSStruct.CSActivityFinishRewardByClient.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Change_Notify), ProtoCSStruct.CSActivityChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_FocusFacebook_Req), ProtoCSStruct.CSActivityFocusFacebookReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_FocusFacebook_Res), ProtoCSStruct.CSActivityFocusFacebookRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Drawresult_Notify), ProtoCSStruct.CSActivityDrawResultNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_Is_Delete_Notify), ProtoCSStruct.CSActivityDeleteNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Game_Notice_Req), ProtoCSStruct.CSQueryGameNoticeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Game_Notice_Res), ProtoCSStruct.CSQueryGameNoticeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Act_Get_Hero_GrewUp_Reward_Req), ProtoCSStruct.CSGetActivityHeroGrewUpRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Act_Get_Hero_GrewUp_Reward_Res), ProtoCSStruct.CSGetActivityHeroGrewUpRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Act_Hero_GrowUp_Change_Notify), ProtoCSStruct.CSActivityHeroGrowUpChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Activity_TurnTable_Change_Notify), ProtoCSStruct.CSActivityTurnTableChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_List_Req), ProtoCSStruct.CSQueryRankListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_List_Res), ProtoCSStruct.CSQueryRankListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_Top_Req), ProtoCSStruct.CSQueryRankTopReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_Top_Res), ProtoCSStruct.CSQueryRankTopRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_Self_Req), ProtoCSStruct.CSQueryRankSelfReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_Self_Res), ProtoCSStruct.CSQueryRankSelfRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_Detail_Req), ProtoCSStruct.CSQueryRankDetailReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Query_Rank_Detail_Res), ProtoCSStruct.CSQueryRankDetailRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Rank_Award_Req), ProtoCSStruct.CSGetRankAwardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Rank_Award_Res), ProtoCSStruct.CSGetRankAwardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Notice_Rank_Change), ProtoCSStruct.CSNoticeRankChange.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Update_Self_Score), ProtoCSStruct.CSUpdateSelfScore.Parser);
+            // The response is registered before its request here, unlike the neighbouring pairs;
+            // order does not matter because each call adds one independent key.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_All_Award_Rank_Res), ProtoCSStruct.CSGetAllAwardRankRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_All_Award_Rank_Req), ProtoCSStruct.CSGetAllAwardRankReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Receive_StarCion_Req), ProtoCSStruct.CSArenaReceiveStarCionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Receive_StarCion_Res), ProtoCSStruct.CSArenaReceiveStarCionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Adjust_Defence_Req), ProtoCSStruct.CSArenaAdjustDefenceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Adjust_Defence_Res), ProtoCSStruct.CSArenaAdjustDefenceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_GetSeasonEndTime_Req), ProtoCSStruct.CSArenaGetSeasonEndTimeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_GetSeasonEndTime_Res), ProtoCSStruct.CSArenaGetSeasonEndTimeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Challenge_Begin_Req), ProtoCSStruct.CSArenaChallengeBeginReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Challenge_Begin_Res), ProtoCSStruct.CSArenaChallengeBeginRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Enter_Req), ProtoCSStruct.CSArenaEnterReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Enter_Res), ProtoCSStruct.CSArenaEnterRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Rival_Detail_Info_Req), ProtoCSStruct.CSArenaRivalDetailInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Rival_Detail_Info_Res), ProtoCSStruct.CSArenaRivalDetailInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Query_Video_Req), ProtoCSStruct.CSArenaQueryVideoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Query_Video_Res), ProtoCSStruct.CSArenaQueryVideoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Get_RivalList_Req), ProtoCSStruct.CSArenaGetRivalListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Get_RivalList_Res), ProtoCSStruct.CSArenaGetRivalListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Challenge_End_Req), ProtoCSStruct.CSArenaChallengeEndReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Challenge_End_Res), ProtoCSStruct.CSArenaChallengeEndRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Buy_Challenge_Ticket_Req), ProtoCSStruct.CSArenaBuyChallengeTicketReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Buy_Challenge_Ticket_Res), ProtoCSStruct.CSArenaBuyChallengeTicketRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Get_Integral_Reward_Req), ProtoCSStruct.CSArenaGetIntegralRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Get_Integral_Reward_Res), ProtoCSStruct.CSArenaGetIntegralRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Realm_Open_Notify), ProtoCSStruct.CSArenaPeakRealmOpenNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_GameRanklist_Req), ProtoCSStruct.CSArenaGameRanklistReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_GameRanklist_Res), ProtoCSStruct.CSArenaGameRanklistRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Defence_Notify), ProtoCSStruct.CSArenaDefenceNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Rank_Change_Notify), ProtoCSStruct.CSArenaRankChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Rank_List_Update_Notify), ProtoCSStruct.CSArenaRankListUpdateNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Max_Integral_Change_Notify), ProtoCSStruct.CSArenaMaxIntegralChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Registration_Req), ProtoCSStruct.CsArenaPeakRegistrationReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Registration_Res), ProtoCSStruct.CsArenaPeakRegistrationRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Query_Final_Req), ProtoCSStruct.CSArenaPeakQueryFinalReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Query_Final_Res), ProtoCSStruct.CSArenaPeakQueryFinalRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Query_Match_Req), ProtoCSStruct.CSArenaPeakQueryMatchReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Arena_Peak_Query_Match_Res), ProtoCSStruct.CSArenaPeakQueryMatchRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_AddLevelNotify), ProtoCSStruct.CSAddLevelNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_GetLevelAwardReq), ProtoCSStruct.CSGetLevelAwardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_GetLevelAwardRes), ProtoCSStruct.CSGetLevelAwardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SyncLevelInfo), ProtoCSStruct.CSSyncLevelInfo.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_RolebaseChg_Req), ProtoCSStruct.CSRolebaseChgReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_RolebaseChg_Res), ProtoCSStruct.CSRolebaseChgRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_AcceptTask_Req), ProtoCSStruct.CSTaskEXAcceptTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_AcceptTask_Res), ProtoCSStruct.CSTaskEXAcceptTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_GiveUpTask_Req), ProtoCSStruct.CSTaskEXGiveupTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_GiveUpTask_Res), ProtoCSStruct.CSTaskEXGiveupTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_CompeteTask_Req), ProtoCSStruct.CSTaskEXCompleteTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_CompeteTask_Res), ProtoCSStruct.CSTaskEXCompleteTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HandOverTask_Req), ProtoCSStruct.CSTaskEXHandoverTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HandOverTask_Res), ProtoCSStruct.CSTaskEXHandoverTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_TaskChangeNotify), ProtoCSStruct.CSTaskEXChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_TaskDeleteNotify), ProtoCSStruct.CSTaskEXDeleteNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Task_UpdateEX_Req), ProtoCSStruct.CSTaskEXUpEXInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Task_UpdateEX_Res), ProtoCSStruct.CSTaskEXUpEXInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Batch_TaskUpdateEX_Req), ProtoCSStruct.CSTaskEXBatchUpEXInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Batch_TaskUpdateEX_Res), ProtoCSStruct.CSTaskEXBatchUpEXInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTaskEXLivenessRewardReq), ProtoCSStruct.CsTaskEXLivenessRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTaskEXLivenessRewardRes), ProtoCSStruct.CsTaskEXLivenessRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTaskexCompletePlotReq), ProtoCSStruct.CsTaskexCompletePlotReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTaskexCompletePlotRes), ProtoCSStruct.CsTaskexCompletePlotRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCurrencyCountReq), ProtoCSStruct.CsCurrencyCountReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCurrencyCountRes), ProtoCSStruct.CsCurrencyCountRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSSysPayChanelReq), ProtoCSStruct.CSSysPayChanelReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSSysPayChanelRes), ProtoCSStruct.CSSysPayChanelRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsPassCardPointExchangeReq), ProtoCSStruct.CsPassCardPointExchangeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsPassCardPointExchangeRes), ProtoCSStruct.CsPassCardPointExchangeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsPassCardUpdateTaskReq), ProtoCSStruct.CsPassCardUpdateTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsPassCardUpdateTaskRes), ProtoCSStruct.CsPassCardUpdateTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsPassCardTaskRewardReq), ProtoCSStruct.CsPassCardTaskRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsPassCardTaskRewardRes), ProtoCSStruct.CsPassCardTaskRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTaskExCliEventReportReq), ProtoCSStruct.CsTaskExCliEventReportReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Castspell_Req), ProtoCSStruct.CSBattleCastSpellReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Castspell_Res), ProtoCSStruct.CSBattleCastSpellRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Set_Battle_State_Req), ProtoCSStruct.CSSetBattleStateReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Set_Battle_State_Res), ProtoCSStruct.CSSetBattleStateRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_MatchBegin_Req), ProtoCSStruct.CSBattleMatchBeginReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_MatchBegin_Res), ProtoCSStruct.CSBattleMatchBeginRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_MatchCancel_Req), ProtoCSStruct.CSBattleMatchCancelReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_MatchCancel_Res), ProtoCSStruct.CSBattleMatchCancelRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_Enter_Notify), ProtoCSStruct.CSBattleEnterNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_Init_Notify), ProtoCSStruct.CSBattleInitNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_End_Notify), ProtoCSStruct.CSBattleEndNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_Cancel_Req), ProtoCSStruct.CSBattleCancelReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_Cancel_Res), ProtoCSStruct.CSBattleCancelRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_HeroEnterMap), ProtoCSStruct.CSBattleHeroEnterMap.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_HeroHurt), ProtoCSStruct.CSBattleHeroHurt.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_HeroDie), ProtoCSStruct.CSBattleHeroDie.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_HeroSpellEffect), ProtoCSStruct.CSBattleHeroSpellEffect.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_AddBuff), ProtoCSStruct.CSBattleAddBuff.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_RemoveBuff), ProtoCSStruct.CSBattleRemoveBuff.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_RoundStart), ProtoCSStruct.CSBattleRoundStart.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_RoundEnd), ProtoCSStruct.CSBattleRoundEnd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_ActorShowBegin), ProtoCSStruct.CSBattleActorShowBegin.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_ActorShowEnd), ProtoCSStruct.CSBattleActorShowEnd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_ActorActionBegin), ProtoCSStruct.CSBattleActorActionBegin.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_ClientAnimationEnd_Req), ProtoCSStruct.CSBattleClientAnimationEndReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_ClientAnimationEnd_Res), ProtoCSStruct.CSBattleClientAnimationEndRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_StageInit_Notify), ProtoCSStruct.CSBattleStageInitNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Battle_StageEnd_Notify), ProtoCSStruct.CSBattleStageEndNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HeroTalentOp_Req), ProtoCSStruct.CSHeroTalentOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HeroTalentOp_Res), ProtoCSStruct.CSHeroTalentOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_UpStar_Req), ProtoCSStruct.CSHeroUpStarReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_UpStar_Res), ProtoCSStruct.CSHeroUpStarRes.Parser);
+            // The "Fast_Upstar" identifiers map to the CSHeroAllUpStar types, so search by parser
+            // type, not by enum name, when tracing these messages.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Fast_Upstar_Req), ProtoCSStruct.CSHeroAllUpStarReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Fast_Upstar_Res), ProtoCSStruct.CSHeroAllUpStarRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SoulBead_UpStar_Req), ProtoCSStruct.CSSoulBeadUpStarReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SoulBead_UpStar_Res), ProtoCSStruct.CSSoulBeadUpStarRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Enrenown_Req), ProtoCSStruct.CSHeroRenownOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Enrenown_Res), ProtoCSStruct.CSHeroRenownOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_NOTIFY_HERO_FETTER_CHG), ProtoCSStruct.CSHeroFetterChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HeroCommFrag_Trans_Req), ProtoCSStruct.CSHeroCommFragTransReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HeroCommFrag_Trans_Res), ProtoCSStruct.CSHeroCommFragTransRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Fragment_Trans_Req), ProtoCSStruct.CSHeroFragmentTransReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Fragment_Trans_Res), ProtoCSStruct.CSHeroFragmentTransRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Fragment_Resolve_Req), ProtoCSStruct.CSHeroFragmentResolveReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Fragment_Resolve_Res), ProtoCSStruct.CSHeroFragmentResolveRes.Parser);
+            // "TalentRest" identifiers decode as CSHeroReset messages.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_TalentRest_Req), ProtoCSStruct.CSHeroResetReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_TalentRest_Res), ProtoCSStruct.CSHeroResetRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_AddResolve_Req), ProtoCSStruct.CSHeroAddResolveReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_AddResolve_Res), ProtoCSStruct.CSHeroAddResolveRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Archive_Reward_Req), ProtoCSStruct.CSHeroArchiveRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Archive_Reward_Res), ProtoCSStruct.CSHeroArchiveRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_NOTIFY_HERO_ARCHIVE_CHG), ProtoCSStruct.CSHeroArchiveChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Upgrade_Req), ProtoCSStruct.CSHeroUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Upgrade_Res), ProtoCSStruct.CSHeroUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Quick_Upgrade_Req), ProtoCSStruct.CSHeroQuickUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Quick_Upgrade_Res), ProtoCSStruct.CSHeroQuickUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_AddMaxHero_Req), ProtoCSStruct.CSHeroAddMaxHeroReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_AddMaxHero_Res), ProtoCSStruct.CSHeroAddMaxHeroRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_SpellLevel_Upgrade_Req), ProtoCSStruct.CSHeroSpellUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_SpellLevel_Upgrade_Res), ProtoCSStruct.CSHeroSpellUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsAdjustHeroPosReq), ProtoCSStruct.CsAdjustHeroPosReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsAdjustHeroPosRes), ProtoCSStruct.CsAdjustHeroPosRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroPosChangeNotify), ProtoCSStruct.CsHeroPosChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_TuJian_Change_Notify), ProtoCSStruct.CSHeroTujianChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_TuJian_Reward_Req), ProtoCSStruct.CSHeroTujianRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_TuJian_Reward_Res), ProtoCSStruct.CSHeroTujianRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroStarTalentUnlockReq), ProtoCSStruct.CsHeroStarTalentUnlockReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroStarTalentUnlockRes), ProtoCSStruct.CsHeroStarTalentUnlockRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroStarTalentResetReq), ProtoCSStruct.CsHeroStarTalentResetReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroStarTalentResetRes), ProtoCSStruct.CsHeroStarTalentResetRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroWeaponBackReq), ProtoCSStruct.CSHeroWeaponBackReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroWeaponBackRes), ProtoCSStruct.CSHeroWeaponBackRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroRollBackReq), ProtoCSStruct.CSHeroRollBackReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHeroRollBackRes), ProtoCSStruct.CSHeroRollBackRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsAdjustFormationReq), ProtoCSStruct.CsAdjustFormationReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsAdjustFormationRes), ProtoCSStruct.CsAdjustFormationRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSBuyEnergyReq), ProtoCSStruct.CSBuyEnergyReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSBuyEnergyRes), ProtoCSStruct.CSBuyEnergyRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SetTeamPos_Req), ProtoCSStruct.CSSetBattleTeamPosReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_SetTeamPos_Res), ProtoCSStruct.CSSetBattleTeamPosRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Team_Power_Chg_Notify), ProtoCSStruct.CSBattleTeamPowerChangeNotify.Parser);
+            // Identifiers named as notifications here carry the CSEquipmentOpReq and
+            // CSEquipmentOpRes request/response types.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_NOTIFY_EQUIPMENT_OP), ProtoCSStruct.CSEquipmentOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_NOTIFY_EQUIPMENT_OP_RES), ProtoCSStruct.CSEquipmentOpRes.Parser);
+            // The EquipOpt identifiers decode artifact operation messages, not equipment ones.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSEquipOptReq), ProtoCSStruct.CSArtifactOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSEquipOptRes), ProtoCSStruct.CSArtifactOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Exclusive_Artifact_Req), ProtoCSStruct.CSActiveExclusiveArtifactReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Exclusive_Artifact_Res), ProtoCSStruct.CSActiveExclusiveArtifactRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSIntensifyWeaponReq), ProtoCSStruct.CSIntensifyWeaponReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSIntensifyWeaponRes), ProtoCSStruct.CSIntensifyWeaponRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_NOTIFY_EQUIPMENT_GM_OP), ProtoCSStruct.CSEquipmentGmOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_NOTIFY_EQUIPMENT_GM_OP_RES), ProtoCSStruct.CSEquipmentGmOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Data_Change_Req), ProtoCSStruct.CSMainlandDataChangeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Data_Change_Res), ProtoCSStruct.CSMainlandDataChangeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Finish_Req), ProtoCSStruct.CSMainlandFinishReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Finish_Res), ProtoCSStruct.CSMainlandFinishRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Group_Finish_Req), ProtoCSStruct.CSMainlandGroupFinishReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Group_Finish_Res), ProtoCSStruct.CSMainlandGroupFinishRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Enter_Req), ProtoCSStruct.CSMainlandEnterReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Enter_Res), ProtoCSStruct.CSMainlandEnterRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Abyss_Change_Notify), ProtoCSStruct.CsMainlandAbyssChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Buy_Mainland_Enter_Times_Req), ProtoCSStruct.CSBuyMainlandEnterTimesReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Buy_Mainland_Enter_Times_Res), ProtoCSStruct.CSBuyMainlandEnterTimesRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Chapter_Reward_Req), ProtoCSStruct.CSMainlandChapterRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Chapter_Reward_Res), ProtoCSStruct.CSMainlandChapterRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Fall_Mainland_Score_Reward_Req), ProtoCSStruct.CSFallMainlandScoreRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Fall_Mainland_Score_Reward_Res), ProtoCSStruct.CSFallMainlandScoreRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Achievement_Notify), ProtoCSStruct.CSMainlandAchievementNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Achievement_Reward_Req), ProtoCSStruct.CSMainlandAchievementRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Achievement_Reward_Res), ProtoCSStruct.CSMainlandAchievementRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Fall_Mainland_Score_Notify), ProtoCSStruct.CSFallMainlandScoreNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Adjust_Hero_Req), ProtoCSStruct.CSMainlandAdjustHeroReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Adjust_Hero_Res), ProtoCSStruct.CSMainlandAdjustHeroRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Battle_Start_Req), ProtoCSStruct.CSMainlandBattleStartReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Battle_Start_Res), ProtoCSStruct.CSMainlandBattleStartRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Enter_Chapter_Req), ProtoCSStruct.CSMainlandEnterChapterReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Enter_Chapter_Res), ProtoCSStruct.CSMainlandEnterChapterRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Abyss_Reward_Req), ProtoCSStruct.CSMainlandAbyssRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_Abyss_Reward_Res), ProtoCSStruct.CSMainlandAbyssRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BattleReport_Query_Req), ProtoCSStruct.CSBattleRecordQueryReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BattleReport_Query_Res), ProtoCSStruct.CSBattleRecordQueryRes.Parser);
+            // The novice tutorial identifiers decode CSNoviceGuidance types.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSNoviceTutorialReq), ProtoCSStruct.CSNoviceGuidanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSNoviceTutorialRes), ProtoCSStruct.CSNoviceGuidanceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Battle_Replay_Req), ProtoCSStruct.CSGetBattleReplayReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Get_Battle_Replay_Res), ProtoCSStruct.CSGetBattleReplayRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BossNestDataReq), ProtoCSStruct.CSBossNestDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BossNestDataRes), ProtoCSStruct.CSBossNestDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BossTicketUsereq), ProtoCSStruct.CSBossTicketUsereq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BossTicketUseres), ProtoCSStruct.CSBossTicketUseres.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BossBuyTicketreq), ProtoCSStruct.CSBossBuyTicketreq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_BossBuyTicketres), ProtoCSStruct.CSBossBuyTicketres.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_TransDoor_Notify), ProtoCSStruct.CsMainlandTransDoorNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_AllTask_Reward_Req), ProtoCSStruct.CSMainlandAllTaskRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Mainland_AllTask_Reward_Res), ProtoCSStruct.CSMainlandAllTaskRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_EnterMap_Req), ProtoCSStruct.CSMapEnterMapReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_EnterMap_Res), ProtoCSStruct.CSMapEnterMapRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_LeaveMap_Req), ProtoCSStruct.CSMapLeaveMapReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_LeaveMap_Res), ProtoCSStruct.CSMapLeaveMapRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_EnterView_Notify), ProtoCSStruct.CSMapEnterViewNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_LeaveView_Notify), ProtoCSStruct.CSMapLeaveViewNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_ActorProp_Change_Notify), ProtoCSStruct.CSMapActorPropChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Actor_Action_Notify), ProtoCSStruct.CSMapActorActionNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_CreateRoom_Req), ProtoCSStruct.CSMapCreateRoomReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_CreateRoom_Res), ProtoCSStruct.CSMapCreateRoomRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_JoinRoom_Req), ProtoCSStruct.CSMapJoinRoomReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_JoinRoom_Res), ProtoCSStruct.CSMapJoinRoomRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_LeaveRoom_Req), ProtoCSStruct.CSMapLeaveRoomReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_LeaveRoom_Res), ProtoCSStruct.CSMapLeaveRoomRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_QueryRoom_Req), ProtoCSStruct.CSMapQueryRoomReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_QueryRoom_Res), ProtoCSStruct.CSMapQueryRoomRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_QueryRoomList_Req), ProtoCSStruct.CSMapQueryRoomListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_QueryRoomList_Res), ProtoCSStruct.CSMapQueryRoomListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_StartRoom_Req), ProtoCSStruct.CSMapStartRoomReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_StartRoom_Res), ProtoCSStruct.CSMapStartRoomRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_StartRoom_Ask), ProtoCSStruct.CSMapStartRoomAsk.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_StartRoomAnswer), ProtoCSStruct.CSMapStartRoomAnswer.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Move_Walk), ProtoCSStruct.CSMoveWalk.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Move_Turn), ProtoCSStruct.CSMoveTurn.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Move_Stop), ProtoCSStruct.CSMoveStop.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Move_Camera_Change), ProtoCSStruct.CSMoveCameraChange.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Main_City_System_Enter_Req), ProtoCSStruct.CSSystemEnterReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Main_City_System_Enter_Res), ProtoCSStruct.CSSystemEnterRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_System_Open_Notify), ProtoCSStruct.CSSystemOpenNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Spell_Cast_Error), ProtoCSStruct.CSMapSpellCastError.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Spell_Prepare_Req), ProtoCSStruct.CSMapSpellPrepareReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Spell_Prepare_Notify), ProtoCSStruct.CSMapSpellPrepareNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Spell_Attack_Req), ProtoCSStruct.CSMapSpellAttackReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Spell_Attack_Notify), ProtoCSStruct.CSMapSpellAttackNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Map_Buff_Op_Notify), ProtoCSStruct.CSMapBuffOpNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Market_Shop_Buy_Goods_Req), ProtoCSStruct.CSMarketShopBuyGoodsReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Market_Shop_Buy_Goods_Res), ProtoCSStruct.CSMarketShopBuyGoodsRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Market_Shop_Get_Refresh_Req), ProtoCSStruct.CSMarketShopGetRefreshReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Market_Shop_Get_Refresh_Res), ProtoCSStruct.CSMarketShopGetRefreshRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Info_Req), ProtoCSStruct.CSDrawInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Info_Res), ProtoCSStruct.CSDrawInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_DrawCard_Draw_Req), ProtoCSStruct.CSDrawCardDrawReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_DrawCard_Draw_Res), ProtoCSStruct.CSDrawCardDrawRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_TenDraw_Req), ProtoCSStruct.CSDrawTenDrawReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_TenDraw_Res), ProtoCSStruct.CSDrawTenDrawRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Update_Hope_Req), ProtoCSStruct.CSDrawUpdateHopeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Update_Hope_Res), ProtoCSStruct.CSDrawUpdateHopeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Reward_Req), ProtoCSStruct.CSDrawRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Reward_Res), ProtoCSStruct.CSDrawRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Add_Draw_Race_Req), ProtoCSStruct.CsDrawAddDrawraceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Add_Draw_Race_Res), ProtoCSStruct.CsDrawAddDrawraceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Reward_Change_Notify), ProtoCSStruct.CsDrawRewardChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Wish_Pool_Data_Notify), ProtoCSStruct.CsWishPoolDataNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Up_Pool_Info_Req), ProtoCSStruct.CsDrawUpPoolInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Up_Pool_Info_Res), ProtoCSStruct.CsDrawUpPoolInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Up_Pool_Shop_Info_Req), ProtoCSStruct.CsUpPoolShopInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Up_Pool_Shop_Info_Res), ProtoCSStruct.CsUpPoolShopInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Pool_Unlock_Award_Req), ProtoCSStruct.CsDrawPoolUnlockAwardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Draw_Pool_Unlock_Award_Res), ProtoCSStruct.CsDrawPoolUnlockAwardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Buy_Draw_Card_Req), ProtoCSStruct.CsBuyDrawCardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Buy_Draw_Card_Res), ProtoCSStruct.CsBuyDrawCardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Change_Wish_Pool_Hero_Req), ProtoCSStruct.CsChangeWishPoolHeroReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Change_Wish_Pool_Hero_Res), ProtoCSStruct.CsChangeWishPoolHeroRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Atlas_Op_Req), ProtoCSStruct.CSHeroAtlasOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Atlas_Op_Res), ProtoCSStruct.CSHeroAtlasOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Hero_Atlas_Change_Notify), ProtoCSStruct.CSHeroAtlasChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Player_QueryOtherRoleInfoReq), ProtoCSStruct.CSPlayerQueryOtherRoleInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Player_QueryOtherRoleInfoRes), ProtoCSStruct.CSPlayerQueryOtherRoleInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Player_SearchRoleByNameReq), ProtoCSStruct.CSPlayerSearchRoleByNameReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_Player_SearchRoleByNameRes), ProtoCSStruct.CSPlayerSearchRoleByNameRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HangupBonusViewReq), ProtoCSStruct.CSHangupBonusViewReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HangupBonusViewRes), ProtoCSStruct.CSHangupBonusViewRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HangupBonusRewardReq), ProtoCSStruct.CSHangupBonusRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HangupBonusRewardRes), ProtoCSStruct.CSHangupBonusRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HangupBonusQuickRewardReq), ProtoCSStruct.CSHangupBonusQuickRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_HangupBonusQuickRewardRes), ProtoCSStruct.CSHangupBonusQuickRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHangupBoxUpReq), ProtoCSStruct.CsHangupBoxUpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsHangupBoxUpRes), ProtoCSStruct.CsHangupBoxUpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLogClientBDCReq), ProtoCSStruct.CsLogClientBDCReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLogClientBDCRes), ProtoCSStruct.CsLogClientBDCRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLogClientTAReq), ProtoCSStruct.CsLogClientTAReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLogClientTARes), ProtoCSStruct.CsLogClientTARes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEventChooseReq), ProtoCSStruct.CsDungeonEventChooseReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEventChooseRes), ProtoCSStruct.CsDungeonEventChooseRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEventTriggerReq), ProtoCSStruct.CsDungeonEventTriggerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEventTriggerRes), ProtoCSStruct.CsDungeonEventTriggerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonMoveReq), ProtoCSStruct.CsDungeonMoveReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonMoveRes), ProtoCSStruct.CsDungeonMoveRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEventChangeNotify), ProtoCSStruct.CsDungeonEventChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonHeroChangeNotify), ProtoCSStruct.CsDungeonHeroChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonRelicChangeNotify), ProtoCSStruct.CsDungeonRelicChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonShopChangeNotify), ProtoCSStruct.CsDungeonShopChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEnemyChangeNotify), ProtoCSStruct.CsDungeonEnemyChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEnterNextLayerReq), ProtoCSStruct.CsDungeonEnterNextLayerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonEnterNextLayerRes), ProtoCSStruct.CsDungeonEnterNextLayerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonPropIdChangeNotify), ProtoCSStruct.CsDungeonPropIdChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonLayerChangeNotify), ProtoCSStruct.CsDungeonLayerChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonMainlandDropNotify), ProtoCSStruct.CsDungeonMainlandDropNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonTreasureRewardReq), ProtoCSStruct.CsDungeonTreasureRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonTreasureRewardRes), ProtoCSStruct.CsDungeonTreasureRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonSneakAttackReq), ProtoCSStruct.CsDungeonSneakAttackReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonSneakAttackRes), ProtoCSStruct.CsDungeonSneakAttackRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonRenownUpgradeReq), ProtoCSStruct.CsDungeonRenownUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonRenownUpgradeRes), ProtoCSStruct.CsDungeonRenownUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonGuidanceReq), ProtoCSStruct.CsDungeonGuidanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonGuidanceRes), ProtoCSStruct.CsDungeonGuidanceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonExitReq), ProtoCSStruct.CsDungeonExitReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonExitRes), ProtoCSStruct.CsDungeonExitRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonNeedUpdateReq), ProtoCSStruct.CsDungeonNeedUpdateReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonNeedUpdateRes), ProtoCSStruct.CsDungeonNeedUpdateRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonTaskFinishNotify), ProtoCSStruct.CsDungeonTaskFinishNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonGmEmployeeNotify), ProtoCSStruct.CsDungeonGmEmployeeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDungeonSpecialDataNotify), ProtoCSStruct.CsDungeonSpecialDataNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessEnterNextAreaReq), ProtoCSStruct.CSWildernessEnterNextAreaReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessEnterNextAreaRes), ProtoCSStruct.CSWildernessEnterNextAreaRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessEventChangeNotify), ProtoCSStruct.CSWildernessEventChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessEventChooseReq), ProtoCSStruct.CSWildernessEventChooseReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessEventChooseRes), ProtoCSStruct.CSWildernessEventChooseRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessExitReq), ProtoCSStruct.CSWildernessExitReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessExitRes), ProtoCSStruct.CSWildernessExitRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessMainlandDropNotify), ProtoCSStruct.CSWildernessMainlandDropNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessMoveReq), ProtoCSStruct.CSWildernessMoveReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessMoveRes), ProtoCSStruct.CSWildernessMoveRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessRelicOpReq), ProtoCSStruct.CSWildernessRelicOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessRelicOpRes), ProtoCSStruct.CSWildernessRelicOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessTriggerReq), ProtoCSStruct.CSWildernessTriggerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsWildernessTriggerRes), ProtoCSStruct.CSWildernessTriggerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundAddGridReq), ProtoCSStruct.CsProvingGroundAddGridReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundAddGridRes), ProtoCSStruct.CsProvingGroundAddGridRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundOpHeroReq), ProtoCSStruct.CsProvingGroundOpHeroReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundOpHeroRes), ProtoCSStruct.CsProvingGroundOpHeroRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundChangeNotify), ProtoCSStruct.CsProvingGroundChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundGridReleaseNotify), ProtoCSStruct.CsProvingGroundGridReleaseNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundGridResetReq), ProtoCSStruct.CsProvingGroundGridResetReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundGridResetRes), ProtoCSStruct.CsProvingGroundGridResetRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundRewardReq), ProtoCSStruct.CsProvingGroundRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsProvingGroundRewardRes), ProtoCSStruct.CsProvingGroundRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEventChooseReq), ProtoCSStruct.CsCampaignEventChooseReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEventChooseRes), ProtoCSStruct.CsCampaignEventChooseRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEventTriggerReq), ProtoCSStruct.CsCampaignEventTriggerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEventTriggerRes), ProtoCSStruct.CsCampaignEventTriggerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignMoveReq), ProtoCSStruct.CsCampaignMoveReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignMoveRes), ProtoCSStruct.CsCampaignMoveRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEventChangeNotify), ProtoCSStruct.CsCampaignEventChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignHeroChangeNotify), ProtoCSStruct.CsCampaignHeroChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignRelicChangeNotify), ProtoCSStruct.CsCampaignRelicChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignShopChangeNotify), ProtoCSStruct.CsCampaignShopChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEnemyChangeNotify), ProtoCSStruct.CsCampaignEnemyChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEnterNextLayerReq), ProtoCSStruct.CsCampaignEnterNextLayerReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignEnterNextLayerRes), ProtoCSStruct.CsCampaignEnterNextLayerRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignPropIdChangeNotify), ProtoCSStruct.CsCampaignPropIdChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignLayerChangeNotify), ProtoCSStruct.CsCampaignLayerChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignStatUpdateReq), ProtoCSStruct.CsCampaignStatUpdateReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignStatUpdateRes), ProtoCSStruct.CsCampaignStatUpdateRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignCastspellReq), ProtoCSStruct.CsCampaignCastspellReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignCastspellRes), ProtoCSStruct.CsCampaignCastspellRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignAllStatChangeReq), ProtoCSStruct.CsCampaignAllStatChangeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignAllStatChangeRes), ProtoCSStruct.CsCampaignAllStatChangeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignUpdateChessReq), ProtoCSStruct.CsCampaignUpdateChessReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignUpdateChessRes), ProtoCSStruct.CsCampaignUpdateChessRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignResetAllReq), ProtoCSStruct.CsCampaignResetAllReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignResetAllRes), ProtoCSStruct.CsCampaignResetAllRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignExitReq), ProtoCSStruct.CsCampaignExitReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignExitRes), ProtoCSStruct.CsCampaignExitRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignUpdateEventMapIdReq), ProtoCSStruct.CsCampaignUpdateEventMapIdReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCampaignUpdateEventMapIdRes), ProtoCSStruct.CsCampaignUpdateEventMapIdRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityHeroEnterReq), ProtoCSStruct.CsMainCityHeroEnterReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityHeroEnterRes), ProtoCSStruct.CsMainCityHeroEnterRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityRewardReq), ProtoCSStruct.CsMainCityRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityRewardRes), ProtoCSStruct.CsMainCityRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityQuickUpgradeReq), ProtoCSStruct.CsMainCityQuickUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityQuickUpgradeRes), ProtoCSStruct.CsMainCityQuickUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityUpgradeReq), ProtoCSStruct.CsMainCityUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityUpgradeRes), ProtoCSStruct.CsMainCityUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityCancleUpgradeReq), ProtoCSStruct.CsMainCityCancleUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityCancleUpgradeRes), ProtoCSStruct.CsMainCityCancleUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityChangeNotify), ProtoCSStruct.CsMainCityChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityInstituteUpgradeReq), ProtoCSStruct.CsMainCityInstituteUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityInstituteUpgradeRes), ProtoCSStruct.CsMainCityInstituteUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityInstituteQuickUpgradeReq), ProtoCSStruct.CsMainCityInstituteQuickUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityInstituteQuickUpgradeRes), ProtoCSStruct.CsMainCityInstituteQuickUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityInstituteCancelUpgradeReq), ProtoCSStruct.CsMainCityInstituteCancelUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityInstituteCancelUpgradeRes), ProtoCSStruct.CsMainCityInstituteCancelUpgradeRes.Parser);
+            // CsMainCityUpdateReq has no matching response registered in this group.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityUpdateReq), ProtoCSStruct.CsMainCityUpdateReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityGetAllRewardReq), ProtoCSStruct.CsMaincityGetAllRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityGetAllRewardRes), ProtoCSStruct.CsMaincityGetAllRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityFactoryMakeReq), ProtoCSStruct.CsMainCityFactoryMakeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMainCityFactoryMakeRes), ProtoCSStruct.CsMainCityFactoryMakeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_RealmBriefReq), ProtoCSStruct.CSRealmBriefReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CS_RealmBriefRes), ProtoCSStruct.CSRealmBriefRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMineQueryInfoReq), ProtoCSStruct.CsMineQueryInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMineQueryInfoRes), ProtoCSStruct.CsMineQueryInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMineTakeRewardReq), ProtoCSStruct.CsMineTakeRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsMineTakeRewardRes), ProtoCSStruct.CsMineTakeRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDispatchUpdateTaskReq), ProtoCSStruct.CsDispatchUpdateTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDispatchUpdateTaskRes), ProtoCSStruct.CsDispatchUpdateTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDispatchTakeTaskReq), ProtoCSStruct.CsDispatchTakeTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDispatchTakeTaskRes), ProtoCSStruct.CsDispatchTakeTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDispatchReceiveRewardReq), ProtoCSStruct.CsDispatchReceiveRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsDispatchReceiveRewardRes), ProtoCSStruct.CsDispatchReceiveRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLineupRecommendAwardReq), ProtoCSStruct.CsLineupRecommendAwardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLineupRecommendAwardRes), ProtoCSStruct.CsLineupRecommendAwardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsLineupRecommendChangeNotify), ProtoCSStruct.CsLineupRecommendChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsBattleSimulatorReq), ProtoCSStruct.CsBattleSimulatorReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsBattleSimulatorRes), ProtoCSStruct.CsBattleSimulatorRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureUpgradeReq), ProtoCSStruct.CsTreasureUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureUpgradeRes), ProtoCSStruct.CsTreasureUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureUpStarReq), ProtoCSStruct.CsTreasureUpStarReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureUpStarRes), ProtoCSStruct.CsTreasureUpStarRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureDecomposeReq), ProtoCSStruct.CsTreasureDecomposeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureDecomposeRes), ProtoCSStruct.CsTreasureDecomposeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureSkillUpgradeReq), ProtoCSStruct.CsTreasureSkillUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureSkillUpgradeRes), ProtoCSStruct.CsTreasureSkillUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureLevelResetReq), ProtoCSStruct.CsTreasureLevelResetReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureLevelResetRes), ProtoCSStruct.CsTreasureLevelResetRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureUpdateAllData), ProtoCSStruct.CsTreasureUpdateAllData.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureTiesUpgradeReq), ProtoCSStruct.CsTreasureTiesUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsTreasureTiesUpgradeRes), ProtoCSStruct.CsTreasureTiesUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCommanderUpgradeReq), ProtoCSStruct.CsCommanderUpgradeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCommanderUpgradeRes), ProtoCSStruct.CsCommanderUpgradeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCommanderLockReq), ProtoCSStruct.CsCommanderLockReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCommanderLockRes), ProtoCSStruct.CsCommanderLockRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCommanderAdjustReq), ProtoCSStruct.CsCommanderAdjustReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsCommanderAdjustRes), ProtoCSStruct.CsCommanderAdjustRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSFrontLinesDataReq), ProtoCSStruct.CSFrontLinesDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSFrontLinesDataRes), ProtoCSStruct.CSFrontLinesDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsAutoChallengeOpReq), ProtoCSStruct.CsAutoChallengeOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsAutoChallengeOpRes), ProtoCSStruct.CsAutoChallengeOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsExchangeCodeTakeReq), ProtoCSStruct.CSExchangeCodeTakeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CsExchangeCodeTakeRes), ProtoCSStruct.CSExchangeCodeTakeRes.Parser);
+        }
+
+        /// <summary>
+        /// Besides eSSGameStruct members, this group registers many eCSGameStruct guild and
+        /// activity identifiers; since all keys share one int space, where a call sits does not
+        /// change how the message is decoded.
+        /// </summary>
+        private void RegisterSSGameStructPacket()
+        {
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Game_Report_Req), ProtoCSStruct.SSGameReportReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Online_Report), ProtoCSStruct.SSOnlineReport.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_QueryRoleDb_Req), ProtoCSStruct.SSQueryRoleDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_QueryRoleDb_Res), ProtoCSStruct.SSQueryRoleDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_SaveRole_Req), ProtoCSStruct.SSSaveRoleReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Gmcmd), ProtoCSStruct.SSGmCmd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_SaveRole_Res), ProtoCSStruct.SSSaveRoleRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Bill_Log_Req), ProtoCSStruct.SSBillLogReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_BDC_Log_Req), ProtoCSStruct.SSBDCLogReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_TA_Log_Req), ProtoCSStruct.SSTALogReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Sys_Notice_Lamp), ProtoCSStruct.SSSysNoticeLamp.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Update_Role_Data_To_World), ProtoCSStruct.SSUpdateRoleDataToWorld.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Role_Login_Success_Notify), ProtoCSStruct.SSRoleLoginSuccessNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Firebaseid_Save_Db_Req), ProtoCSStruct.SSFirebaseidSaveDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Firebaseid_Query_Db_Req), ProtoCSStruct.SSFirebaseidQueryDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Firebaseid_Query_Db_Res), ProtoCSStruct.SSFirebaseidQueryDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Server_Stop_Notify), ProtoCSStruct.SSServerStopNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GmStopServer_Notify), ProtoCSStruct.SSGmStopServerNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Google_Pay_Req), ProtoCSStruct.SSPayGoogleReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Google_Pay_Res), ProtoCSStruct.SSPayGoogleRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Google_Pay_Success_Req), ProtoCSStruct.SSPayGoogleSuccessReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Google_Pay_Success_Res), ProtoCSStruct.SSPayGoogleSuccessRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Add_Diamond_Status_Req), ProtoCSStruct.SSPayDBAddDiamondStatusReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Add_Diamond_Status_Res), ProtoCSStruct.SSPayDBAddDiamondStatusRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Google_Order_Query_Req), ProtoCSStruct.SSQueryPayGoogleSuccOrder.Parser);
+            // A pay-success notify identifier is paired with SSGMTestHeroPaySucc.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Hero_Pay_Succ_Notify), ProtoCSStruct.SSGMTestHeroPaySucc.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Send_Refund_Db_Req), ProtoCSStruct.SSPaySendDBRefundReq.Parser);
+            // The reissue-refund identifier shares the SSPaySendDBRefundReq parser with the refund
+            // request above it, so both carry the same message layout.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Reissue_Refund_Req), ProtoCSStruct.SSPaySendDBRefundReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Add_Player_Item_Notify), ProtoCSStruct.SSPayAddPlayerItemNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Hero_Save_Http_Content_Req), ProtoCSStruct.SSPayHeroSaveHttpContentReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Hero_Save_Http_Content_Res), ProtoCSStruct.SSPayHeroSaveHttpContentRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Hero_Select_Http_Content_Req), ProtoCSStruct.SSPayHeroSelectHttpContentReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Hero_Select_Http_Content_Res), ProtoCSStruct.SSPayHeroSelectHttpContentRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_Hero_Delete_Http_Content_Notify), ProtoCSStruct.SSPayHeroDeleteHttpContentNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Query_Req), ProtoCSStruct.SSPayDiamondHolderQueryReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Query_Res), ProtoCSStruct.SSPayDiamondHolderQueryRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Cost_Req), ProtoCSStruct.SSPayDiamondHolderCostReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Cost_Res), ProtoCSStruct.SSPayDiamondHolderCostRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Cost_Cancel_Req), ProtoCSStruct.SSPayDiamondHolderCostCancelReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Add_Req), ProtoCSStruct.SSPayDiamondHolderAddReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Pay_DiamondHolder_Add_Res), ProtoCSStruct.SSPayDiamondHolderAddRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Update_Rolebase_To_World), ProtoCSStruct.SSUpdateRolebaseToWorld.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Game_Player_Destroy), ProtoCSStruct.SSGamePlayerDestroy.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Add_Server_Time_Sync), ProtoCSStruct.SSAddServerTimeSync.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_PlayerDisconnectNotify), ProtoCSStruct.SSPlayerDisconnectNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_StatisticsChg_Notify), ProtoCSStruct.SSStatisticsChg.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ChatConsumeReq), ProtoCSStruct.SSChatConsumeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ChatConsumeRes), ProtoCSStruct.SSChatConsumeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Private_Chat_Notify), ProtoCSStruct.SSPrivateChatNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Mail_Op_Req), ProtoCSStruct.SSMailOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Mail_Op_Res), ProtoCSStruct.SSMailOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Mail_Req), ProtoCSStruct.SSQueryMailReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Mail_Res), ProtoCSStruct.SSQueryMailRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Mail_Send_With_Rule_Req), ProtoCSStruct.SSSendMailWithRule.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Mail_Send_With_Rule_Res), ProtoCSStruct.SSSendMailWithRuleRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Friend_List_Req), ProtoCSStruct.SSQueryFriendListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Friend_List_Res), ProtoCSStruct.SSQueryFriendListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Friend_Info_Cache_Req), ProtoCSStruct.SSQueryFriendInfoCacheReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Friend_Info_Cache_Res), ProtoCSStruct.SSQueryFriendInfoCacheRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Friend_List_Req), ProtoCSStruct.SSSaveFriendListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Friend_List_Res), ProtoCSStruct.SSSaveFriendListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Friend_Player_Stat_Chg_Notify), ProtoCSStruct.SSFriendPlayerStatChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Friend_Some_Op_Notify_Chat), ProtoCSStruct.SSFriendSomeOpNotifyChat.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Friend_Operate_Req), ProtoCSStruct.SSFriendOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Friend_Operate_Res), ProtoCSStruct.SSFriendOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Friend_Operate_Final_Result), ProtoCSStruct.SSFriendOpFinalResult.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Friend_Stat_Chg_Notify), ProtoCSStruct.SSFriendSelfChgNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Blacklist_Req), ProtoCSStruct.SSQueryBlacklistReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Blacklist_Res), ProtoCSStruct.SSQueryBlacklistRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Rank_Db_Req), ProtoCSStruct.SSQueryRankDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Rank_Db_Res), ProtoCSStruct.SSQueryRankDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Rank_Db_Req), ProtoCSStruct.SSSaveRankDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Rank_Db_Res), ProtoCSStruct.SSSaveRankDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Arena_Rank_Req), ProtoCSStruct.SSQueryArenaRankReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Arena_Rank_Res), ProtoCSStruct.SSQueryArenaRankRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Send_Rank_Reward_Req), ProtoCSStruct.SSSendRankRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Arena_Db_Req), ProtoCSStruct.SSQueryArenaDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Arena_Db_Res), ProtoCSStruct.SSQueryArenaDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Arena_Db_Req), ProtoCSStruct.SSSaveArenaDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Arena_Db_Res), ProtoCSStruct.SSSaveArenaDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Update_BattleRecord_Req), ProtoCSStruct.SSUpdateBattleRecordReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Update_BattleRecord_Res), ProtoCSStruct.SSUpdateBattleRecordRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_BattleRecord_DB_Req), ProtoCSStruct.SSQueryBattleRecordDBReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_BattleRecord_DB_Res), ProtoCSStruct.SSQueryBattleRecordDBRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_BattleRecord_DB_Req), ProtoCSStruct.SSSaveBattleRecordDBReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_BattleRecord_DB_Res), ProtoCSStruct.SSSaveBattleRecordDBRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Battle_Replay_DB_Req), ProtoCSStruct.SSQueryBattleReplayDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Battle_Replay_DB_Res), ProtoCSStruct.SSQueryBattleReplayDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Battle_Replay_DB_Req), ProtoCSStruct.SSSaveBattleReplayDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Battle_Replay_DB_Res), ProtoCSStruct.SSSaveBattleReplayDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Challenge_Result_Req), ProtoCSStruct.SSArenaChallengeResultReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Challenge_Result_Res), ProtoCSStruct.SSArenaChallengeResultRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Enter_Req), ProtoCSStruct.SSArenaEnterReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Enter_Res), ProtoCSStruct.SSArenaEnterRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Get_RivalList_Req), ProtoCSStruct.SSArenaGetRivalListReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Get_RivalList_Res), ProtoCSStruct.SSArenaGetRivalListRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_GameRanklist_Req), ProtoCSStruct.SSArenaGameRanklistReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_GameRanklist_Res), ProtoCSStruct.SSArenaGameRanklistRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Adjust_Defence_Req), ProtoCSStruct.SSArenaAdjustDefenceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Adjust_Defence_Res), ProtoCSStruct.SSArenaAdjustDefenceRes.Parser);
+            // The SSArenaChallengeBengin type names are spelled this way; renaming them means
+            // renaming the generated types as well.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Challenge_Begin_Req), ProtoCSStruct.SSArenaChallengeBenginReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Challenge_Begin_Res), ProtoCSStruct.SSArenaChallengeBenginRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Query_Defence_Req), ProtoCSStruct.SSArenaQueryDefenceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Query_Defence_Res), ProtoCSStruct.SSArenaQueryDefenceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_RankList_Update_Notify), ProtoCSStruct.SSArenaRankListUpdateNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Save_Video_Req), ProtoCSStruct.SSArenaSaveVideoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Save_Video_Res), ProtoCSStruct.SSArenaSaveVideoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Query_Video_Req), ProtoCSStruct.SSArenaQueryVideoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Query_Video_Res), ProtoCSStruct.SSArenaQueryVideoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Del_Video_Req), ProtoCSStruct.SSArenaDelVideoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Del_Video_Res), ProtoCSStruct.SSArenaDelVideoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_GetSeasonEndTime_Req), ProtoCSStruct.SSArenaGetSeasonEndTimeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_GetSeasonEndTime_Res), ProtoCSStruct.SSArenaGetSeasonEndTimeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Save_Defence_Req), ProtoCSStruct.SSArenaSaveDefenceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Save_Defence_Res), ProtoCSStruct.SSArenaSaveDefenceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Save_Season_Req), ProtoCSStruct.SSArenaSaveSeasonReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Save_Season_Res), ProtoCSStruct.SSArenaSaveSeasonRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Query_Season_Req), ProtoCSStruct.SSArenaQuerySeasonReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Query_Season_Res), ProtoCSStruct.SSArenaQuerySeasonRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_Battle_Req), ProtoCSStruct.SSArenaPeakBatteReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_Battle_Res), ProtoCSStruct.SSArenaPeakBatteRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_Registration_Req), ProtoCSStruct.SSArenaPeakRegistrationReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_Registration_Res), ProtoCSStruct.SSArenaPeakRegistrationRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_Query_Final_Req), ProtoCSStruct.SSArenaPeakQueryFinalReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_Query_Final_Res), ProtoCSStruct.SSArenaPeakQueryFinalRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Peak_State_Notify), ProtoCSStruct.SSArenaPeakStateNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Rank_Realmlist_Req), ProtoCSStruct.SSRankRealmlistReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Rank_Realmlist_Res), ProtoCSStruct.SSRankRealmlistRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Add_Rank_Data_Req), ProtoCSStruct.SSAddRankDataReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Add_Rank_Data_Res), ProtoCSStruct.SSAddRankDataRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Update_Award_Rank), ProtoCSStruct.SSUpdateAwardRank.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_Show_Info_Update), ProtoCSStruct.SSPlayerShowInfoUpdate.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_Power_Update_Update), ProtoCSStruct.SSPlayerPowerUpdate.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Arena_Syn_Role_Rank_Data), ProtoCSStruct.SSSynRoleRankData.Parser);
+            // Second registration of SSGoogleFirebasePush, keyed by eSSGameStruct; see the account
+            // server-server group.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Google_Firebase_Push), ProtoCSStruct.SSGoogleFirebasePush.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Gm_Query_User_Pay_Record_Req), ProtoCSStruct.SSGmQueryUserPayRecordReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Gm_Query_User_Pay_Record_Res), ProtoCSStruct.SSGmQueryUserPayRecordRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GMSetFreezeTime), ProtoCSStruct.SSGMSetFreezeTime.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GMSetFreezeTimeRes), ProtoCSStruct.SSGMSetFreezeTimeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Gm_Link_Click_Count), ProtoCSStruct.SSGmLinkClickCount.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Sys_Notice), ProtoCSStruct.SSSysNotice.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Sys_Notice_Del), ProtoCSStruct.SSSysNoticeDel.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GmQueryUserAccountInfoReq), ProtoCSStruct.SSGmQueryUserAccountInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GmQueryUserAccountInfoRes), ProtoCSStruct.SSGmQueryUserAccountInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GmQueryUserRoleInfoReq), ProtoCSStruct.SSGmQueryUserRoleInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GmQueryUserRoletInfoRes), ProtoCSStruct.SSGmQueryUserRoletInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Random_Task_Req), ProtoCSStruct.SSRandomTaskReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Random_Task_Res), ProtoCSStruct.SSRandomTaskRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Sys_Notice_Lamp_Req), ProtoCSStruct.SSSysNoticeLampReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Battle_Create_Req), ProtoCSStruct.SSBattleCreateReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Battle_Create_Res), ProtoCSStruct.SSBattleCreateRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Battle_End_Notify), ProtoCSStruct.SSBattleEndNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Battle_Destroy_Notify), ProtoCSStruct.SSBattleDestroyNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_Trans_Map_Req), ProtoCSStruct.SSMapTransMapReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_Trans_Map_Res), ProtoCSStruct.SSMapTransMapRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_Leave_Map_Req), ProtoCSStruct.SSMapLeaveMapReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_Leave_Map_Res), ProtoCSStruct.SSMapLeaveMapRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_DoEnterInstance_Req), ProtoCSStruct.SSMapDoEnterInstanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_DoEnterInstance_Res), ProtoCSStruct.SSMapDoEnterInstanceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_DoLeaveInstance_Req), ProtoCSStruct.SSMapDoLeaveInstanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_DoLeaveInstance_Res), ProtoCSStruct.SSMapDoLeaveInstanceRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_DoCreateInstance_Req), ProtoCSStruct.SSMapDoCreateInstanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_DoDestroyInstance_Req), ProtoCSStruct.SSMapDoDestroyInstanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Map_CloseInstance_Req), ProtoCSStruct.SSMapCloseInstanceReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_GameConnectNotify), ProtoCSStruct.SSGameConnectNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_LinkDataChangeNotify), ProtoCSStruct.SSLinkDataChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_DeletePlayerSessionNotify), ProtoCSStruct.SSDeletePlayerSessionNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_NotifyWorldBroadCastGMCmd), ProtoCSStruct.SSNotifyWorldBroadCastGMCmd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_NotifyServerDealGMCmd), ProtoCSStruct.SSNotifyServerDealGMCmd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_MainlandTodayHerosReq), ProtoCSStruct.SSMainlandTodayHerosReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_MainlandTodayHerosRes), ProtoCSStruct.SSMainlandTodayHerosRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_BattleServerVersionReq), ProtoCSStruct.SSBattleServerVersionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_BattleServerVersionRes), ProtoCSStruct.SSBattleServerVersionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_QueryOfflineRoleReq), ProtoCSStruct.SSPlayerQueryOfflineRoleReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_QueryOfflineRoleRes), ProtoCSStruct.SSPlayerQueryOfflineRoleRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_SearchRoleDBByNameReq), ProtoCSStruct.SSPlayerSearchRoleDBByNameReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_SearchRoleDBByNameRes), ProtoCSStruct.SSPlayerSearchRoleDBByNameRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_UnionRole_Db_Req), ProtoCSStruct.SSQueryUnionRoleDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_UnionRole_Db_Res), ProtoCSStruct.SSQueryUnionRoleDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_UnionRole_Db_Req), ProtoCSStruct.SSSaveUnionRoleDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_UnionRole_Db_Res), ProtoCSStruct.SSSaveUnionRoleDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Union_Db_Req), ProtoCSStruct.SSQueryUnionDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Query_Union_Db_Res), ProtoCSStruct.SSQueryUnionDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Union_Db_Req), ProtoCSStruct.SSSaveUnionDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Save_Union_Db_Res), ProtoCSStruct.SSSaveUnionDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Syn_Player_Union_Info), ProtoCSStruct.SSSynPlayerUnionInfo.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Player_Get_Active), ProtoCSStruct.SSPlayerGetActive.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Check_CreateUnion_Req), ProtoCSStruct.SSCheckCreateUnionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Check_CreateUnion_Res), ProtoCSStruct.SSCheckCreateUnionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Check_ReUnionName_Req), ProtoCSStruct.SSCheckReUnionNameReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_Check_ReUnionName_Res), ProtoCSStruct.SSCheckReUnionNameRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_CleanJoinUnionCd), ProtoCSStruct.SSCleanJoinUnionCd.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SSUnionGmOpReq), ProtoCSStruct.SSUnionGmOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SSUnionGmOpRes), ProtoCSStruct.SSUnionGmOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SSSynUnionBossStats), ProtoCSStruct.SSSynUnionBossStats.Parser);
+            // From here the guild (union) client-server messages are keyed by eCSGameStruct,
+            // though they sit among server-server entries.
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSUnionInfoChangeNotify), ProtoCSStruct.CSUnionInfoChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSQueryUnionInfoReq), ProtoCSStruct.CSQueryUnionInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSQueryUnionInfoRes), ProtoCSStruct.CSQueryUnionInfoRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSCreateUnionReq), ProtoCSStruct.CSCreateUnionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSCreateUnionRes), ProtoCSStruct.CSCreateUnionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSApplyUnionReq), ProtoCSStruct.CSApplyUnionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSApplyUnionRes), ProtoCSStruct.CSApplyUnionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSUnionOpReq), ProtoCSStruct.CSUnionOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSUnionOpRes), ProtoCSStruct.CSUnionOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSRecommendUnionReq), ProtoCSStruct.CSRecommendUnionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSRecommendUnionRes), ProtoCSStruct.CSRecommendUnionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSFindUnionReq), ProtoCSStruct.CSFindUnionReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSFindUnionRes), ProtoCSStruct.CSFindUnionRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSUnionMemberChange), ProtoCSStruct.CSUnionMemberChange.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSReUnionNameReq), ProtoCSStruct.CSReUnionNameReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSReUnionNameRes), ProtoCSStruct.CSReUnionNameRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSUnionBossInfoReq), ProtoCSStruct.CSUnionBossInfoReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSUnionBossInfoRes), ProtoCSStruct.CSUnionBossInfoRes.Parser);
+            // A server-server chat-union identifier placed between client-server guild and
+            // activity entries.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SSChatUnionChange), ProtoCSStruct.SSChatUnionChange.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSBaseActivityRewardReq), ProtoCSStruct.CSBaseActivityRewardReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSBaseActivityRewardRes), ProtoCSStruct.CSBaseActivityRewardRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSBaseActivityChangeNotify), ProtoCSStruct.CSBaseActivityChangeNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSActivityNewOpReq), ProtoCSStruct.CSActivityNewOpReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSActivityNewOpRes), ProtoCSStruct.CSActivityNewOpRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eCSGameStruct.EProto_CSActivityNewChangeNotify), ProtoCSStruct.CSActivityNewChangeNotify.Parser);
+            // Exchange-code server messages; the client-side take request and response are
+            // registered at the end of the game client-server group.
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeSynNotify), ProtoCSStruct.SSExchangeCodeSynNotify.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeTakeReq), ProtoCSStruct.SSExchangeCodeTakeReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeTakeRes), ProtoCSStruct.SSExchangeCodeTakeRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeQueryDbReq), ProtoCSStruct.SSExchangeCodeQueryDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeQueryDbRes), ProtoCSStruct.SSExchangeCodeQueryDbRes.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeSaveDbReq), ProtoCSStruct.SSExchangeCodeSaveDbReq.Parser);
+            m_protocsstructPacker.RegisterProtoType((int)(eSSGameStruct.EProto_SS_ExchangeCodeSaveDbRes), ProtoCSStruct.SSExchangeCodeSaveDbRes.Parser);
+        }
+    }
+}
