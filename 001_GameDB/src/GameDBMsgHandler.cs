@@ -26,7 +26,7 @@ namespace GameDB {
             // The packet is cloned before it is queued, so the copy handed to another worker does
             // not depend on the unpacked one staying unchanged.
             packet = packet.Clone();
-            if (TraceLog.GetLogLevel() <= (int)ELogLevel.ELL_DETAIL && !TraceLog.IsSkipLogMsgID(packet.MsgID))
+            if (TraceLog.GetLogLevel() <= Welritra.Log.LogLevel.TraceDetail && !TraceLog.IsSkipLogMsgID(packet.MsgID))
             {
             TraceLog.TraceDetail("GameDBMsgHandler recv message from server {0}, message type {1} length {2} : {3}->{4}",
                 Welritra.ServerIDUtils.IDToString(remoteAppID), message.Header.Type, message.Header.Length, packet.MessageName(), packet.ToString());
@@ -77,7 +77,7 @@ namespace GameDB {
                     taskSeq = (int)(uid % 10);
                     break;
             }
-            Singleton<Service.MessageTaskDistributor>.Instance.Distribute(remoteAppID, packet, taskSeq);
+            Singleton<Welritra.Service.MessageTaskDistributor>.Instance.Distribute(remoteAppID, packet, taskSeq);
         }
 
         /// <summary>

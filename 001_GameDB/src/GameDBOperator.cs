@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using Welritra;
-using Attribute = ProtoCSStruct.Attribute;
 using Welritra.IO;
 using ProtoCSStruct;
 

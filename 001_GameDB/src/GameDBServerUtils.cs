@@ -25,7 +25,7 @@ namespace GameDB
 
         public static GameDBServerData GetDBServerData()
         {
-            return ServerDataObjMgr.GetDataObj<GameDBServerData>((int)ServerDataObjIdentifier.SERVER_DATA_GAMEDB);
+            return ServerDataObjMgr.GetDataObj<GameDBServerData>(GameDBDataObjType.GameDBServerData);
         }
 
         public static ProtoCSStructPacker GetProtoPacker()
@@ -102,8 +102,6 @@ namespace GameDB
             {
                 dbip = gameDBConfig.dbip;
             }
-            dbtype = (int)DBType.DB_TYPE_MONGODB;
-
             // mongodb
             if (dbtype == (int)DBType.DB_TYPE_MONGODB)
             {

@@ -43,7 +43,7 @@ namespace GameDB
                 Welritra.TraceLog.Trace("RankOp.OnSaveBattleRecordDbReq succ, mainlandId {0}", mainlandId);
             }
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSSaveBattleRecordDBRes>(remoteAppID, 
-                NetMsgID.SS_SAVE_BATTLE_RECORD_DBRES, ref res);
+                NetMsgID.SS_SAVE_BATTLE_RECORD_DBRES, ref res, packet.ObjectID);
             
         }
 
@@ -53,7 +53,7 @@ namespace GameDB
         /// </summary>
         public static void DoQueryBattleRecordRes(uint remoteAppID, ref SSQueryBattleRecordDBRes res)
         {
-            GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryBattleRecordDBRes>(remoteAppID, NetMsgID.SR_QUERY_BATTLE_RECORD_DB_RES, ref res);
+            GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryBattleRecordDBRes>(remoteAppID, NetMsgID.SR_QUERY_BATTLE_RECORD_DB_RES, ref res, 0);
         }
         ///--------BattleReplay----
         public static void OnQueryBattleReplayDbReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)

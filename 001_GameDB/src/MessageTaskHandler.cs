@@ -1,6 +1,5 @@
 using Welritra;
 using Welritra.Service;
-using Welritra.Persist;
 namespace GameDB
 {
     /// <summary>

@@ -2,7 +2,7 @@ using MongoDB.Bson;
 using Welritra;
 using System;
 using System.Linq.Expressions;
-using static ProtoCSStruct;
+using ProtoCSStruct;
 
 namespace GameDB
 {

@@ -28,7 +28,7 @@ namespace GameDB
             {
                 TraceLog.Debug("OnQueryRoleReq query role uid {0} freezed freezeTime {1} nowTime {2}",
                     req.Uid, freezeTime, nowTime);
-                res.Ret = (int)CSErrCode.CS_ERRCODE_USE_BAND;
+                res.Ret = (int)CSErrCode.FreezePlayer;
                 res.FreezeTime = freezeTime;
             }
 
@@ -36,13 +36,13 @@ namespace GameDB
             string firebasePushId = null;
             if (dbOperator.QueryRole(req.Uid, ref res.RoleBase, ref res.RoleData, ref res.UnimportanceData, out firebasePushId))
             {
-                res.Ret = (int)CSErrCode.CS_ERRCODE_SUCCESS;
+                res.Ret = (int)CSErrCode.None;
                 TraceLog.Debug("OnQueryRoleReq query role success, uid {0}  level {1} exp {2}",
                     res.RoleBase.Uid, res.RoleBase.Level, res.RoleBase.Exp);
             }
 
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSGmQueryUserRoletInfoRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_GMPROXY_GM_GAMEDB_QUERYROLE_RES, ref res, packet.ObjectID, packet.ServerID);
+                remoteAppID, InterServerMessageID.IST_GMPROXY_GM_GAMEDB_QUERYROLE_RES, ref res, packet.ObjectID, packet.ServerID);
         }
 
         public static void OnQueryRoleReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -65,7 +65,7 @@ namespace GameDB
                 TraceLog.Error("OnQueryRoleReq.QueryFreezeTime exception ret = -1");
                 res.Ret = -1;
                 GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryRoleDbRes>(
-                    remoteAppID, (uint)InterServerMessageID.IST_GMPROXY_LOGIN_GAMEDB_FETCH_ROLE_ACK, ref res, packet.ObjectID, packet.ServerID);
+                    remoteAppID, InterServerMessageID.IST_GMPROXY_LOGIN_GAMEDB_FETCH_ROLE_ACK, ref res, packet.ObjectID, packet.ServerID);
                 return;
             }
             else
@@ -75,10 +75,10 @@ namespace GameDB
                 {
                     TraceLog.Debug("OnQueryRoleReq query role uid {0} freezed freezeTime {1} nowTime {2}",
                         req.Uid, freezeTime, nowTime);
-                    res.Ret = (int)CSErrCode.CS_ERRCODE_USE_BAND;
+                    res.Ret = (int)CSErrCode.FreezePlayer;
                     res.FreezeTime = freezeTime;
                     GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryRoleDbRes>(
-                        remoteAppID, (uint)InterServerMessageID.IST_GMPROXY_LOGIN_GAMEDB_FETCH_ROLE_ACK, ref res, packet.ObjectID, packet.ServerID);
+                        remoteAppID, InterServerMessageID.IST_GMPROXY_LOGIN_GAMEDB_FETCH_ROLE_ACK, ref res, packet.ObjectID, packet.ServerID);
                     return;
                 }
             }
@@ -87,7 +87,7 @@ namespace GameDB
             string firebasePushId = null;
             if (dbOperator.QueryRole(req.Uid, ref res.RoleBase, ref res.RoleData, ref res.UnimportanceData, out firebasePushId))
             {
-                res.Ret = (int)CSErrCode.CS_ERRCODE_SUCCESS;
+                res.Ret = (int)CSErrCode.None;
                 TraceLog.Debug("OnQueryRoleReq query role success, uid {0}  level {1} exp {2}",
                     res.RoleBase.Uid, res.RoleBase.Level, res.RoleBase.Exp);
                 res.Realm = req.Realm;
@@ -131,14 +131,14 @@ namespace GameDB
                 else
                 {
                     TraceLog.Debug("OnQueryRoleReq uid {0} insert role success", roleBase.Uid);
-                    res.Ret = (int)CSErrCode.CS_ERRCODE_SUCCESS;
+                    res.Ret = (int)CSErrCode.None;
                     res.Realm = req.Realm;
                     res.IsFirstCreate = (byte)1;
                 }
             }
 
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryRoleDbRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_GMPROXY_LOGIN_GAMEDB_FETCH_ROLE_ACK, ref res, packet.ObjectID, packet.ServerID);
+                remoteAppID, InterServerMessageID.IST_GMPROXY_LOGIN_GAMEDB_FETCH_ROLE_ACK, ref res, packet.ObjectID, packet.ServerID);
         }
 
         public static void OnSaveRoleReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -160,12 +160,12 @@ namespace GameDB
             }
             else
             {
-                res.Ret = (int)CSErrCode.CS_ERRCODE_SUCCESS;
+                res.Ret = (int)CSErrCode.None;
             }
             TraceLog.Debug("OnSaveRoleReq uid {0} dataSeq {1} ret {2}", req.RoleBase.Uid, req.DataSeq, res.Ret);
 
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSSaveRoleRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_GMPROXY_GAMEDB_SAVEROLE_ACK, ref res, packet.ObjectID);
+                remoteAppID, InterServerMessageID.IST_GMPROXY_GAMEDB_SAVEROLE_ACK, ref res, packet.ObjectID);
         }
 
         public static void OnFirebaseidSaveDbReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -203,7 +203,7 @@ namespace GameDB
                 packet.ObjectID, req.PushReqSeq, firebasePushId);
 
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSFirebaseidQueryDbRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_LOGIC_GAMEDB_PUSH_GET_ACK, ref res, packet.ObjectID);
+                remoteAppID, InterServerMessageID.IST_LOGIC_GAMEDB_PUSH_GET_ACK, ref res, packet.ObjectID);
         }
 
         public static void OnSetFreezeTime(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -219,50 +219,50 @@ namespace GameDB
             res.FromServerID = req.FromServerID;
             res.Uid = req.Uid;
             res.OpId = req.OpId;
-            res.Ret = ret == true ? (int)CSErrCode.CS_ERRCODE_SUCCESS : -1;
+            res.Ret = ret == true ? (int)CSErrCode.None : -1;
             TraceLog.Debug("OnSetFreezeTime uid {0} FreezeTime {1} fromserverid {2} ret {3}",
                 req.Uid, req.FreezeTime, req.FromServerID, res.Ret);
 
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSGMSetFreezeTimeRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_GM_GM_GAMEDB_SETFREEZE_RES, ref res, packet.ObjectID);
+                remoteAppID, InterServerMessageID.IST_GM_GM_GAMEDB_SETFREEZE_RES, ref res, packet.ObjectID);
         }
 
         public static void OnPlayerQueryOfflineRoleReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
         {
             ref var req = ref packet.GetMessage<SSPlayerQueryOfflineRoleReq>();
             SSPlayerQueryOfflineRoleRes res = new SSPlayerQueryOfflineRoleRes();
-            res.Ret = CSErrCode.CS_ERRCODE_SUCCESS;
+            res.Ret = CSErrCode.None;
             res.CallBackReq.CopyFrom(ref req);
             res.TargetIsOnline = false;
 
             if (!dbOperator.QueryOfflineRole(req.TargetUid, ref res.RoleBase, ref res.RoleData))
             {
-                res.Ret = CSErrCode.CS_ERRCODE_GM_ROLE_NOT_EXIST;
+                res.Ret = CSErrCode.TargetNotExist;
             }
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSPlayerQueryOfflineRoleRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_PLAYER_GAMEDB_QUERY_OFFLINE_ROLE_RES, ref res, packet.ObjectID);
+                remoteAppID, InterServerMessageID.IST_PLAYER_GAMEDB_QUERY_OFFLINE_ROLE_RES, ref res, packet.ObjectID);
         }
 
         public static void OnPlayerSearchRoledbBynameReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
         {
             ref var req = ref packet.GetMessage<SSPlayerSearchRoleDBByNameReq>();
             SSPlayerSearchRoleDBByNameRes res = new SSPlayerSearchRoleDBByNameRes();
-            res.Ret = CSErrCode.CS_ERRCODE_SUCCESS;
+            res.Ret = CSErrCode.None;
             res.FromUid = req.FromUid;
             int realm = req.FromRealm;
             StringBuilder strConditions = new StringBuilder(" realm  = " + realm);
             for (int i = 0; i < req.TargetName.Length; i++)
             {
-                if (req.TargetName[i] != ' ')
+                if (req.TargetName.GetPtr()[i] != ' ')
                 {
-                    string part = req.TargetName[i].ToString().Replace("\\", "\\\\").Replace("'", "''");
+                    string part = req.TargetName.GetPtr()[i].ToString().Replace("\\", "\\\\").Replace("'", "''");
                     strConditions.Append(" and nick like '%" + part + "%'");
                 }
             }
 
             dbOperator.SearchRoleByName(req.FromUid, strConditions.ToString(), ref res);
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSPlayerSearchRoleDBByNameRes>(remoteAppID,
-                (uint)InterServerMessageID.IST_PLAYER_GAMEDB_SEARCH_BYNAME_RES, ref res, packet.ObjectID);
+                InterServerMessageID.IST_PLAYER_GAMEDB_SEARCH_BYNAME_RES, ref res, packet.ObjectID);
         }
     }
 }

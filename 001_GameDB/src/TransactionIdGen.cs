@@ -1,5 +1,4 @@
 using Welritra;
-using Welritra.Protocol;
 
 namespace GameDB
 {

@@ -20,7 +20,7 @@ namespace GameDB
         public static void DoQueryUnionDb(uint remoteAppID, ref SSQueryUnionDbRes res)
         {
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryUnionDbRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_UNION_GAMEDB_QUERYUNION_RES, ref res, 0);
+                remoteAppID, InterServerMessageID.IST_UNION_GAMEDB_QUERYUNION_RES, ref res, 0);
         }
         
         public static void OnQueryUnionRoleDbReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -38,7 +38,7 @@ namespace GameDB
         public static void DoQueryUnionRoleDb(uint remoteAppID, ref SSQueryUnionRoleDbRes res)
         {
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSQueryUnionRoleDbRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_UNION_GAMEDB_QUERYUNIONROLE_RES, ref res, 0);
+                remoteAppID, InterServerMessageID.IST_UNION_GAMEDB_QUERYUNIONROLE_RES, ref res, 0);
         }
         
         public static void OnSaveUnionDbReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -47,7 +47,7 @@ namespace GameDB
            
             bool ret = dbOperator.UpdateUnionInfo(ref req);
 
-            SSSaveUnionDbRes res = new SSSaveUnionDbRes() { UnionId = req.Data.BaseData.UnionId, Ret = (int)CSErrCode.CS_ERRCODE_SUCCESS };
+            SSSaveUnionDbRes res = new SSSaveUnionDbRes() { UnionId = req.Data.BaseData.UnionId, Ret = (int)CSErrCode.None };
             if(! ret)
             {
                 res.Ret = -1;
@@ -55,7 +55,7 @@ namespace GameDB
             }
 
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSSaveUnionDbRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_UNION_GAMEDB_UPDATEUNION_RES, ref res, packet.ObjectID);
+                remoteAppID, InterServerMessageID.IST_UNION_GAMEDB_UPDATEUNION_RES, ref res, packet.ObjectID);
         }
 
         public static void OnSaveUnionRoleDbReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -64,7 +64,7 @@ namespace GameDB
             
             bool ret = dbOperator.UpdateUnionRole(ref req);
 
-            SSSaveUnionRoleDbRes res = new SSSaveUnionRoleDbRes() { Uid = req.BaseData.Uid, Ret = (int)CSErrCode.CS_ERRCODE_SUCCESS };
+            SSSaveUnionRoleDbRes res = new SSSaveUnionRoleDbRes() { Uid = req.BaseData.Uid, Ret = (int)CSErrCode.None };
             if (!ret)
             {
                 res.Ret = -1;
@@ -72,7 +72,7 @@ namespace GameDB
             }
             
             GameDBServerUtils.GetPacketSender().SendToServerByID<SSSaveUnionRoleDbRes>(
-                remoteAppID, (uint)InterServerMessageID.IST_UNION_GAMEDB_UPDATEUNIONROLE_RES, ref res, packet.ObjectID);
+                remoteAppID, InterServerMessageID.IST_UNION_GAMEDB_UPDATEUNIONROLE_RES, ref res, packet.ObjectID);
         }
     }
 }

@@ -1,5 +1,4 @@
 using Welritra;
-using ServerComm.LocalServer;
 
 namespace MysqlHandling
 {

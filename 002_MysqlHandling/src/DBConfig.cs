@@ -1,5 +1,4 @@
 using Welritra;
-using ServerComm.LocalServer;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 

@@ -42,7 +42,7 @@ namespace MysqlHandling
 
         public bool Get(long uid)
         {
-            bool ret = m_dbOperator.QueryRole(uid, ref m_RoleBase, ref m_RoleData, ref m_UnimportanceData, ref m_firebasePushId);
+            bool ret = m_dbOperator.QueryRole(uid, ref m_RoleBase, ref m_RoleData, ref m_UnimportanceData, out m_firebasePushId);
             Welritra.TraceLog.Debug("Simulation.Get index {0} uid {1} ret {2}",m_index,uid,ret);
             return ret;
         }

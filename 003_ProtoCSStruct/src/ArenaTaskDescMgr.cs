@@ -1,80 +1,6 @@
 using System.Collections.Generic;
 using Welritra;
 
-/// <summary>
-/// 文件..___ArenaTaskDesc.txt
-/// 竞技场创建机器人配表信息.过关竞技
-/// </summary>
-public class ArenaTaskDesc
-{
-	/// 过关分组
-	public int group { get; protected set; } 
-	/// 过关序号
-	public int taskIndex { get; protected set; } 
-	/// 地图ID
-	public int sceneKey { get; protected set; } 
-	/// 关卡ID
-	public int battleKey { get; protected set; } 
-	/// 机器人阵容
-	public int teamDesc { get; protected set; } 
-
-	/// <summary>
-	/// 获取主键，请注意索引器类型和配置中主键一致.
-	/// </summary>
-	public int GetKey1()
-	{
-		// group is the key. A later row with the same group but a different taskIndex counts as a
-		// duplicate and is dropped, so only one task per group is indexed.
-		return this.group; // 主键在配置中第1列
-	}
-	public static readonly string _KEY_group = @"group";
-	public static readonly string _KEY_taskIndex = @"taskIndex";
-	public static readonly string _KEY_sceneKey = @"sceneKey";
-	public static readonly string _KEY_battleKey = @"battleKey";
-	public static readonly string _KEY_teamDesc = @"teamDesc";
-
-	/// <summary>
-	/// 从文本格式的表格中读取信息.
-	/// readKeyOnly表示是否只读主键，为true时可以提高速度，主要用于需要大量读取一个表而只依据当前行信息读取其他表信息的情况
-	/// </summary>
-	public bool ReadItem(TabTextFile txf, bool readKeyOnly)
-	{
-		// Read first so a key-only pass can index the row by group.
-		this.group = txf.Get<int>(_KEY_group);
-
-		if (readKeyOnly) // 只读取主键
-		{
-			return true;
-		}
-
-		this.taskIndex = txf.Get<int>(_KEY_taskIndex);
-		this.sceneKey = txf.Get<int>(_KEY_sceneKey);
-		this.battleKey = txf.Get<int>(_KEY_battleKey);
-		this.teamDesc = txf.Get<int>(_KEY_teamDesc);
-		return true;
-	}
- // ReadItem
-
-	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
-	{
-		// Column order in the binary file: group, taskIndex, sceneKey, battleKey, teamDesc.
-		this.group = txf.GetintByIndex();
-
-		if (readKeyOnly) // 只读取主键
-		{
-			return true;
-		}
-
-		this.taskIndex = txf.GetintByIndex();
-		this.sceneKey = txf.GetintByIndex();
-		this.battleKey = txf.GetintByIndex();
-		this.teamDesc = txf.GetintByIndex();
-		return true;
-	}
- // ReadItem
-
-} // ArenaTaskDesc
-
 
 ////////////////////////////////////////////////////////////
 /// 竞技场创建机器人配表信息.过关竞技管理器
@@ -117,7 +43,7 @@ public class ArenaTaskDescMgr : IConfigManager
 	}
 
 	/// <summary>
-	/// Because the key is group, at most one ArenaTaskDesc per group is held here.
+	/// Rows are keyed by id, one ArenaTaskDesc per id.
 	/// </summary>
 	protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
 	protected SortedList<int, ArenaTaskDesc> m_ItemDescTable = new SortedList<int, ArenaTaskDesc>();
@@ -156,7 +82,7 @@ public class ArenaTaskDescMgr : IConfigManager
 		{
 			ItemData item = new ItemData();
 			ArenaTaskDesc that = item.Item = new ArenaTaskDesc();
-			// The column is reset so the key-only read starts at the group column.
+			// The column is reset so the key-only read starts at the id column.
 			if (m_readKeyOnly)
 			{
 				m_tbf.SetCurrentCol(0);
@@ -167,7 +93,7 @@ public class ArenaTaskDescMgr : IConfigManager
 				++m_ErrorCount;
 				continue;
 			}
-			// Every row after the first one in a group ends up here and adds to m_ErrorCount.
+			// A row repeating an earlier id ends up here and adds to m_ErrorCount.
 			if (m_ItemTable.ContainsKey(that.GetKey1()))
 			{
 				TraceLog.Error("Failed to InitBin TabManager:{0}, multi key:{1}, line: {2}", this, that.GetKey1(), m_tbf.CurrentLine);

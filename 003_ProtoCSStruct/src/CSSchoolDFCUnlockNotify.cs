@@ -1,4 +1,3 @@
-using ProtoBuf;
 using System.Collections.Generic; namespace ProtoCSStruct {
 
     /// <summary>

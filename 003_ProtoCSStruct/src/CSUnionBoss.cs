@@ -1,4 +1,4 @@
-using SoGame;namespace ProtoCSStruct
+namespace ProtoCSStruct
 {
 /// <summary>
 /// Boss-info request. BossType None and OpType 0 are both treated as unset and never written.

@@ -1,4 +1,4 @@
-using SoGame;namespace ProtoCSStruct
+namespace ProtoCSStruct
 {
 /// <summary>
 /// Struct message that carries one nested DBRoleUnionData as field 1; SizeOf is the fixed in-memory

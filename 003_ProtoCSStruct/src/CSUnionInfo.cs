@@ -1,4 +1,4 @@
-using SoGame;namespace ProtoCSStruct
+namespace ProtoCSStruct
 {
 /// <summary>
 /// Rename request: the new name as field 1 and an operation sequence number as field 2.

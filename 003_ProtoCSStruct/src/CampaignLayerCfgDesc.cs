@@ -1,3 +1,4 @@
+using Welritra;
 /// <summary>
 /// One row of the campaign layer table, keyed by layerId; the text reader finds columns by name,
 /// the binary reader takes them in file order.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Welritra;
+using gysj_logic;
 
 	/// <summary>
 	/// common data manager

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Welritra;
 
 /// <summary>
-/// Table of per-pool slot settings keyed by cardId and then by position. Any bad or duplicate row
+/// Table of draw loop settings keyed by drawType and then by subType. Any bad or duplicate row
 /// fails the whole load.
 /// </summary>
 public class DrawLoopCfgDescMgr : IConfigManager
@@ -17,7 +17,7 @@ public class DrawLoopCfgDescMgr : IConfigManager
 		public bool ReadAlready;
 	}
 	/// <summary>
-	/// Outer key cardId, inner key position, so each pool's slots are sorted by position.
+	/// Outer key drawType, inner key subType, so each drawType's rows are sorted by subType.
 	/// m_ItemDescTable caches fully read pools.
 	/// </summary>
 	protected SortedList<int, SortedList<int, DrawLoopCfgDescMgr.ItemData>> m_ItemTable = new SortedList<int, SortedList<int, DrawLoopCfgDescMgr.ItemData>>();
@@ -68,7 +68,7 @@ public class DrawLoopCfgDescMgr : IConfigManager
 	}
 
 	/// <summary>
-	/// Returns false at the first bad row or duplicate (cardId, position) pair. The rows already
+	/// Returns false at the first bad row or duplicate (drawType, subType) pair. The rows already
 	/// added stay in the table.
 	/// </summary>
 	public override bool InitBin(string fileName, byte[] fileContent)
@@ -179,7 +179,7 @@ public class DrawLoopCfgDescMgr : IConfigManager
 			return itemdata.Item;
         }
 
-		// Rewind to the stored row at column 0 so the read starts with cardId and position.
+		// Rewind to the stored row at column 0 so the read starts with drawType and subType.
 		m_tbf.SetCurrentLine(itemdata.Line);
 		m_tbf.SetCurrentCol(0);
 		itemdata.ReadAlready = true;

@@ -1,5 +1,3 @@
-using Snake.War.Client;
-using Snake.War.Common;
 using System.Collections;
 using System.Collections.Generic;
 using Welritra;

@@ -1,4 +1,3 @@
-using Snake.War.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;

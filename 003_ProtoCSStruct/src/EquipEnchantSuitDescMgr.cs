@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Welritra;
 
 /// <summary>
-/// Set bonus table keyed by group, then by suitNum, as a lazily created singleton. It loads
+/// Set bonus table keyed by suitID, then by suitIndex, as a lazily created singleton. It loads
 /// strictly: any bad or duplicate row aborts the load with false, and rows read before it stay in
 /// the table.
 /// </summary>
@@ -91,7 +91,7 @@ public class EquipEnchantSuitDescMgr : IConfigManager
 			
 			if (m_readKeyOnly)
 			{
-				// Rewinds so the key-only read starts at the group column, and both keys come from
+				// Rewinds so the key-only read starts at the suitID column, and both keys come from
 				// the first two columns.
 				m_tbf.SetCurrentCol(0);
 			}

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static Welritra;
+using Welritra;
 
 /// <summary>
 /// Holds the hero table keyed by id. Rows are either read in full when the file is loaded, or, when

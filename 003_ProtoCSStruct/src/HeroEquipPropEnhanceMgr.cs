@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static Welritra;
+using Welritra;
 
 /// <summary>
 /// Same load-and-lookup pattern as HeroDescMgr, for HeroEquipPropEnhance rows keyed by GetKey1. It

@@ -1,4 +1,4 @@
-using SoGame;namespace ProtoCSStruct
+namespace ProtoCSStruct
 {
 /// <summary>
 /// Upgrade request that carries only the target Id as field 1. An Id of 0 sends an empty message.

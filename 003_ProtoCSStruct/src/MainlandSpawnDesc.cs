@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Welritra;
-using Welritra.ConfigModel;
 
     /// <summary>
     /// One row of the region spawn table, keyed by mainlandId alone, with six parallel slots of

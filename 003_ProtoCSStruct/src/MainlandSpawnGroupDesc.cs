@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Welritra;
-using Welritra.ConfigModel;
 
     /// <summary>
     /// One timed spawn wave, keyed by (groupId, index), with eight parallel slots of monster,

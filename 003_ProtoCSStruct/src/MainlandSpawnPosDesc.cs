@@ -1,5 +1,4 @@
 using Welritra;
-using Welritra.ConfigModel;
 
     /// <summary>
     /// One spawn point keyed by posId.

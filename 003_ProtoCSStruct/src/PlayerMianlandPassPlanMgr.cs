@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using CSDefine;
 using Welritra;
 
 /*------------------------------------------------------------------------------

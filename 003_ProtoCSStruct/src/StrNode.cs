@@ -2,7 +2,6 @@
 // TAB文件，运行时自动生成
 //-------------------------------
 
-using Welritra.Tools;
 using Welritra;
 
 /// <summary>

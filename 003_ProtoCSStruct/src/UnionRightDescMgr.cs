@@ -4,40 +4,6 @@ using Welritra;
 
 using System.Collections;
 
-[Serializable]
-public partial class UnionRightDesc
-{
-
-    public static readonly string _KEY_AuthorityID = "AuthorityID";
-    public static readonly string _KEY_Position = "Position";
-    /// <summary>
-    /// AuthorityID and Position are both read before the readKeyOnly check. The row has no other
-    /// columns, so key-only and full reads give the same result.
-    /// </summary>
-    public bool ReadItem(TabTextFile txf, bool readKeyOnly)
-    {
-        this.AuthorityID = txf.Get<long>(UnionRightDesc._KEY_AuthorityID);
-        this.Position = txf.Get<int>(UnionRightDesc._KEY_Position);
-        if (readKeyOnly)
-            return true;
-        return true;
-    }
-
-	/// <summary>
-	/// Positional read of a long AuthorityID followed by an int Position. The byte layout of the
-	/// binary table must match this order.
-	/// </summary>
-	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
-	{
-		this.AuthorityID = txf.GetlongByIndex();
-		this.Position = txf.GetintByIndex();
-		if (readKeyOnly)
-			return true;
-		return true;
-	}
-
-}
-
 /// <summary>
 /// Holds permission rows grouped by the first key and then by the second key. As with boss drops, a
 /// bad or duplicate row ends loading and returns false.

@@ -3,7 +3,6 @@
 //-------------------------------
 
 using System;
-using Welritra.Tools;
 using Welritra;
 
 /// <summary>

@@ -3,7 +3,6 @@
 //-------------------------------
 
 using System.Collections.Generic;
-using Welritra.Tools;
 using Welritra;
 
 /// <summary>

@@ -46,7 +46,7 @@ namespace Welritra
         {
             if (IDatabase == null || Change)
             {
-                MongoClient dbClient = new MongoClient("mongodb://172.31.16.151:27017");//test
+                MongoClient dbClient = new MongoClient("mongodb://" + ip);
                 IDatabase = dbClient.GetDatabase(db);
                 tbuser = IDatabase.GetCollection<BsonDocument>("tbuser");
             }

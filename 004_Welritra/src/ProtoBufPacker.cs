@@ -111,7 +111,7 @@ namespace Welritra
                 packet = new RequestPacket(message.Header.Type, message.Header.ObjectID, message.Header.ServerID);
                 if (msgParser != null)
                 {
-                    msg = msgParser.ParseFrom(message.Buffer.Data, message.Buffer.Length);
+                    msg = msgParser.ParseFrom(message.Buffer.Data, 0, message.Buffer.Length);
                 }
                 else
                 {

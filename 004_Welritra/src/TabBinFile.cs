@@ -47,6 +47,14 @@ namespace Welritra
             Begin();
         }
 
+        //读取文件头中的行数（不解析行）
+        public static int GetLineCount(byte[] content)
+        {
+            int pos = 4 + BitConverter.ToInt32(content, 0);
+            pos += 4 + BitConverter.ToInt32(content, pos);
+            return BitConverter.ToInt32(content, pos + 4);
+        }
+
         //开始读取
         public void Begin()
         {

@@ -607,7 +607,7 @@ namespace Welritra
 
                     m_dgramLen = length;
                     OnDataReceive(m_dgramBuffer, m_dgramLen);
-                    TryReadMessageFromBuffer();
+                    TryReadMessageFromBuffer(false, false);
 
                 }
             }
@@ -785,7 +785,7 @@ namespace Welritra
                     TraceLog.Trace("UdpSession.OnDataReceive session {0} try recv remote {1}, realy recv length {2} left length {3}", SessionID, m_remoteEndPoint, rcvLen, m_alreadyRecvLength);
                 }
 
-                TryReadMessageFromBuffer();
+                TryReadMessageFromBuffer(false, false);
             }
         }
 

@@ -74,7 +74,7 @@ namespace Account
         }
         virtual public int GetDataType()
         {
-            return (int)ServerDataType.SDT_ACCOUNT_SERVER_DATA;
+            return (int)AccountDataObjType.AccountServerData;
         }        
     }
 
@@ -87,7 +87,7 @@ namespace Account
         }
         virtual public int GetDataType()
         {
-            return (int)ServerDataType.SDT_ACCOUNT_TABEL;
+            return (int)AccountDataObjType.AccountTable;
         }
     }   
 
@@ -130,7 +130,7 @@ namespace Account
 
         virtual public int GetDataType()
         {
-            return (int)ServerDataType.SDT_PLAYER_TABEL;
+            return (int)AccountDataObjType.PlayerTable;
         }
     }
 
@@ -144,7 +144,7 @@ namespace Account
 
         virtual public int GetDataType()
         {
-            return (int)ServerDataType.SDT_SNS_FRIEND_ACCOUNT_INFO_CACHE;
+            return (int)AccountDataObjType.SnsFriendInfoCache;
         }
     }
 

@@ -28,7 +28,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.ARENA_INFO_CACHE;
+			return (int)ArenaDataObjType.ArenaInfoCache;
 		}
 	}
 
@@ -74,7 +74,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.ARENA_ARENADETAIL_CACHE;
+			return (int)ArenaDataObjType.ArenaDetailInfoCacheData;
 		}
 	}
 	/// <summary>
@@ -278,7 +278,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.COMMON_ARENA_DATA;
+			return (int)ArenaDataObjType.CommonArenaData;
 		}
 	}
 	#endregion
@@ -317,7 +317,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.STAR_ARENA_DATA;
+			return (int)ArenaDataObjType.StarArenaData;
 		}
 	}
 	#endregion
@@ -341,7 +341,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.PEAK_ARENA_DATA;
+			return (int)ArenaDataObjType.PeakArenaData;
 		}
 	}
 	#endregion
@@ -470,7 +470,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.ARENA_SERVER_DATA;
+			return (int)ArenaDataObjType.ArenaServerData;
 		}
 	}
 	public class ArenaVideoCacheData : IServerDataObj
@@ -483,7 +483,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.ARENA_ARENAVIDEO_CACHE;
+			return (int)ArenaDataObjType.ArenaVideoCacheData;
 		}
 	}
 	#endregion

@@ -53,7 +53,7 @@ namespace Battle
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.BATTLE_SERVER_DATA;
+			return (int)BattleDataObjType.BattleServerData;
 		}
 	}
 	public class MainlandBattleInfo
@@ -81,7 +81,7 @@ namespace Battle
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.BATTLE_TABLE;
+			return (int)BattleDataObjType.BattleTable;
 		}
 	}
 
@@ -126,7 +126,7 @@ namespace Battle
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.CHAR_SESSION_TABLE;
+			return (int)BattleDataObjType.PlayerTable;
 		}
 	}
 }

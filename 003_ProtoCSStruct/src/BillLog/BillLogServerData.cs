@@ -22,7 +22,7 @@ namespace BillLog
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.BILLLOG_SERVER_DATA;
+			return (int)BillLogDataObjType.BillLogServerData;
 		}
 	}
 }

@@ -128,7 +128,7 @@ namespace Chat
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.CHAT_SERVER_DATA;
+			return (int)ChatDataObjType.ChatServerData;
 		}
 
 	}
@@ -204,7 +204,7 @@ namespace Chat
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.CHAR_SESSION_TABLE;
+			return (int)ChatDataObjType.PlayerTable;
 		}	
 
     }

@@ -19,7 +19,7 @@ namespace DB
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.DB_SERVER_DATA;
+			return (int)DBDataObjType.DBServerData;
 		}
 	}
 }

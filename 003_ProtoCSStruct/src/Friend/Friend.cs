@@ -28,7 +28,7 @@ namespace Friend
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.FRIEND_SERVER_DATA;
+			return (int)FriendDataObjType.FriendServerData;
 		}
 	}
 	/// <summary>
@@ -75,7 +75,7 @@ namespace Friend
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.PLAYER_TABLE;
+			return (int)FriendDataObjType.PlayerTable;
 		}
 	}
 
@@ -153,7 +153,7 @@ namespace Friend
 
 		public int GetDataType()
 		{
-			return (int)ServerDataType.FRIEND_RECOMMEND_TABLE;
+			return (int)FriendDataObjType.FriendRecommendTable;
 		}
 	}
 }

@@ -176,7 +176,7 @@ namespace Friend
 
         public int GetDataType()
         {
-            return (int)Friend.Common.ServerDataType.Friend;
+            return (int)FriendDataObjType.FriendInfoCache;
         }
     };
 }

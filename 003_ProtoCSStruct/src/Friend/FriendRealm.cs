@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 
 using Welritra;
-using ProtoCS;
 
 namespace Friend
 {

@@ -21,7 +21,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.BattleServerVersionData;
+            return (int)GameDataObjType.battleServerVersionData;
         }
     }
 }

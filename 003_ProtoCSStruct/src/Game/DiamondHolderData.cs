@@ -35,7 +35,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.InvitedHolderData;
+            return (int)GameDataObjType.DiamondHolderData;
         }
     }
 }

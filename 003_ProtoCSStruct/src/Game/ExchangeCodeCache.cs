@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 
 using Welritra;
-using ProtoCS;
 using ProtoCSStruct;
 
 namespace Game
@@ -65,7 +64,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.ExchangeCodeCache;
+            return (int)GameDataObjType.ExchangeCodeCache;
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Welritra;
-using ProtoCS;
 using ProtoCSStruct;
 
 namespace Game
@@ -22,7 +21,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.GameAbyssDataCache;
+            return (int)GameDataObjType.AbyssData;
         }
     }
 

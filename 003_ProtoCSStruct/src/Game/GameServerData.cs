@@ -178,7 +178,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.GameServerData;
+            return (int)GameDataObjType.GameServerData;
         }
     }
 
@@ -214,7 +214,7 @@ namespace Game
         public int battleVersion;
         public uint cacheBattleAppId;
         public bool DoNotSaveRole;
-        public Welritra.PlayerStatus status = Welritra.PlayerStatus.Init;
+        public Welritra.PlayerStatus status = Welritra.PlayerStatus.idle;
 
         public UInt64 BattleID;
         public Int64 lastReqMainlandTime;          // 上次拉取主线数据的时间, in second
@@ -234,7 +234,7 @@ namespace Game
         public  int GroupNum;
 
         public UInt64 m_curArenaBattleID = 0;
-        public ArenaBattleResultInfo m_arenaResultCache = null;
+        public ArenaBattleResultInfo m_arenaResultCache;
 
         public long m_battleTeamPower = 0;
 
@@ -461,7 +461,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.PlayerTable;
+            return (int)GameDataObjType.PlayerTable;
         }
     }
 }

@@ -1,4 +1,3 @@
-using Utility;
 using ProtoCSStruct;
 using Welritra;
 using ProtoCSClass;

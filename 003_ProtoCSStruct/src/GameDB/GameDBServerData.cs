@@ -21,7 +21,7 @@ namespace GameDB
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.GameDBServerData;
+            return (int)GameDBDataObjType.GameDBServerData;
         }
     }
 }

@@ -1,5 +1,4 @@
 using Welritra;
-using Shared;
 using System.Net.Sockets;
 using ProtoCSClass;
 

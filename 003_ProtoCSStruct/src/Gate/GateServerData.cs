@@ -33,7 +33,7 @@ namespace Gate
 
         public int GetDataType()
         {
-            return (int)Common.ServerDataType.GateServerData;
+            return (int)GateDataObjType.GateServerData;
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Mail
         }
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.MailServerData;
+            return (int)MailDataObjType.MailServerData;
         }
     }
 

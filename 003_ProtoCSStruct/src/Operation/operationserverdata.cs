@@ -85,7 +85,7 @@ namespace Operation
         }
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.ExchangeCodeData;
+            return (int)OperationDataObjType.ExchangeCodeCache;
         }
     }
 
@@ -148,7 +148,7 @@ namespace Operation
         /// </summary>
         public static OperationServerData GetOperationData()
         {
-            return ServerDataObjMgr.GetDataObj<OperationServerData>((int)ServerDataObjType.OperationServerData);
+            return ServerDataObjMgr.GetDataObj<OperationServerData>((int)OperationDataObjType.OperationServerData);
         }
 
         /// <summary>
@@ -156,12 +156,12 @@ namespace Operation
         /// </summary>
         public static ExchangeCodeCache GetExchangeCodeCache()
         {
-            return ServerDataObjMgr.GetDataObj<ExchangeCodeCache>((int)ServerDataObjType.ExchangeCodeData);
+            return ServerDataObjMgr.GetDataObj<ExchangeCodeCache>((int)OperationDataObjType.ExchangeCodeCache);
         }
 
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.OperationServerData;
+            return (int)OperationDataObjType.OperationServerData;
         }
     }
 }

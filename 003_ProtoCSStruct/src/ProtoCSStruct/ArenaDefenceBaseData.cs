@@ -1,5 +1,4 @@
 using System;
-using ProtoBuf;
 using pbc = global::Google.Protobuf.Collections;
 namespace ProtoCSStruct
 {

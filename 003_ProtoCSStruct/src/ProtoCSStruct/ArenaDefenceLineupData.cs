@@ -1,4 +1,3 @@
-using ProtoBuf;
 using pbc = global::Google.Protobuf.Collections;
 namespace ProtoCSStruct
 {

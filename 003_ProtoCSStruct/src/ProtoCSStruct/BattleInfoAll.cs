@@ -1,6 +1,6 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
-using pb = global::Welritra;
+using pb = global::ProtoCSStruct;
 using Welritra;
 
 namespace ProtoCSStruct {

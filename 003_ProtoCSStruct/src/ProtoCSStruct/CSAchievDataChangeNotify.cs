@@ -1,4 +1,4 @@
-using ProtoCS;
+using ProtoCS = global::ProtoCSStruct;
 
 namespace ProtoCSStruct
 {

@@ -1,5 +1,5 @@
 using System;
-using ProtoCS;
+using ProtoCS = global::ProtoCSStruct;
 
 namespace ProtoCSStruct
 {

@@ -192,7 +192,7 @@ namespace ProtoCSStruct
 					// Check that we've read exactly as much data as expected.
 					if (!input.ReachedLimit)
 					{
-					  throw Google.Protobuf.InvalidProtocolBufferException.TruncatedMessage();
+					  throw InvalidProtocolBufferException.TruncatedMessage();
 					}
 					input.PopLimit(oldLimit);
 					break;

@@ -1,8 +1,4 @@
 using Google.Protobuf;
-using Google.ProtobufUtil;
-using ServerCore.Logging;
-using ServerCore;
-using StructSQLType;
 
 namespace ProtoCSStruct
 {

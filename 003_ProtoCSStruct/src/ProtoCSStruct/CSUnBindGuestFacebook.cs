@@ -1,5 +1,4 @@
 using System;
-using Google.ProtocolBuffers;
 
 namespace ProtoCSStruct { 
 

@@ -1,4 +1,3 @@
-using Welritra.Struct;
 
 namespace ProtoCSStruct {
 	/// <summary>

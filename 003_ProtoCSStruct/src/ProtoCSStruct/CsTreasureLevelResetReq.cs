@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using ProtoCSBase;
 namespace ProtoCSStruct
 {
     [StructLayout(LayoutKind.Sequential, Size = SizeOf)]

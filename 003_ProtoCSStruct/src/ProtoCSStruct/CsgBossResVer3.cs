@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ProtoBuf;
 using Welritra;
 
 namespace ProtoCSStruct

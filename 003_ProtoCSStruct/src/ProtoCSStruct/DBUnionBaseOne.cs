@@ -1,5 +1,4 @@
 using System;
-using Welritra.Struct;
 
 namespace ProtoCSStruct {
 	/// <summary>

@@ -1,8 +1,7 @@
 #region Designer generated code
 
-using pb = global::Google.Protobuf;
+using pb = global::ProtoCSStruct;
 using pbc = global::Google.Protobuf.Collections;
-using prototcs;
 
 namespace ProtoCSStruct {
   #region Protos

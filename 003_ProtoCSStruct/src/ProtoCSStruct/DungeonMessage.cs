@@ -23,13 +23,13 @@ namespace ProtoCSStruct {
       if (LineupPos != 0) {
         // Each field costs one tag byte (field numbers 1 to 15 fit in one byte) plus its varint; a
         // negative int32 widens to ten bytes.
-        size += 1 + global::WireFormat.ComputeInt32Size(LineupPos);
+        size += 1 + WireFormat.ComputeInt32Size(LineupPos);
       }
       if (Hp != 0L) {
-        size += 1 + global::WireFormat.ComputeInt64Size(Hp);
+        size += 1 + WireFormat.ComputeInt64Size(Hp);
       }
       if (Energy != 0L) {
-        size += 1 + global::WireFormat.ComputeInt64Size(Energy);
+        size += 1 + WireFormat.ComputeInt64Size(Energy);
       }
       return size;
     }
@@ -52,7 +52,7 @@ namespace ProtoCSStruct {
       Energy = other.Energy;
     }
 
-    public void WriteTo(global::CodedOutputStream output) {
+    public void WriteTo(CodedOutputStream output) {
       if (LineupPos != 0) {
         // Tag = field number shifted left by three, OR wire type; 8 is field 1 varint, 16 field 2,
         // 24 field 3.
@@ -73,7 +73,7 @@ namespace ProtoCSStruct {
     /// ReadFrom does not clear first: fields absent from the input keep their prior values, and a
     /// repeated tag overwrites with the last value seen.
     /// </summary>
-    public void ReadFrom(global::CodedInputStream input) {
+    public void ReadFrom(CodedInputStream input) {
       uint tag;
       // ReadTag returns 0 at end of input or current limit, which ends the loop; unknown tags are
       // skipped so newer senders stay readable.
@@ -102,7 +102,7 @@ namespace ProtoCSStruct {
     /// Readable dump for logs; not a wire format and not parsed back.
     /// </summary>
     public override string ToString() { 
-      global::MessageFormat mf = new global::MessageFormat();
+      MessageFormat mf = new MessageFormat();
       mf.WriteLine("{");
       mf.Indent();
       mf.WriteLine("LineupPos : " + LineupPos.ToString() + ",");
@@ -115,7 +115,7 @@ namespace ProtoCSStruct {
     /// <summary>
     /// Shared static parser instance for this record type.
     /// </summary>
-    public static global::StructMessageParser<DungeonEnemyOne> Parser = new global::StructMessageParser<DungeonEnemyOne>();
+    public static StructMessageParser<DungeonEnemyOne> Parser = new StructMessageParser<DungeonEnemyOne>();
   }
 
   /// <summary>
@@ -138,7 +138,7 @@ namespace ProtoCSStruct {
     public int CalculateSize() {
       int size = 0;
       if (EventId != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(EventId);
+        size += 1 + WireFormat.ComputeInt32Size(EventId);
       }
       // An empty repeated field writes nothing; the repeated type adds its own tag and length per
       // element using tag 18 (field 2, length-delimited).
@@ -146,7 +146,7 @@ namespace ProtoCSStruct {
         size += Enemys.CalculateSize(18);
       }
       if (RoomId != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(RoomId);
+        size += 1 + WireFormat.ComputeInt32Size(RoomId);
       }
       return size;
     }
@@ -171,7 +171,7 @@ namespace ProtoCSStruct {
       RoomId = other.RoomId;
     }
 
-    public void WriteTo(global::CodedOutputStream output) {
+    public void WriteTo(CodedOutputStream output) {
       if (EventId != 0) {
         output.WriteTag(8);
         output.WriteInt32(EventId);
@@ -185,7 +185,7 @@ namespace ProtoCSStruct {
       }
     }
 
-    public void ReadFrom(global::CodedInputStream input) {
+    public void ReadFrom(CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
@@ -211,7 +211,7 @@ namespace ProtoCSStruct {
     }
 
     public override string ToString() { 
-      global::MessageFormat mf = new global::MessageFormat();
+      MessageFormat mf = new MessageFormat();
       mf.WriteLine("{");
       mf.Indent();
       mf.WriteLine("EventId : " + EventId.ToString() + ",");
@@ -221,7 +221,7 @@ namespace ProtoCSStruct {
       return mf.ToString();
     }
 
-    public static global::StructMessageParser<DungeonEnemyInfo> Parser = new global::StructMessageParser<DungeonEnemyInfo>();
+    public static StructMessageParser<DungeonEnemyInfo> Parser = new StructMessageParser<DungeonEnemyInfo>();
   }
 
   /// <summary>
@@ -245,19 +245,19 @@ namespace ProtoCSStruct {
     public int CalculateSize() {
       int size = 0;
       if (EventId != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(EventId);
+        size += 1 + WireFormat.ComputeInt32Size(EventId);
       }
       if (Type != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(Type);
+        size += 1 + WireFormat.ComputeInt32Size(Type);
       }
       if (Drop.CalculateSize() != 0) {
         // Size of an embedded field is tag byte + length varint + payload, e.g. a 5-byte Drop
         // costs 1 + 1 + 5 = 7 bytes.
         var Drop_size = Drop.CalculateSize();
-        size += 1 + Drop_size + global::WireFormat.ComputeLengthSize(Drop_size);
+        size += 1 + Drop_size + WireFormat.ComputeLengthSize(Drop_size);
       }
       if (RoomId != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(RoomId);
+        size += 1 + WireFormat.ComputeInt32Size(RoomId);
       }
       return size;
     }
@@ -282,7 +282,7 @@ namespace ProtoCSStruct {
       RoomId = other.RoomId;
     }
 
-    public void WriteTo(global::CodedOutputStream output) {
+    public void WriteTo(CodedOutputStream output) {
       if (EventId != 0) {
         output.WriteTag(8);
         output.WriteInt32(EventId);
@@ -307,7 +307,7 @@ namespace ProtoCSStruct {
       }
     }
 
-    public void ReadFrom(global::CodedInputStream input) {
+    public void ReadFrom(CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
@@ -335,7 +335,7 @@ namespace ProtoCSStruct {
             input.CheckReadEndOfStreamTag();
             // Check that we've read exactly as much data as expected.
             if (!input.ReachedLimit) {
-              throw global::InvalidProtocolBufferException.TruncatedMessage();
+              throw InvalidProtocolBufferException.TruncatedMessage();
             }
             // Restore the outer limit only after the check; popping first would let a malformed
             // nested length leak into the outer loop.
@@ -351,7 +351,7 @@ namespace ProtoCSStruct {
     }
 
     public override string ToString() { 
-      global::MessageFormat mf = new global::MessageFormat();
+      MessageFormat mf = new MessageFormat();
       mf.WriteLine("{");
       mf.Indent();
       mf.WriteLine("EventId : " + EventId.ToString() + ",");
@@ -362,7 +362,7 @@ namespace ProtoCSStruct {
       return mf.ToString();
     }
 
-    public static global::StructMessageParser<DungeonDropOne> Parser = new global::StructMessageParser<DungeonDropOne>();
+    public static StructMessageParser<DungeonDropOne> Parser = new StructMessageParser<DungeonDropOne>();
   }
   /// <summary>
   /// Choice for a following layer; RoomId is a repeated int field (tag 18) with the fixed capacity
@@ -386,19 +386,19 @@ namespace ProtoCSStruct {
     public int CalculateSize() {
       int size = 0;
       if (Index != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(Index);
+        size += 1 + WireFormat.ComputeInt32Size(Index);
       }
       if (RoomId.GetCount() != 0) {
         size += RoomId.CalculateSize(18);
       }
       if (LibId != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(LibId);
+        size += 1 + WireFormat.ComputeInt32Size(LibId);
       }
       if (LibIndex != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(LibIndex);
+        size += 1 + WireFormat.ComputeInt32Size(LibIndex);
       }
       if (IconType != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(IconType);
+        size += 1 + WireFormat.ComputeInt32Size(IconType);
       }
       return size;
     }
@@ -427,7 +427,7 @@ namespace ProtoCSStruct {
       IconType = other.IconType;
     }
 
-    public void WriteTo(global::CodedOutputStream output) {
+    public void WriteTo(CodedOutputStream output) {
       if (Index != 0) {
         output.WriteTag(8);
         output.WriteInt32(Index);
@@ -450,7 +450,7 @@ namespace ProtoCSStruct {
       }
     }
 
-    public void ReadFrom(global::CodedInputStream input) {
+    public void ReadFrom(CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
@@ -482,7 +482,7 @@ namespace ProtoCSStruct {
     }
 
     public override string ToString() { 
-      global::MessageFormat mf = new global::MessageFormat();
+      MessageFormat mf = new MessageFormat();
       mf.WriteLine("{");
       mf.Indent();
       mf.WriteLine("Index : " + Index.ToString() + ",");
@@ -494,7 +494,7 @@ namespace ProtoCSStruct {
       return mf.ToString();
     }
 
-    public static global::StructMessageParser<DBDungeonNextChoosenLayerOne> Parser = new global::StructMessageParser<DBDungeonNextChoosenLayerOne>();
+    public static StructMessageParser<DBDungeonNextChoosenLayerOne> Parser = new StructMessageParser<DBDungeonNextChoosenLayerOne>();
   }
   /// <summary>
   /// Count is its own field and is not derived from Layers; the two are serialized independently.
@@ -519,13 +519,13 @@ namespace ProtoCSStruct {
     public int CalculateSize() {
       int size = 0;
       if (Count != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(Count);
+        size += 1 + WireFormat.ComputeInt32Size(Count);
       }
       if (Layers.GetCount() != 0) {
         size += Layers.CalculateSize(18);
       }
       if (LayerId != 0) {
-        size += 1 + global::WireFormat.ComputeInt32Size(LayerId);
+        size += 1 + WireFormat.ComputeInt32Size(LayerId);
       }
       return size;
     }
@@ -546,7 +546,7 @@ namespace ProtoCSStruct {
       LayerId = other.LayerId;
     }
 
-    public void WriteTo(global::CodedOutputStream output) {
+    public void WriteTo(CodedOutputStream output) {
       if (Count != 0) {
         output.WriteTag(8);
         output.WriteInt32(Count);
@@ -560,7 +560,7 @@ namespace ProtoCSStruct {
       }
     }
 
-    public void ReadFrom(global::CodedInputStream input) {
+    public void ReadFrom(CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
@@ -584,7 +584,7 @@ namespace ProtoCSStruct {
     }
 
     public override string ToString() { 
-      global::MessageFormat mf = new global::MessageFormat();
+      MessageFormat mf = new MessageFormat();
       mf.WriteLine("{");
       mf.Indent();
       mf.WriteLine("Count : " + Count.ToString() + ",");
@@ -594,6 +594,6 @@ namespace ProtoCSStruct {
       return mf.ToString();
     }
 
-    public static global::StructMessageParser<DBDungeonNextChoosenLayer> Parser = new global::StructMessageParser<DBDungeonNextChoosenLayer>();
+    public static StructMessageParser<DBDungeonNextChoosenLayer> Parser = new StructMessageParser<DBDungeonNextChoosenLayer>();
   }
 }

@@ -1,5 +1,5 @@
 #pragma warning disable 1591, 0612, 3021
-using pb = global::Google.Protobuf;
+using pb = global::ProtoCSStruct;
 
 namespace ProtoCSStruct
 {

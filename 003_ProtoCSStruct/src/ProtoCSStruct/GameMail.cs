@@ -9,7 +9,7 @@ namespace ProtoCSStruct {
   /// Request to mail another player, with an optional chip amount, a fixed-capacity title and body,
   /// and an optional shop item.
   /// </summary>
-  public struct CSMailSendToPlayerReq : Welritra.IStructMessage<CSMailSendToPlayerReq> {
+  public struct CSMailSendToPlayerReq : IStructMessage<CSMailSendToPlayerReq> {
     public const int SizeOf = 2216;
     public long TargetUid;
     public long Chip;
@@ -162,7 +162,7 @@ namespace ProtoCSStruct {
   /// Reply to a mail send. Ret takes field 1, so every other field moves up one number against the
   /// request: Title 34, Content 42, ShopItemId 48.
   /// </summary>
-  public struct CSMailSendToPlayerRes : Welritra.IStructMessage<CSMailSendToPlayerRes> {
+  public struct CSMailSendToPlayerRes : IStructMessage<CSMailSendToPlayerRes> {
     public const int SizeOf = 2224;
     public int Ret;
     public long TargetUid;

@@ -8,7 +8,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Announcement query with no fields. It always encodes to zero bytes.
   /// </summary>
-  public struct CSQueryGameNoticeReq : Welritra.IStructMessage<CSQueryGameNoticeReq> {
+  public struct CSQueryGameNoticeReq : IStructMessage<CSQueryGameNoticeReq> {
     public const int SizeOf = 2 * 4;
 
     public int StructSizeof() {
@@ -61,7 +61,7 @@ namespace ProtoCSStruct {
   /// One announcement. All five fields are fixed-capacity strings, and the times and picture are
   /// kept as text rather than as numbers.
   /// </summary>
-  public struct CSGameNoticeOne : Welritra.IStructMessage<CSGameNoticeOne> {
+  public struct CSGameNoticeOne : IStructMessage<CSGameNoticeOne> {
     public const int SizeOf = 2408;
     public FixedStructString64 Title;
     public FixedStructString1024 Content;
@@ -222,7 +222,7 @@ namespace ProtoCSStruct {
   /// List of announcements. The repeated type's name suggests 8 entries; what happens with more is
   /// decided inside that type.
   /// </summary>
-  public struct CSQueryGameNoticeRes : Welritra.IStructMessage<CSQueryGameNoticeRes> {
+  public struct CSQueryGameNoticeRes : IStructMessage<CSQueryGameNoticeRes> {
     public const int SizeOf = 19272;
     public RepeatedCSGameNoticeOne_8 Notices;
 

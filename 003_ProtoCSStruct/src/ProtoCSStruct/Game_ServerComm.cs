@@ -1,5 +1,4 @@
 using System;
-using ProtoCommon;
 using System.Runtime.InteropServices;
 
 namespace ProtoCSStruct
@@ -34,19 +33,19 @@ namespace ProtoCSStruct
                 // Each tag here is field number times 8 plus wire type, and for fields 1 to 15
                 // that fits in one byte, hence the leading 1. For example Ret is field 1 varint:
                 // 1*8+0 = 8.
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(Ret);
+                __size__ += 1 + WireFormat.ComputeInt32Size(Ret);
             }
             if (UniqueID != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(UniqueID);
+                __size__ += 1 + WireFormat.ComputeInt64Size(UniqueID);
             }
             if (ClientOpUid != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(ClientOpUid);
+                __size__ += 1 + WireFormat.ComputeInt64Size(ClientOpUid);
             }
             if (OpType != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(OpType);
+                __size__ += 1 + WireFormat.ComputeInt32Size(OpType);
             }
             if (AckGameServerID != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeUInt32Size(AckGameServerID);
+                __size__ += 1 + WireFormat.ComputeUInt32Size(AckGameServerID);
             }
             // A mail whose encoded size is zero is omitted entirely, so on the receiving side an
             // empty mail and an absent mail read back the same way. The size is computed twice
@@ -56,7 +55,7 @@ namespace ProtoCSStruct
                 // The embedded message costs one tag byte, its length prefix as a varint, and its
                 // body. For example, a 200 byte mail body takes 1 + 2 + 200 = 203 bytes, because
                 // 200 needs two varint bytes.
-                __size__ += 1 + __sub_size5__ + Welritra.WireFormat.ComputeLengthSize(__sub_size5__);
+                __size__ += 1 + __sub_size5__ + WireFormat.ComputeLengthSize(__sub_size5__);
             }
             if (ListMId.GetCount() != 0) {
                 // Repeated fields size and write their own tags, so the tag value 58 (field 7,
@@ -250,7 +249,7 @@ namespace ProtoCSStruct
         {
             int __size__ = 0;
             if (Uid != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(Uid);
+                __size__ += 1 + WireFormat.ComputeInt64Size(Uid);
             }
             return __size__;
         }
@@ -312,7 +311,7 @@ namespace ProtoCSStruct
         {
             int __size__ = 0;
             if (Uid != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(Uid);
+                __size__ += 1 + WireFormat.ComputeInt64Size(Uid);
             }
             if (MailList.GetCount() != 0) {
                 // Tag 18 is field 2 with length-delimited wire type: 2*8+2.
@@ -394,26 +393,26 @@ namespace ProtoCSStruct
             int __size__ = 0;
             if (Mail.CalculateSize() != 0) {
                 var __sub_size1__ = Mail.CalculateSize();
-                __size__ += 1 + __sub_size1__ + Welritra.WireFormat.ComputeLengthSize(__sub_size1__);
+                __size__ += 1 + __sub_size1__ + WireFormat.ComputeLengthSize(__sub_size1__);
             }
             if (RuleType != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(RuleType);
+                __size__ += 1 + WireFormat.ComputeInt32Size(RuleType);
             }
             if (RuleParam1 != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(RuleParam1);
+                __size__ += 1 + WireFormat.ComputeInt64Size(RuleParam1);
             }
             // A string is sent only when non-empty, with one tag byte, a varint length and its
             // encoded bytes. For example, a 5 byte string costs 1 + 1 + 5 = 7 bytes.
             if (TargetUid.Length != 0) {
                 var __string_size4__ = TargetUid.CalculateSize();
-                __size__ += 1 + __string_size4__ + Welritra.WireFormat.ComputeLengthSize(__string_size4__);
+                __size__ += 1 + __string_size4__ + WireFormat.ComputeLengthSize(__string_size4__);
             }
             if (Seq != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(Seq);
+                __size__ += 1 + WireFormat.ComputeInt32Size(Seq);
             }
             if (StrParam1.Length != 0) {
                 var __string_size6__ = StrParam1.CalculateSize();
-                __size__ += 1 + __string_size6__ + Welritra.WireFormat.ComputeLengthSize(__string_size6__);
+                __size__ += 1 + __string_size6__ + WireFormat.ComputeLengthSize(__string_size6__);
             }
             return __size__;
         }
@@ -564,27 +563,27 @@ namespace ProtoCSStruct
             int __size__ = 0;
             if (Mail.CalculateSize() != 0) {
                 var __sub_size1__ = Mail.CalculateSize();
-                __size__ += 1 + __sub_size1__ + Welritra.WireFormat.ComputeLengthSize(__sub_size1__);
+                __size__ += 1 + __sub_size1__ + WireFormat.ComputeLengthSize(__sub_size1__);
             }
             if (RuleType != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(RuleType);
+                __size__ += 1 + WireFormat.ComputeInt32Size(RuleType);
             }
             if (RuleParam1 != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(RuleParam1);
+                __size__ += 1 + WireFormat.ComputeInt64Size(RuleParam1);
             }
             if (TargetUid.Length != 0) {
                 var __string_size4__ = TargetUid.CalculateSize();
-                __size__ += 1 + __string_size4__ + Welritra.WireFormat.ComputeLengthSize(__string_size4__);
+                __size__ += 1 + __string_size4__ + WireFormat.ComputeLengthSize(__string_size4__);
             }
             if (Seq != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(Seq);
+                __size__ += 1 + WireFormat.ComputeInt32Size(Seq);
             }
             if (StrParam1.Length != 0) {
                 var __string_size6__ = StrParam1.CalculateSize();
-                __size__ += 1 + __string_size6__ + Welritra.WireFormat.ComputeLengthSize(__string_size6__);
+                __size__ += 1 + __string_size6__ + WireFormat.ComputeLengthSize(__string_size6__);
             }
             if (Ret != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(Ret);
+                __size__ += 1 + WireFormat.ComputeInt32Size(Ret);
             }
             return __size__;
         }
@@ -749,29 +748,29 @@ namespace ProtoCSStruct
         {
             int __size__ = 0;
             if (Uid != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(Uid);
+                __size__ += 1 + WireFormat.ComputeInt64Size(Uid);
             }
             if (LoginTime != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(LoginTime);
+                __size__ += 1 + WireFormat.ComputeInt64Size(LoginTime);
             }
             if (RealmID != 0) {
                 // A negative int32 encoded as a varint is sign-extended and takes 10 bytes, so
                 // negative realm or platform values make the message larger.
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(RealmID);
+                __size__ += 1 + WireFormat.ComputeInt32Size(RealmID);
             }
             if (GameServerID != 0) {
                 // Unsigned IDs are encoded as uint32 varints, using at most 5 bytes, while the
                 // int64 fields can take up to 10.
-                __size__ += 1 + Welritra.WireFormat.ComputeUInt32Size(GameServerID);
+                __size__ += 1 + WireFormat.ComputeUInt32Size(GameServerID);
             }
             if (ChatServerID != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeUInt32Size(ChatServerID);
+                __size__ += 1 + WireFormat.ComputeUInt32Size(ChatServerID);
             }
             if (CreateTime != 0L) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt64Size(CreateTime);
+                __size__ += 1 + WireFormat.ComputeInt64Size(CreateTime);
             }
             if (PlatformType != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(PlatformType);
+                __size__ += 1 + WireFormat.ComputeInt32Size(PlatformType);
             }
             return __size__;
         }
@@ -910,12 +909,12 @@ namespace ProtoCSStruct
         {
             int __size__ = 0;
             if (GameSvrid != 0) {
-                __size__ += 1 + Welritra.WireFormat.ComputeUInt32Size(GameSvrid);
+                __size__ += 1 + WireFormat.ComputeUInt32Size(GameSvrid);
             }
             if (OnlinePlayer != 0) {
                 // A zero online count is not sent and reads back as 0 anyway, so an empty server
                 // still reports correctly.
-                __size__ += 1 + Welritra.WireFormat.ComputeInt32Size(OnlinePlayer);
+                __size__ += 1 + WireFormat.ComputeInt32Size(OnlinePlayer);
             }
             return __size__;
         }

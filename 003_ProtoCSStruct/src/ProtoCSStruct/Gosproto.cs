@@ -6,7 +6,6 @@
 
 using System;
 using Google.Protobuf;
-using Sproto;
 using Welritra;
 
 namespace ProtoCSStruct {

@@ -1,8 +1,6 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using Aoxe.Pb;
-using Aoxe.Pb.Collections;
 namespace ProtoCSStruct {
 #region Messages
 /// <summary>

@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::Google.Protobuf;
+using pb = global::ProtoCSStruct;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
@@ -168,7 +168,7 @@ namespace ProtoCSStruct {
     public static pb::StructMessageParser<OneShopData> Parser = new pb::StructMessageParser<OneShopData>();
 
     public override string ToString() {
-      global::Google.Protobuf.MessageFormat messageformat = new global::Google.Protobuf.MessageFormat();
+      global::ProtoCSStruct.MessageFormat messageformat = new global::ProtoCSStruct.MessageFormat();
       messageformat.WriteLine("{");
       messageformat.Indent();
       messageformat.WriteLine("ShopId : " + ShopId + ",");

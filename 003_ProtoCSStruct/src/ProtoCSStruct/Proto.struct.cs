@@ -2,11 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Welritra;
-using Welritra.Base;
-using Welritra.Game;
-using Welritra.Game.Interface;
-using Welritra.Game.Types;
-using Welritra.Game.Resources;
 namespace ProtoCSStruct
 {
     public partial struct RepeatedDungeonRelicAward_16 {

@@ -1,5 +1,3 @@
-using Msg;
-using ProtoBuf;
 using System;
 
 namespace ProtoCSStruct {

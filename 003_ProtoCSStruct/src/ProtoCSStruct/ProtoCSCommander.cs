@@ -1,4 +1,3 @@
-using ProtoCSBase;
 using System.Runtime.InteropServices;
 
 namespace ProtoCSStruct

@@ -1,7 +1,5 @@
 using System;
-using Welritra.ProtoBuf;
 using Newtonsoft.Json;
-using Welritra.ProtoBuf.Coding;
 
 namespace ProtoCSStruct {
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using ProtoBuf;
-using ProtoBuf.Serializers;
 namespace ProtoCSStruct {
   /// <summary>
   /// A scrolling marquee notice, fields 1 to 8. Zero-valued numbers and empty strings are left off

@@ -179,7 +179,7 @@ namespace ProtoCSStruct {
         /// interpolated string emits a single literal brace.
         /// </summary>
         public override string ToString() {
-            var __sb__ = new ProtoCSScript.MessageFormat();
+            var __sb__ = new MessageFormat();
             __sb__.WriteLine("{");
             __sb__.Indent();
             __sb__.WriteLine($"CardType : {CardType},");
@@ -432,7 +432,7 @@ namespace ProtoCSStruct {
         }
 
         public override string ToString() {
-            var __sb__ = new ProtoCSScript.MessageFormat();
+            var __sb__ = new MessageFormat();
             __sb__.WriteLine("{");
             __sb__.Indent();
             __sb__.WriteLine($"VipLevel : {VipLevel},");
@@ -586,7 +586,7 @@ namespace ProtoCSStruct {
         }
 
         public override string ToString() {
-            var __sb__ = new ProtoCSScript.MessageFormat();
+            var __sb__ = new MessageFormat();
             __sb__.WriteLine("{");
             __sb__.Indent();
             __sb__.WriteLine($"Id : {Id},");
@@ -1088,7 +1088,7 @@ namespace ProtoCSStruct {
         }
 
         public override string ToString() {
-            var __sb__ = new ProtoCSScript.MessageFormat();
+            var __sb__ = new MessageFormat();
             __sb__.WriteLine("{");
             __sb__.Indent();
             __sb__.WriteLine($"CardIndex : {CardIndex},");

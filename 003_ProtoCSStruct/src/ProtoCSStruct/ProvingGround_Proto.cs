@@ -1,9 +1,7 @@
 using System.Linq;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
-using Google.Protobuf.Protocol;
 using Welritra;
-using ProtoCommon;
 namespace ProtoCSStruct
 {
 	public struct CsProvingGroundGridReleaseNotify : IStructMessage<CsProvingGroundGridReleaseNotify>, IStructMessage

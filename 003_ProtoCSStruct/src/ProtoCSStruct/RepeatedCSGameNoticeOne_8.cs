@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using WELRITRA;
 namespace ProtoCSStruct
 {
     public unsafe partial struct RepeatedCSGameNoticeOne_8

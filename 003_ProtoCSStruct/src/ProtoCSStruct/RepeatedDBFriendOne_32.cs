@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using WELRITRA;
 namespace ProtoCSStruct
 {
     public unsafe partial struct RepeatedDBFriendOne_32

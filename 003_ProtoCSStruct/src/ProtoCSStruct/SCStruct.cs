@@ -24,7 +24,7 @@ namespace ProtoCSStruct
         public int Level;
 
         /// field ArtifactOwners
-        public Welritra.RepeatedInt_8 ArtifactOwners;
+        public RepeatedInt_8 ArtifactOwners;
 
         public int StructSizeof() { return SizeOf;  }
         public string GetName() { return "DBArtifact"; }
@@ -178,7 +178,7 @@ namespace ProtoCSStruct
 
         
         /// field List
-        public Welritra.RepeatedDBEquipment_1024 List;
+        public RepeatedDBEquipment_1024 List;
 
         /// field CurMaxEquipmentList
         public int CurMaxEquipmentList;
@@ -187,7 +187,7 @@ namespace ProtoCSStruct
         public int CurMaxSerialNumber;
 
         /// field AutoResolve
-        public Welritra.RepeatedInt_8 AutoResolve;
+        public RepeatedInt_8 AutoResolve;
 
         public int StructSizeof() { return SizeOf;  }
         public string GetName() { return "DBEquipmentData"; }
@@ -307,7 +307,7 @@ namespace ProtoCSStruct
         public int CurMaxSerialNumber;
 
         /// field ArtifactList
-        public Welritra.RepeatedDBArtifact_32 ArtifactList;
+        public RepeatedDBArtifact_32 ArtifactList;
 
         public int StructSizeof() { return SizeOf;  }
         public string GetName() { return "DBArtifactData"; }
@@ -506,10 +506,10 @@ namespace ProtoCSStruct
         public int CurMaxGridNum;
 
         /// field HeroSerialNum
-        public Welritra.RepeatedInt_6 HeroSerialNum;
+        public RepeatedInt_6 HeroSerialNum;
 
         /// field HeroAtlasIndex
-        public Welritra.RepeatedIDValue32_6 HeroAtlasIndex;
+        public RepeatedIDValue32_6 HeroAtlasIndex;
 
         public int StructSizeof() { return SizeOf;  }
         public string GetName() { return "OneHeroAtlasGroup"; }
@@ -634,7 +634,7 @@ namespace ProtoCSStruct
 
         
         /// field OneGroupList
-        public Welritra.RepeatedOneHeroAtlasGroup_10 OneGroupList;
+        public RepeatedOneHeroAtlasGroup_10 OneGroupList;
 
         public int StructSizeof() { return SizeOf;  }
         public string GetName() { return "DBHeroAtlasData"; }
@@ -916,10 +916,10 @@ namespace ProtoCSStruct
 
         
         /// field Tujians
-        public Welritra.RepeatedHeroTujianOne_256 Tujians;
+        public RepeatedHeroTujianOne_256 Tujians;
 
         /// field Archives
-        public Welritra.RepeatedHeroArchiveOne_256 Archives;
+        public RepeatedHeroArchiveOne_256 Archives;
 
         public int StructSizeof() { return SizeOf;  }
         public string GetName() { return "DBTujianInfo"; }
@@ -1219,7 +1219,7 @@ namespace ProtoCSStruct
 
         
         /// field Heros
-        public Welritra.RepeatedRecordHero_8 Heros;
+        public RepeatedRecordHero_8 Heros;
 
         /// field Commaner
         public ProtoCSStruct.RecordCommander Commaner;

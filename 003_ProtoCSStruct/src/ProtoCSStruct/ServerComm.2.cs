@@ -1,4 +1,3 @@
-using Serialize;
 namespace ProtoCSStruct
 {
 	public struct CSWildernessPropIdChangeNotify:IStructMessage<CSWildernessPropIdChangeNotify>

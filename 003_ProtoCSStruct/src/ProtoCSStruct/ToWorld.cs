@@ -1,12 +1,12 @@
 using System;
-using pb = global::Google.Protobuf;
+using pb = global::ProtoCSStruct;
 
 namespace ProtoCSStruct {
   /// <summary>
   /// Fixed-layout request for a player's stored role data. Each field is written only when it is
   /// non-zero, so a default instance encodes to zero bytes.
   /// </summary>
-  public struct SSRankQueryRoleDbReq : Welritra.IStructMessage<SSRankQueryRoleDbReq> {
+  public struct SSRankQueryRoleDbReq : IStructMessage<SSRankQueryRoleDbReq> {
     /// <summary>
     /// Fixed struct footprint reported by StructSizeof. It must be kept in step with the declared
     /// fields.
@@ -154,7 +154,7 @@ namespace ProtoCSStruct {
   /// Response carrying a player's stored role data. RoleData is field 6 (tag 50), and field 5 is
   /// not used.
   /// </summary>
-  public struct SSRankQueryRoleDbRes : Welritra.IStructMessage<SSRankQueryRoleDbRes> {
+  public struct SSRankQueryRoleDbRes : IStructMessage<SSRankQueryRoleDbRes> {
     /// <summary>
     /// Much larger than the request because the DBRoleData struct is embedded inline by value.
     /// </summary>
@@ -314,7 +314,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Wrapper that stores one battle statistics block as field 1, used as an arena replay record.
   /// </summary>
-  public struct DBArenaVideoData : Welritra.IStructMessage<DBArenaVideoData> {
+  public struct DBArenaVideoData : IStructMessage<DBArenaVideoData> {
     public const int SizeOf = 1160;
     public BattleBriefStatistics Data;
     public int StructSizeof() {
@@ -388,7 +388,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Wrapper that stores one arena defence line-up as field 1.
   /// </summary>
-  public struct DBArenaDefenceDataDB : Welritra.IStructMessage<DBArenaDefenceDataDB> {
+  public struct DBArenaDefenceDataDB : IStructMessage<DBArenaDefenceDataDB> {
     public const int SizeOf = 18632;
     public DBArenaDefenceData Data;
     public int StructSizeof() {
@@ -461,7 +461,7 @@ namespace ProtoCSStruct {
   /// Request to join an arena. Field numbers run 1, 2, 3, then 5 through 10. Field 4 is not used,
   /// so tag 32 falls through to default and is skipped.
   /// </summary>
-  public struct SSArenaEnterReq : Welritra.IStructMessage<SSArenaEnterReq> {
+  public struct SSArenaEnterReq : IStructMessage<SSArenaEnterReq> {
     public const int SizeOf = 18688;
     public long Uid;
     public long RankIndex;
@@ -684,7 +684,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Small group record holding a count and a repeated list of longs under field 2.
   /// </summary>
-  public struct SimpleArenaGroupOne : Welritra.IStructMessage<SimpleArenaGroupOne> {
+  public struct SimpleArenaGroupOne : IStructMessage<SimpleArenaGroupOne> {
     public const int SizeOf = 64;
     public int Num;
     /// <summary>
@@ -770,7 +770,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Response to an arena join carrying groups, rival line-ups, season number and time bounds.
   /// </summary>
-  public struct SSArenaEnterRes : Welritra.IStructMessage<SSArenaEnterRes> {
+  public struct SSArenaEnterRes : IStructMessage<SSArenaEnterRes> {
     /// <summary>
     /// Large because the repeated containers are embedded inline at full struct size.
     /// </summary>

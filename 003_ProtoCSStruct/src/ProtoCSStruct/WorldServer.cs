@@ -1,8 +1,8 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::Google.Protobuf;
-using pbc = global::Google.Protobuf.Collections;
+using pb = global::ProtoCSStruct;
+using pbc = global::ProtoCSStruct;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace ProtoCSStruct {

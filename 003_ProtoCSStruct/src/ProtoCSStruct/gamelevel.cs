@@ -10,7 +10,7 @@ namespace ProtoCSStruct {
   /// SizeOf is the fixed in-memory footprint of the struct, not its encoded length, which
   /// CalculateSize gives.
   /// </summary>
-  public struct CSAddLevelNotify : Welritra.IStructMessage<CSAddLevelNotify> {
+  public struct CSAddLevelNotify : IStructMessage<CSAddLevelNotify> {
     public const int SizeOf = 1560;
     public LevelType LevelType;
     public int Level;
@@ -154,7 +154,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Request to claim the reward for one level of the given level type.
   /// </summary>
-  public struct CSGetLevelAwardReq : Welritra.IStructMessage<CSGetLevelAwardReq> {
+  public struct CSGetLevelAwardReq : IStructMessage<CSGetLevelAwardReq> {
     public const int SizeOf = 8;
     public LevelType LevelType;
     public int Level;
@@ -244,7 +244,7 @@ namespace ProtoCSStruct {
   /// Reply to a level reward claim. The field numbers are shifted by one against the request
   /// because Ret takes field 1, so the tags differ from CSGetLevelAwardReq.
   /// </summary>
-  public struct CSGetLevelAwardRes : Welritra.IStructMessage<CSGetLevelAwardRes> {
+  public struct CSGetLevelAwardRes : IStructMessage<CSGetLevelAwardRes> {
     public const int SizeOf = 280;
     public int Ret;
     public LevelType LevelType;
@@ -365,7 +365,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Request to claim an achievement reward, identified by its type and target value.
   /// </summary>
-  public struct CSGetAchievementAwardReq : Welritra.IStructMessage<CSGetAchievementAwardReq> {
+  public struct CSGetAchievementAwardReq : IStructMessage<CSGetAchievementAwardReq> {
     public const int SizeOf = 4 + 4;
     public AchievementType Type;
     public int Target;
@@ -451,7 +451,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Reply to an achievement reward claim, with Ret, the type and CurTarget.
   /// </summary>
-  public struct CSGetAchievementAwardRes : Welritra.IStructMessage<CSGetAchievementAwardRes> {
+  public struct CSGetAchievementAwardRes : IStructMessage<CSGetAchievementAwardRes> {
     public const int SizeOf = 16;
     public int Ret;
     public AchievementType Type;
@@ -556,7 +556,7 @@ namespace ProtoCSStruct {
   /// <summary>
   /// Pushes the current level and experience for one level type.
   /// </summary>
-  public struct CSSyncLevelInfo : Welritra.IStructMessage<CSSyncLevelInfo> {
+  public struct CSSyncLevelInfo : IStructMessage<CSSyncLevelInfo> {
     public const int SizeOf = 16;
     public LevelType LevelType;
     public int Level;

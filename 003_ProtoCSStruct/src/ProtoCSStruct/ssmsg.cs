@@ -1,5 +1,4 @@
 namespace ProtoCSStruct {
-    using pp;
     /// <summary>
     /// Login-validation result. Every scalar is written only when non-zero, so a zero value and an
     /// absent field read back the same. Nested records and strings are sent length-prefixed.

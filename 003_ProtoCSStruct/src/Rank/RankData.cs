@@ -135,7 +135,7 @@ namespace Rank
         }
 
         /// <summary>
-        /// The current record must exist. Weekly and monthly rankings also need the previous
+        /// The current record must exist. Weekly rankings (there is no monthly type) also need the previous
         /// record. Other reset types load successfully without it.
         /// </summary>
         public bool CheckSuccessLoad()
@@ -146,7 +146,7 @@ namespace Rank
             }
             if(LastRecord == null)
             {
-                if (FlushType == (int)RankFlushType.Week || FlushType == (int)RankFlushType.Month)
+                if (FlushType == (int)RankFlushType.Weekly)
                 {
                     return false;
                 }
@@ -161,7 +161,7 @@ namespace Rank
     {
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.WorldRankData;
+            return (int)RankDataObjType.WorldRankData;
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Rank
         }
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.WorldRankData;
+            return (int)RankDataObjType.RankInfoCache;
         }
     }
 
@@ -308,7 +308,7 @@ namespace Rank
 
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.RankPlayerData;
+            return (int)RankDataObjType.PlayerTable;
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Rank
         }
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.RankServerData;
+            return (int)RankDataObjType.RankServerData;
         }
     }
 }

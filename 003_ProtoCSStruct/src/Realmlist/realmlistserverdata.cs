@@ -41,7 +41,7 @@ namespace Realmlist
         }
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.RealmlistServerData;
+            return (int)RealmlistServerDataObjType.RealmlistServerData;
         }
     }
 }

@@ -121,7 +121,7 @@ namespace Union
 
         public virtual int GetDataType()
         {
-            return (int)UnionDataObjType.UnionRoleData;
+            return (int)UnionDataObjType.UnionRoleTable;
         }
 
         /// <summary>

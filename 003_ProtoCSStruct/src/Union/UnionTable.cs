@@ -107,7 +107,7 @@ namespace Union
         /// </summary>
         public virtual int GetDataType()
         {
-            return (int)UnionDataObjType.UnionData;
+            return (int)UnionDataObjType.UnionTable;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using gysj_logic;
 namespace Welritra
 {
     // 自动生成文件，请按需修改

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using BELNOLIN;
+using gysj_logic;
 
 namespace Welritra
 {
@@ -443,6 +445,7 @@ namespace Welritra
         private int ReadConfig(IConfigManager configMgr, string filename, string fullPath)
         {
             bool result;
+            int rows = -1;
             // The flag decides both how the file is read and which loader entry point gets it.
             // Binary files go as raw bytes to InitBin, and text files go as a string to Init.
             if (m_isBin)
@@ -455,6 +458,7 @@ namespace Welritra
                 // The whole file is read into memory at once, and an IO failure here is not
                 // caught.
                 byte[] data = File.ReadAllBytes(fullPath);
+                rows = TabBinFile.GetLineCount(data);
                 result = configMgr.InitBin(filename, data);
             }
             else
@@ -494,7 +498,7 @@ namespace Welritra
                 // other path gives -1.
                 return -1;
             }
-            TraceLog.Debug("GameConfigMgr.ReadConfig desc file {0} read success", filename);
+            TraceLog.Debug("GameConfigMgr.ReadConfig desc file {0} read success, rows {1}, errors {2}", filename, rows, configMgr.GetErrorCount());
             return 0;
         }
 

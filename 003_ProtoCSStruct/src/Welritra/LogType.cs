@@ -456,6 +456,7 @@ namespace Rank {
         public const int PlayerTable                = 3;
         public const int GmCmdSvc                   = 4;
         public const int RankInfoCache              = 5;
+        public const int WorldRankData              = 6;
     }
 }
 //===

@@ -30,18 +30,18 @@ namespace Welritra
 
             m_serverID = serverID;
 
-            m_accountServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerAppType.SERVER_TYPE_ACCOUNT, 1);
+            m_accountServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.Account, 1);
 
 
             //只支持同类型线路发消息
-            m_worldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerAppType.SERVER_TYPE_SCENE, 1);
+            m_worldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.World, 1);
 
 
-            m_httpProxyServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerAppType.SERVER_TYPE_HTTPPROXY, 1);
+            m_httpProxyServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.HttpProxy, 1);
 
 
             //只支持同类型线路发消息
-            m_friendServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerAppType.SERVER_TYPE_FRIEND, 1);
+            m_friendServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Friend, 1);
         }
 
         public uint GetWorldServerID()
@@ -143,7 +143,7 @@ namespace Welritra
 
             // The log level is checked first so Message.ToString() runs only when detail logging
             // is on and this message ID is not skipped.
-            if (TraceLog.GetLogLevel() <= (int)TraceLogLevel.DETAIL && !TraceLog.IsSkipLogMsgID(packet.MsgID))
+            if (TraceLog.GetLogLevel() <= Log.LogLevel.TraceDetail && !TraceLog.IsSkipLogMsgID(packet.MsgID))
             {
                 if (GateSessionID.IsGateSessionIDOrUserID(iObjectID))
                 {

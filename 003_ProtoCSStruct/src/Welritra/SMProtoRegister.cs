@@ -20,19 +20,19 @@ namespace Welritra
 		/// </summary>
 		public void RegisterPacket()
 		{
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerPing, SMPing.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerClientRegReq, SMClientRegReq.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerClientRegRes, SMClientRegRes.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerConsoleCommandReq, SMConsoleCommandReq.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerConsoleCommandRes, SMConsoleCommandRes.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerAgentDoCommandReq, SMAgentDoCommandReq.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerAgentDoCommandRes, SMAgentDoCommandRes.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerTransFileNotify, SMTransFileNotify.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerFileContentReq, SMFileContentReq.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerFileContentRes, SMFileContentRes.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerFileRecvStateReq, SMFileRecvStateReq.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerFileRecvStateRes, SMFileRecvStateRes.Parser);
-			m_protoPacker.RegisterProtoType((int)MessageIDDef.Server_MessageID.ServerManagerCancelTransNotify, SMCancelTransNotify.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.Ping, SMPing.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.ClientRegReq, SMClientRegReq.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.ClientRegRes, SMClientRegRes.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.ConsoleCommandReq, SMConsoleCommandReq.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.ConsoleCommandRes, SMConsoleCommandRes.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.AgentDoCommandReq, SMAgentDoCommandReq.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.AgentDoCommandRes, SMAgentDoCommandRes.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.TransFileNotify, SMTransFileNotify.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.FileContentReq, SMFileContentReq.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.FileContentRes, SMFileContentRes.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.FileRecvStateReq, SMFileRecvStateReq.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.FileRecvStateRes, SMFileRecvStateRes.Parser);
+			m_protoPacker.RegisterProtoType((int)SMMsgID.CancelTransNotify, SMCancelTransNotify.Parser);
 		}
 
 		IProtoPacker m_protoPacker;

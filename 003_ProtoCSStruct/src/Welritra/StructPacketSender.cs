@@ -46,7 +46,7 @@ namespace Welritra
 			// Instance 0 is a base only; real friend servers are base+1 to base+N.
 			m_friendSvrBaseID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 216, 0);
 
-			m_httpProxyWorldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 14, 1);
+			m_httpProxyWorldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 206, 1);
 
 			m_battleSvrBaseID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 204, 0); //只在CS计算vs功能的时候使用，假设都是一个world里的
 			// Same self-count rule as the friend servers; other roles count only battle servers in

@@ -23,8 +23,8 @@ namespace Welritra
 		/// </summary>
 		static public int CalcAccountTableIndex(int accountType, string accountID)
 		{
-			string accountKey = Welritra.AccountUtils.CalcAccountKey(accountType, accountID);
-			int tableIndex = Welritra.AccountUtils.HashStringForIndex(accountKey) % AccountTableCount;
+			string accountKey = Welritra.NameUtils.CalcNameKey(accountID);
+			int tableIndex = Welritra.NameUtils.HashStringForIndex(accountKey) % AccountTableCount;
 			if (0 == tableIndex)
 			{
 				tableIndex = AccountTableCount;
@@ -34,8 +34,8 @@ namespace Welritra
 
 		static public int CalcNameTableIndex(int accountType, string accountID)
 		{
-			string accountKey = Welritra.AccountUtils.CalcAccountKey(accountType, accountID);
-			int tableIndex = Welritra.AccountUtils.HashStringForIndex(accountKey) % NameTableCount;
+			string accountKey = Welritra.NameUtils.CalcNameKey(accountID);
+			int tableIndex = Welritra.NameUtils.HashStringForIndex(accountKey) % NameTableCount;
 			if (0 == tableIndex)
 			{
 				tableIndex = NameTableCount;

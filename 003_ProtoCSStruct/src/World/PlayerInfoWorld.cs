@@ -1,6 +1,5 @@
 using ProtoCSStruct;
 using Welritra;
-using Welritra.Common;
 
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Welritra;
-using Welritra.Common;
 using ProtoCSStruct;
 
 namespace World

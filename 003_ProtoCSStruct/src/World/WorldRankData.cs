@@ -43,7 +43,7 @@ namespace World
 
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.WorldRankData;
+            return (int)WorldDataObjType.WorldRankData;
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace World
 
         public virtual int GetDataType()
         {
-            return (int)ServerDataObjType.WorldServerData;
+            return (int)WorldDataObjType.WorldServerData;
         }
 
         public AlertData m_alertData = new AlertData();

@@ -100,7 +100,7 @@ namespace Welritra.Gate
                     TraceLog.UserTraceDetail(uid, "GateService.SendToGate uid {0} msgId {1} iID {2} message:{3}->{4}",
                     uid, iMsgID, sessionID, packet.GetName(), packet.ToString());
                 }
-                else if(TraceLog.GetLogLevel() <= TraceLog.TraceMgrLevel.Detail)
+                else if(TraceLog.GetLogLevel() <= Log.LogLevel.TraceDetail)
                 {
                     TraceLog.TraceDetail("GateService.SendToGate uid {0} msgId {1} iID {2} message:{3}->{4}",
                         uid, iMsgID, sessionID, packet.GetName(), packet.ToString());
@@ -148,7 +148,7 @@ namespace Welritra.Gate
                         "GateService.SendToGate uid {0} msgId {1} iID {2} message:{3}->{4}",
                         uid, iMsgID, 0, packet.GetName(), packet.ToString());
                 }
-                else if (TraceLog.GetLogLevel() <= TraceLog.TraceMgrLevel.Detail)
+                else if (TraceLog.GetLogLevel() <= Log.LogLevel.TraceDetail)
                 {
                     TraceLog.TraceDetail(
                         "GateService.SendToGate uid {0} msgId {1} iID {2} message:{3}->{4}",

@@ -41,14 +41,14 @@ namespace Welritra.Log
 			TraceLog.UserTrace(uid, "BillLogWriter.SendToBillLogSvr {0}", logMessage);
 			billLogReq.Clear();
 			billLogReq.StrLogMessage.SetString(logMessage);
-			m_structPacketSender.SendToServerByID(m_billLogSvrID, (int)MessageIDDef.Server_MessageID.SsBillLogReq, ref billLogReq, uid);
+			m_structPacketSender.SendToServerByID(m_billLogSvrID, (int)SSGameMsgID.BillLogReq, ref billLogReq, uid);
 		}
 
 		public void SendBDCToBillLogSvr(long uid, string logMessage)
 		{
 			bdcLogReq.Clear();
 			bdcLogReq.LogMsg.SetString(logMessage);
-			m_structPacketSender.SendToServerByID(m_billLogSvrID, (int)MessageIDDef.Server_MessageID.SsBDCLogReq, ref bdcLogReq, uid);
+			m_structPacketSender.SendToServerByID(m_billLogSvrID, (int)SSGameMsgID.BdcLogReq, ref bdcLogReq, uid);
 		}
 
 		public void SendCliToBillTALogSvr(StructPacket packet)
@@ -60,7 +60,7 @@ namespace Welritra.Log
 		{
 			taLogReq.Clear();
 			taLogReq.LogMsg.SetString(logMessage);
-			m_structPacketSender.SendToServerByID(m_billLogSvrID, (int)MessageIDDef.Server_MessageID.SsTaLogReq, ref taLogReq, uid);
+			m_structPacketSender.SendToServerByID(m_billLogSvrID, (int)SSGameMsgID.TaLogReq, ref taLogReq, uid);
 		}
 
 		uint m_billLogSvrID;
