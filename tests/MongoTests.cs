@@ -1,4 +1,6 @@
+using System.IO;
 using GameDB;
+using MysqlHandling;
 using ProtoCSStruct;
 using Welritra;
 using Xunit;
@@ -8,10 +10,14 @@ namespace GameServer.Tests
     /// <summary>MongoGameDBOperator's role calls against the MongoDB stand-in, started in-process on a free port.</summary>
     public class MongoTests
     {
-        // The role structs are large, so they live on the heap.
-        class RoleHolder { public DBRoleBase Base; public DBRoleData Data; public DBRoleUnimportanceData Unimportance; }
-
         static readonly MongoStub.MongoStubServer server = new MongoStub.MongoStubServer("127.0.0.1", 0);
+
+        static MongoTests()
+        {
+            // what MysqlHandling's Main sets up before the workers run
+            new AppTime().UpdateTime();
+            TraceLog.SetLogPathName(Path.Combine(Path.GetTempPath(), "mongotests"), "testLog");
+        }
 
         static MongoGameDBOperator NewOperator()
         {
@@ -26,37 +32,36 @@ namespace GameServer.Tests
         public void RoleInsertQueryUpdateDelete()
         {
             var op = NewOperator();
-            var r = new RoleHolder();
-            r.Base.Uid = 900000001;
-            r.Base.Level = 5;
-            r.Base.Nick.SetString("alice");
-            r.Data.LoginCount = 3;
-            Assert.True(op.InsertRole(1, ref r.Base, ref r.Data, ref r.Unimportance));
+            const long uid = 900000001;
+            var role = new Role(uid, 300, 250, 400);
+            Assert.True(op.InsertRole(1, ref role.m_RoleBase, ref role.m_RoleData, ref role.m_UnimportanceData));
 
-            var q = new RoleHolder();
-            Assert.True(op.QueryRole(900000001, ref q.Base, ref q.Data, ref q.Unimportance, out _));
-            Assert.Equal(5, q.Base.Level);
-            Assert.Equal("alice", q.Base.Nick.GetString());
-            Assert.Equal(3, q.Data.LoginCount);
+            var back = new Role(0, 0, 0, 0);
+            Assert.True(op.QueryRole(uid, ref back.m_RoleBase, ref back.m_RoleData, ref back.m_UnimportanceData, out _));
+            role.m_RoleBase.Diamond = 0; // not written by InsertRole
+            Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_RoleBase), StructMessageParseUtils.ToByteArray(ref back.m_RoleBase));
+            Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_RoleData), StructMessageParseUtils.ToByteArray(ref back.m_RoleData));
+            Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_UnimportanceData), StructMessageParseUtils.ToByteArray(ref back.m_UnimportanceData));
 
-            r.Base.Level = 9;
-            r.Data.LoginCount = 4;
-            Assert.True(op.UpdateRole(ref r.Base, ref r.Data, ref r.Unimportance));
-            q = new RoleHolder();
-            Assert.True(op.QueryRole(900000001, ref q.Base, ref q.Data, ref q.Unimportance, out _));
-            Assert.Equal(9, q.Base.Level);
-            Assert.Equal(4, q.Data.LoginCount);
+            role.m_RoleBase.Level += 7;
+            role.m_RoleBase.Diamond = 55;
+            role.m_RoleData.LoginCount += 1;
+            Assert.True(op.UpdateRole(ref role.m_RoleBase, ref role.m_RoleData, ref role.m_UnimportanceData));
+            back = new Role(0, 0, 0, 0);
+            Assert.True(op.QueryRole(uid, ref back.m_RoleBase, ref back.m_RoleData, ref back.m_UnimportanceData, out _));
+            Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_RoleBase), StructMessageParseUtils.ToByteArray(ref back.m_RoleBase));
+            Assert.Equal(role.m_RoleData.LoginCount, back.m_RoleData.LoginCount);
 
-            op.DeleteRoleForDBTest(900000001);
-            Assert.False(op.QueryRole(900000001, ref q.Base, ref q.Data, ref q.Unimportance, out _));
+            op.DeleteRoleForDBTest(uid);
+            Assert.False(op.QueryRole(uid, ref back.m_RoleBase, ref back.m_RoleData, ref back.m_UnimportanceData, out _));
         }
 
         [Fact]
         public void QueryMissingUid()
         {
             var op = NewOperator();
-            var q = new RoleHolder();
-            Assert.False(op.QueryRole(900000099, ref q.Base, ref q.Data, ref q.Unimportance, out string firebasePushId));
+            var back = new Role(0, 0, 0, 0);
+            Assert.False(op.QueryRole(900000099, ref back.m_RoleBase, ref back.m_RoleData, ref back.m_UnimportanceData, out string firebasePushId));
             Assert.Equal("", firebasePushId);
             Assert.Equal(0, op.QueryFreezeTime(900000099, out long freezeTime));
             Assert.Equal(0, freezeTime);

@@ -31,6 +31,8 @@ namespace GameServer.Tests
             var role = new Role(123456789, 300, 250, 400);
             Assert.Equal(300, role.m_RoleData.Bag.Items.GetCount());
             Assert.Equal("attack team 1", role.m_RoleData.LineupData.FormattionList[1].Name.ToString());
+            role.m_RoleData.SysData.UnlockSys.Add(-5); // a packed int list, negative values in 10 bytes
+            role.m_RoleData.SysData.UnlockSys.Add(300);
             RoundTrip(ref role.m_RoleBase);
             RoundTrip(ref role.m_RoleData);
             RoundTrip(ref role.m_UnimportanceData);
