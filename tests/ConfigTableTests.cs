@@ -15,6 +15,8 @@ namespace GameServer.Tests
     [Collection("ConfigTables")]
     public class ConfigTableTests
     {
+        public ConfigTableTests() { new AppTime().UpdateTime(); } // the clock the loaders' log lines read
+
         static readonly object[][] Rows = { new object[] { 1, "English", "en" }, new object[] { 2, "Deutsch", "de" }, new object[] { 1, "dup", "xx" } };
 
         // The layout TabBinFile reads: titles, types, row length and count, rows, then the string block.

@@ -95,7 +95,7 @@ namespace GameServer.Tests
 
         public void Dispose()
         {
-            new ShareFileCommand(DB.ServerID).WriteCommand("stop");
+            WelritraLoader.Program.Main(new[] { "id=" + DB.StrServerID, "stop" });
             m_dbThread.Join(20000);
             m_game.Exit();
             m_gameThread.Join(5000);
