@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using ProtoCSStruct;
 using Welritra;
@@ -52,9 +53,21 @@ namespace GameServer.Tests
                 else if (t.Name.StartsWith("FixedStructString")) v = Activator.CreateInstance(t, "s" + ++seed);
                 else if (depth < 3 && !t.Name.StartsWith("Repeated") && t.GetInterfaces().Any(i => i.Name.StartsWith("IStructMessage")))
                     v = Fill(t, depth + 1, ref seed);
-                if (v != null) f.SetValue(box, v);
+                if (v != null) Store(f, box, v);
             }
             return box;
+        }
+
+        // FieldInfo.SetValue writes a long with an atomic store, which faults (SIGBUS) on ARM64 when the field
+        // is not 8-aligned, as in the Pack = 4 structs (DBProvingGrounds.HadReward); an emitted stfld does not.
+        static void Store(System.Reflection.FieldInfo f, object box, object v)
+        {
+            var dm = new DynamicMethod("", null, new[] { typeof(object), typeof(object) }, typeof(MessageIdTests).Module, true);
+            var il = dm.GetILGenerator();
+            il.Emit(OpCodes.Ldarg_0); il.Emit(OpCodes.Unbox, f.DeclaringType);
+            il.Emit(OpCodes.Ldarg_1); il.Emit(OpCodes.Unbox_Any, f.FieldType);
+            il.Emit(OpCodes.Stfld, f); il.Emit(OpCodes.Ret);
+            dm.CreateDelegate<Action<object, object>>()(box, v);
         }
 
         static void RoundTrip<T>(int id, object filled) where T : struct, IStructMessage<T>
@@ -78,11 +91,15 @@ namespace GameServer.Tests
         {
             Assert.Equal(GameDBRequests.Length, GameDBRequests.Select(r => r.Id).Distinct().Count());
             int seed = 0;
+            Exception failed = null;
+            var t = new System.Threading.Thread(() => { try {
             foreach (var (id, type) in GameDBRequests)
             {
                 typeof(MessageIdTests).GetMethod(nameof(RoundTrip), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
                     .MakeGenericMethod(type).Invoke(null, new[] { (object)id, Fill(type, 0, ref seed) });
-            }
+            } } catch (Exception e) { failed = e; } }, 64 << 20);
+            t.Start(); t.Join();
+            if (failed != null) throw failed;
         }
 
         [Fact]

@@ -7,6 +7,13 @@ namespace GameServer.Tests
     /// <summary>The rank server's record cache (RankDataInfoCache) over StructMemoryCache.</summary>
     public class ServerDataTests
     {
+        static ServerDataTests()
+        {
+            // a full cache logs an error, and the log stamps the server clock
+            new AppTime().UpdateTime();
+            TraceLog.SetLogPathName(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "serverdatatests"), "testLog");
+        }
+
         [Fact]
         public void RankRecordCacheFillsFreesAndReusesSlot()
         {
