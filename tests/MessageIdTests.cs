@@ -91,15 +91,9 @@ namespace GameServer.Tests
         {
             Assert.Equal(GameDBRequests.Length, GameDBRequests.Select(r => r.Id).Distinct().Count());
             int seed = 0;
-            Exception failed = null;
-            var t = new System.Threading.Thread(() => { try {
             foreach (var (id, type) in GameDBRequests)
-            {
                 typeof(MessageIdTests).GetMethod(nameof(RoundTrip), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
                     .MakeGenericMethod(type).Invoke(null, new[] { (object)id, Fill(type, 0, ref seed) });
-            } } catch (Exception e) { failed = e; } }, 64 << 20);
-            t.Start(); t.Join();
-            if (failed != null) throw failed;
         }
 
         [Fact]
