@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection.Emit;
-using System.Runtime.InteropServices;
 using ProtoCSStruct;
 using Welritra;
 using Xunit;
@@ -82,8 +81,8 @@ namespace GameServer.Tests
             Assert.Equal(id, packet.MsgID);
             Assert.IsType<StructMessageParser<T>>(packet.Parser);
             ref T back = ref packet.GetMessage<T>();
-            Assert.Equal(MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref request, 1)).ToArray(),
-                         MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref back, 1)).ToArray());
+            // every field by name (the shared parser's struct may keep stale chars past a string's length)
+            Assert.Equal(request.ToString(), back.ToString());
         }
 
         [Fact]
