@@ -22,5 +22,18 @@ namespace GameServer.Tests
             Assert.NotSame(before, Singleton<ServerConfigMgr>.Instance.m_serverConfig);
             Assert.Equal(1, WelritraLoader.Program.Main(new[] { "id=1.203.99", "stop" }));
         }
+
+        [Fact]
+        public void HotfixLoadsGameDBAgainAndItStillAnswers()
+        {
+            IReloadableService before = ServiceMgr.GetService<IReloadableService>(1);
+            Assert.Equal(0, WelritraLoader.Program.Main(new[] { "id=1.203.1", "hotfix" }));
+            for (int i = 0; i < 50 && ServiceMgr.GetService<IReloadableService>(1) == before; i++)
+                Thread.Sleep(100);
+            Assert.NotNull(ServiceMgr.GetService<IReloadableService>(1));
+            Assert.NotSame(before, ServiceMgr.GetService<IReloadableService>(1));
+            var ping = new GameDBServerFixture.Box<ProtoCSStruct.SSFirebaseidQueryDbReq>();
+            Assert.NotNull(db.Request(StructMsg.Firebaseid_QUERY_DB_REQ, ping, 1, InterServerMessageID.IST_LOGIC_GAMEDB_PUSH_GET_ACK));
+        }
     }
 }

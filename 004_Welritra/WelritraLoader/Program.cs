@@ -101,6 +101,7 @@ namespace WelritraLoader
                     if (script == null)
                         break;
                     (m_script as IDisposable)?.Dispose();
+                    Singleton<ServiceMgr>.Instance.DisposeAllService();
                     m_script = script;
                     m_script.OnHotfix(App);
                     BindScript();
