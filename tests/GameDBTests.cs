@@ -95,10 +95,11 @@ namespace GameServer.Tests
 
         public void Dispose()
         {
-            WelritraLoader.Program.Main(new[] { "id=" + DB.StrServerID, "stop" });
-            m_dbThread.Join(20000);
+            // the game app goes first, so nothing connects to GameDB's listener while it closes
             m_game.Exit();
             m_gameThread.Join(5000);
+            WelritraLoader.Program.Main(new[] { "id=" + DB.StrServerID, "stop" });
+            m_dbThread.Join(20000);
         }
     }
 

@@ -28,7 +28,7 @@ namespace GameServer.Tests
         {
             IReloadableService before = ServiceMgr.GetService<IReloadableService>(1);
             Assert.Equal(0, WelritraLoader.Program.Main(new[] { "id=1.203.1", "hotfix" }));
-            for (int i = 0; i < 50 && ServiceMgr.GetService<IReloadableService>(1) == before; i++)
+            for (int i = 0; i < 50 && (ServiceMgr.GetService<IReloadableService>(1) ?? before) == before; i++)
                 Thread.Sleep(100);
             Assert.NotNull(ServiceMgr.GetService<IReloadableService>(1));
             Assert.NotSame(before, ServiceMgr.GetService<IReloadableService>(1));

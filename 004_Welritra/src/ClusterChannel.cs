@@ -88,8 +88,6 @@ namespace Welritra
 			TraceLog.Trace("ClusterChannel.socket_OnConnected remote {0}", m_clientSessionSettings.RemoteEndPoint);
 
 			m_clientSession.NetSessionObj.SetSocketBufferSize(BufferSize);
-			ConnectedSession = m_clientSession.NetSessionObj;
-			ConnectedSession.WriteSendRecvLog = true;
 
 			MessageData message = new MessageData();
 			message.Header.Length = 0;
@@ -97,6 +95,9 @@ namespace Welritra
 			message.Header.ObjectID = 0;
 			message.Header.ServerID = LocalAppID;
 			m_clientSession.DirectSendNoQueue(message);
+			// Set only after the identity is written: Send on another thread uses the same send buffer.
+			ConnectedSession = m_clientSession.NetSessionObj;
+			ConnectedSession.WriteSendRecvLog = true;
 
 			// 必须先告诉对面我的身份，否则可能导致对面没有被注册
 			if (NetSelectMode == SessionNetSelectMode.Asynchronous)
