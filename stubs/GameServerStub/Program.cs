@@ -1,7 +1,7 @@
 // Stand-in for the game server that GameDB serves (the real game server is not part of this code base).
 // It joins the cluster as the game app through the project's own Cluster, StructPacketSender and
 // ProtoCSStructPacker, sends GameDB one request and prints every reply struct GameDB sends back.
-//   GameServerStub id=1.200.1 cluster=../cfg/cluster.json <NetMsgID name> [objectid=N] [Field.Sub=v] [List[0].Field=v] ...
+//   GameServerStub id=1.200.1 cluster=../cfg/cluster.json <NetMsgID or StructMsg name> [objectid=N] [Field.Sub=v] [List[0].Field=v] ...
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -22,8 +22,8 @@ namespace GameServerStub
             ProtoRegister.Instance.RegisterAllPacket();
             app.GetCluster().InitAllChannel();
 
-            string msgName = Array.Find(args, a => !a.Contains("=") && a.ToUpper() == a && a.Contains("_"));
-            FieldInfo idField = typeof(NetMsgID).GetField(msgName ?? "", BindingFlags.Public | BindingFlags.Static);
+            string msgName = Array.Find(args, a => !a.Contains("=")) ?? "";
+            FieldInfo idField = typeof(NetMsgID).GetField(msgName) ?? typeof(StructMsg).GetField(msgName);
             if (idField == null)
             {
                 Console.WriteLine("unknown message name {0}", msgName);
