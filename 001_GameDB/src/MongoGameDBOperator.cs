@@ -152,6 +152,7 @@ namespace GameDB
             document.Add("level", roleBase.Level);
             document.Add("vipLevel", roleBase.VipLevel);
             document.Add("chip", roleBase.Chip);
+            document.Add("diamond", roleBase.Diamond);
             document.Add("lastLoginTime", roleBase.LastLoginTime);
             document.Add("createTime", roleBase.CreateTime);
             document.Add("onlineTime", roleBase.OnlineTime);
