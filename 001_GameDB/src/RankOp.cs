@@ -29,6 +29,7 @@ namespace GameDB
             {
                 ack.Ret = -1;
                 TraceLog.Error("RankOp.OnQueryArenaRankReq failed, rankId {0} realmId {1}", qry.RankId, qry.RealmId);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSQueryArenaRankRes, ref ack, 0L, 0u);
                 return;
             }
 
@@ -87,6 +88,7 @@ namespace GameDB
             {
                 ack.Ret = -1;
                 TraceLog.Error("RankOp.OnArenaRivalDetailInfoReq failed, Uid {0} ArenaType {1}", qry.Uid, qry.ArenaType);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQueryDefenceRes, ref ack, packet.ObjectID, packet.ServerID);
                 return;
             }
 
@@ -238,6 +240,7 @@ namespace GameDB
             if (!db)
             {
                 TraceLog.Error("RankOp.OnArenaSaveVideoReq failed, battleId {0} attackUid {1} defenceUid {2}", qry.BattleId, qry.AttackUid, qry.DefenceUid);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaSaveVideoRes, ref ack, packet.ObjectID, 0u);
                 return;
             }
 
@@ -351,6 +354,7 @@ namespace GameDB
             {
                 ack.Ret = -1;
                 TraceLog.Error("RankOp.OnArenaQuerySeasonReq failed,  ArenaType {0} arenaRealmId {1}", qry.ArenaType, qry.ArenaRealmId);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQuerySeasonRes, ref ack, packet.ObjectID, packet.ServerID);
                 return;
             }
 
