@@ -40,5 +40,22 @@ namespace GameServer.Tests
             Assert.False(op.QueryRole(uid, ref back.m_RoleBase, ref back.m_RoleData, ref back.m_UnimportanceData, out _));
             op.Dispose();
         }
+
+        [Fact]
+        public void TestAllRunsTheGetPhaseTheConfigTurnsOn()
+        {
+            new Welritra.AppTime().UpdateTime();
+            Welritra.TraceLog.SetLogPathName(Path.Combine(Path.GetTempPath(), "mysqlhandlingtests"), "testLog");
+            new Config(Path.Combine(RepoRoot(), "002_MysqlHandling", "cfg", "config.json"));
+            Assert.Equal(1, Config.m_DBConfig.testGet);
+            string logDir = Directory.CreateTempSubdirectory("mysqlhandling").FullName;
+            EasyLog.CreatLogFile(logDir, "perform.log");
+
+            // worker 9 works on uids 900000000 and 900000001, as Program.Main's workers 1 to 10 do on theirs
+            new GamePlayerManager(2, 1, 9).TestAll();
+
+            string log = File.ReadAllText(Path.Combine(logDir, "perform.log"));
+            Assert.Contains("9 get count 2, succ 2 ", log);
+        }
     }
 }

@@ -56,12 +56,16 @@ namespace MysqlHandling
         }
 
         /// <summary>
-        /// Phases run in a fixed order: insert, update, delete. Update and delete work on the uids
-        /// that insert created, and the get phase is never called here.
+        /// Phases run in a fixed order: insert, get, update, delete. Get, update and delete work on
+        /// the uids that insert created.
         /// </summary>
         public void TestAll(){
             if(Config.m_DBConfig.testInsert == 1){
                 TestInsert();
+            }
+
+            if(Config.m_DBConfig.testGet == 1){
+                TestGet();
             }
 
             if(Config.m_DBConfig.testUpdate == 1){
