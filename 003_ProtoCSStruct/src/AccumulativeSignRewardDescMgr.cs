@@ -46,6 +46,7 @@ public class AccumulativeSignRewardDescMgr : IConfigManager
 			{
 				foreach (var kvp in m_ItemTable)
 				{
+					GetConfig(kvp.Key);
 					m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
 				}
 			}
@@ -128,7 +129,7 @@ public class AccumulativeSignRewardDescMgr : IConfigManager
 			ItemData itemData = new ItemData();
 			itemData.Item = new AccumulativeSignRewardDesc();
 			AccumulativeSignRewardDesc unit = itemData.Item;
-			if (!unit.ReadItem(m_tf, m_readKeyOnly))
+			if (!unit.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -146,8 +147,7 @@ public class AccumulativeSignRewardDescMgr : IConfigManager
 				//没有读取过
 				itemData.Line = m_tf.CurrentLine;
 			}
-			else
-				itemData.ReadAlready = true;
+			itemData.ReadAlready = true;
 		}
 		return true;
 	}
