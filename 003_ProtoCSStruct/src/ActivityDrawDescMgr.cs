@@ -123,7 +123,8 @@ public class ActivityDrawDescMgr : IConfigManager
 			ItemData itemData = new ItemData();
 			itemData.Item = new ActivityDrawDesc();
 			ActivityDrawDesc unit = itemData.Item;
-			if (!unit.ReadItem(m_tf, m_readKeyOnly))
+			// The text file is not kept for a deferred read, so each row is read in full here.
+			if (!unit.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -138,11 +139,10 @@ public class ActivityDrawDescMgr : IConfigManager
 			m_ItemTable.Add(unit.GetKey1(), itemData);
 			if (m_readKeyOnly)
 			{
-				//没有读取过
+				//记录行号
 				itemData.Line = m_tf.CurrentLine;
 			}
-			else
-				itemData.ReadAlready = true;
+			itemData.ReadAlready = true;
 		}
 		return true;
 	}
