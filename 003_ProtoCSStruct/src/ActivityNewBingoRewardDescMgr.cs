@@ -136,7 +136,9 @@ public class ActivityNewBingoRewardDescMgr : IConfigManager
 
             var item = dataItem.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read whole, since GetConfig can only fill in deferred rows from
+            // the binary file.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 
@@ -155,6 +157,7 @@ public class ActivityNewBingoRewardDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 dataItem.Line = m_tf.CurrentLine;
+                dataItem.ReadAlready = true;
             }
             else
             {
