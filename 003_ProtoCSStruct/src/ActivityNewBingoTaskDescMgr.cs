@@ -133,7 +133,7 @@ public class ActivityNewBingoTaskDescMgr : IConfigManager
 
             var item = dataItem.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 
@@ -152,6 +152,7 @@ public class ActivityNewBingoTaskDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 dataItem.Line = m_tf.CurrentLine;
+                dataItem.ReadAlready = true;
             }
             else
             {
