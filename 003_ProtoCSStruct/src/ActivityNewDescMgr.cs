@@ -131,7 +131,8 @@ public class ActivityNewDescMgr : IConfigManager
 
             var item = dataItem.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are read whole; only binary rows are deferred.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 
@@ -151,10 +152,7 @@ public class ActivityNewDescMgr : IConfigManager
             {
                 dataItem.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                dataItem.ReadAlready = true;
-            }
+            dataItem.ReadAlready = true;
         }
 
         return true;
