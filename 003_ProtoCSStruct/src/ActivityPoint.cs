@@ -146,7 +146,8 @@ public class ActivityPointDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new ActivityPointDesc();
             ActivityPointDesc item = data.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            // The text reader cannot seek back to a row later, so every field is read now.
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -166,6 +167,7 @@ public class ActivityPointDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
