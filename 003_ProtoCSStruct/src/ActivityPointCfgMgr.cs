@@ -128,7 +128,7 @@ public class ActivityPointCfgMgr : Welritra.IConfigManager
 
     /// <summary>
     /// Text counterpart of InitBin, with the same clearing, duplicate and error rules. Rows are
-    /// located through m_tf, while deferred reads in GetConfig go through m_tbf.
+    /// read in full through m_tf, since deferred reads in GetConfig go through m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -141,7 +141,7 @@ public class ActivityPointCfgMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new ActivityPointCfg();
             var Item = itemData.Item;
-            if (!Item.ReadItem(m_tf, m_readKeyOnly))
+            if (!Item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -159,8 +159,7 @@ public class ActivityPointCfgMgr : Welritra.IConfigManager
 
             if (m_readKeyOnly)
                 itemData.Line = m_tf.CurrentLine;
-            else
-                itemData.ReadAlready = true;
+            itemData.ReadAlready = true;
         }
         return true;
     }
