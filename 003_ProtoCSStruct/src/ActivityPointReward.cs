@@ -141,7 +141,8 @@ public class ActivityPointRewardDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new ActivityPointRewardDesc();
             ActivityPointRewardDesc item = data.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            // The text reader cannot seek back to a row later, so every column is read now.
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -161,6 +162,7 @@ public class ActivityPointRewardDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
