@@ -58,6 +58,10 @@ public class ActivityTurnTableDescMgr : IConfigManager
             {
                 foreach (var item in m_ItemTable)
                 {
+                    if (!item.Value.ReadAlready)
+                    {
+                        GetConfig(item.Key);
+                    }
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }
