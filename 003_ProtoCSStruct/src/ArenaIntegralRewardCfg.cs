@@ -121,7 +121,7 @@ public class ArenaIntegralRewardDescMgr : Welritra.IConfigManager
             var info = new ItemData();
             info.Item = new ArenaIntegralRewardDesc();
             ArenaIntegralRewardDesc t = info.Item;
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            if (!t.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -137,6 +137,7 @@ public class ArenaIntegralRewardDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 info.Line = m_tf.CurrentLine;
+                info.ReadAlready = true;
             }
             else
             {
