@@ -110,8 +110,8 @@ public class ArenaPeakAwardDescMgr : Welritra.IConfigManager
 	}
 
 	/// <summary>
-	/// Text loading follows the same rules as InitBin, but lazy rows saved here are later read
-	/// through m_tbf, which only InitBin sets.
+	/// Text loading follows the same rules as InitBin, but always reads rows in full, since deferred
+	/// reads go through m_tbf, which only InitBin sets.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent)
 	{
@@ -125,7 +125,7 @@ public class ArenaPeakAwardDescMgr : Welritra.IConfigManager
 			item.Item = new ArenaPeakAwardDesc();
 			var mc = item.Item;
 			
-			if (!mc.ReadItem(m_tf, m_readKeyOnly))
+			if (!mc.ReadItem(m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 				m_ErrorCount += 1;
@@ -143,8 +143,8 @@ public class ArenaPeakAwardDescMgr : Welritra.IConfigManager
 			}
 			
 			m_ItemTable[mc.GetKey1()].Add(mc.GetKey2(), item);
-			if (m_readKeyOnly) item.Line = m_tf.CurrentLine;
-			else item.ReadAlready = true;
+			item.Line = m_tf.CurrentLine;
+			item.ReadAlready = true;
 		}
 		return true;
 	}
