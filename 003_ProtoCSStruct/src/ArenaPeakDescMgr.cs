@@ -38,12 +38,13 @@ public class ArenaPeakDescMgr : Welritra.IConfigManager
 	{
 		get 
 		{ 
-			// Built only when empty. It stores the item objects as they stand, without forcing
-			// deferred reads, so rows loaded key-only appear with only their key filled.
+			// Built only when empty. Deferred rows are read through GetConfig before their
+			// item objects are stored.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (var kvp in m_ItemTable)
 				{
+					if (!kvp.Value.ReadAlready) GetConfig(kvp.Key);
 					m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
 				}
 			}
