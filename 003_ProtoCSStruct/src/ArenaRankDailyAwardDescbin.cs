@@ -122,7 +122,8 @@ public class ArenaRankDailyAwardDescMgr : Welritra.IConfigManager
         return true;
     }
     /// <summary>
-    /// Same rules as InitBin, reading from the text table kept in m_tf.
+    /// Same rules as InitBin, reading from the text table kept in m_tf, except that every row is
+    /// read fully and marked ReadAlready, since GetConfig reads pending rows only from m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -136,7 +137,7 @@ public class ArenaRankDailyAwardDescMgr : Welritra.IConfigManager
             itemData.Item = new ArenaRankDailyAwardDesc();
             ArenaRankDailyAwardDesc item = itemData.Item;
 
-            bool succeed = item.ReadItem(m_tf, m_readKeyOnly);
+            bool succeed = item.ReadItem(m_tf, false);
 
             if (!succeed)
             {
@@ -158,6 +159,7 @@ public class ArenaRankDailyAwardDescMgr : Welritra.IConfigManager
                 if (m_readKeyOnly)
                 {
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {
