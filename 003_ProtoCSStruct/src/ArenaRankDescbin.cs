@@ -124,7 +124,8 @@ public class ArenaRankDescMgr : Welritra.IConfigManager
         return true;
     }
     /// <summary>
-    /// Text load with the same clearing, duplicate and key-only rules as InitBin, using m_tf.
+    /// Text load with the same clearing and duplicate rules as InitBin, using m_tf. Rows are always
+    /// read in full here, since GetConfig reads pending rows only from m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -138,7 +139,7 @@ public class ArenaRankDescMgr : Welritra.IConfigManager
             itemData.Item = new ArenaRankDesc();
             ArenaRankDesc item = itemData.Item;
 
-            bool succeed = item.ReadItem(m_tf, m_readKeyOnly);
+            bool succeed = item.ReadItem(m_tf, false);
 
             if (!succeed)
             {
@@ -160,6 +161,7 @@ public class ArenaRankDescMgr : Welritra.IConfigManager
                 if (m_readKeyOnly)
                 {
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {
