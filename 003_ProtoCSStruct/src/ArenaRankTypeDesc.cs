@@ -128,7 +128,7 @@ public class ArenaRankTypeDescMgr : IConfigManager
 			ArenaRankTypeDesc aCfg = itemData.Item;
 
 			// parse on line
-			if (!aCfg.ReadItem(m_tf, m_readKeyOnly))
+			if (!aCfg.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				this.m_ErrorCount ++;
@@ -147,6 +147,7 @@ public class ArenaRankTypeDescMgr : IConfigManager
 					if (m_readKeyOnly)
 					{
 						itemData.Line = m_tf.CurrentLine;
+						itemData.ReadAlready = true;
 					}
 					else
 					{
