@@ -42,7 +42,7 @@ public class ArenaRobotListDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ArenaRobotListDescMgr.ItemData> item in m_ItemTable)
 				{
-					m_ItemDescTable.Add(item.Key, item.Value.Item);
+					m_ItemDescTable.Add(item.Key, GetConfig(item.Key));
 				}
 			}
 			return m_ItemDescTable;
@@ -127,7 +127,7 @@ public class ArenaRobotListDescMgr : IConfigManager
 			ArenaRobotListDesc aCfg = itemData.Item;
 
 			// parse on line
-			if (!aCfg.ReadItem(m_tf, m_readKeyOnly))
+			if (!aCfg.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				this.m_ErrorCount ++;
@@ -146,6 +146,7 @@ public class ArenaRobotListDescMgr : IConfigManager
 					if (m_readKeyOnly)
 					{
 						itemData.Line = m_tf.CurrentLine;
+						itemData.ReadAlready = true;
 					}
 					else
 					{
