@@ -125,8 +125,8 @@ public class ArenaRobotPropDescMgr : IConfigManager
 			itemData.Item = new ArenaRobotPropDesc();
 			ArenaRobotPropDesc aCfg = itemData.Item;
 
-			// parse on line
-			if (!aCfg.ReadItem(m_tf, m_readKeyOnly))
+			// parse on line; text loads read the whole row, since later lookups seek only the binary reader
+			if (!aCfg.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				this.m_ErrorCount ++;
@@ -145,6 +145,7 @@ public class ArenaRobotPropDescMgr : IConfigManager
 					if (m_readKeyOnly)
 					{
 						itemData.Line = m_tf.CurrentLine;
+						itemData.ReadAlready = true;
 					}
 					else
 					{
