@@ -216,7 +216,7 @@ public class ArenaRobotTeamDescMgr : IConfigManager
 		return true;
 	}
 	/// <summary>
-	/// The text path keeps no Line for GetConfig, which always seeks in m_tbf.
+	/// The text path reads every row whole, so GetConfig never seeks in m_tbf for its rows.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent)
 	{
@@ -230,7 +230,7 @@ public class ArenaRobotTeamDescMgr : IConfigManager
 		{
 			ItemData item = new ItemData();
 			ArenaRobotTeamDesc that = item.Item = new ArenaRobotTeamDesc();
-			if (!that.ReadItem(m_tf, m_readKeyOnly))
+			if (!that.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -246,6 +246,7 @@ public class ArenaRobotTeamDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
