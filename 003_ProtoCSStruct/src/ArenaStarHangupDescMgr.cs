@@ -187,7 +187,7 @@ public class ArenaStarHangupDescMgr : IConfigManager
 		{
 			ItemData item = new ItemData();
 			ArenaStarHangupDesc that = item.Item = new ArenaStarHangupDesc();
-			if (!that.ReadItem(m_tf, m_readKeyOnly))
+			if (!that.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -203,6 +203,7 @@ public class ArenaStarHangupDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
