@@ -124,7 +124,8 @@ public class ArenaTaskDescMgr : IConfigManager
 		{
 			ItemData item = new ItemData();
 			ArenaTaskDesc that = item.Item = new ArenaTaskDesc();
-			if (!that.ReadItem(m_tf, m_readKeyOnly))
+			// The text reader cannot seek back for a lazy reread, so every row is read in full.
+			if (!that.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -140,6 +141,7 @@ public class ArenaTaskDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
