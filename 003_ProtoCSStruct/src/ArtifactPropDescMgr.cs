@@ -143,8 +143,8 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
 
     private Welritra.TabTextFile m_tf = null;
     /// <summary>
-    /// The text path records lines in key-only mode too, but GetConfig re-reads deferred rows only
-    /// from the binary file, which this path never sets.
+    /// The text path records lines in key-only mode too, but reads every row in full, since GetConfig
+    /// re-reads deferred rows only from the binary file, which this path never sets.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -160,7 +160,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
                 Item = new ArtifactPropDesc()
             };
             ArtifactPropDesc item = data.Item;
-            bool flag = !item.ReadItem(this.m_tf, this.m_readKeyOnly);
+            bool flag = !item.ReadItem(this.m_tf, false);
             if (flag)
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", new object[]
@@ -198,6 +198,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
             if (this.m_readKeyOnly)
             {
                 data.Line = this.m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
