@@ -6,7 +6,7 @@ namespace BELNOLIN
 {
     /// <summary>
     /// Singleton table of DungeonShopsDesc rows keyed by id. It loads from text or binary files,
-    /// and when m_readKeyOnly is set it reads only the keys at load time.
+    /// and when m_readKeyOnly is set a binary load reads only the keys at load time.
     /// </summary>
     public class DungeonShopsDescMgr : Welritra.IConfigManager
     {
@@ -127,7 +127,7 @@ namespace BELNOLIN
                 ItemData itemData = new ItemData();
                 itemData.Item = new DungeonShopsDesc();
                 DungeonShopsDesc item = itemData.Item;
-                if (false == item.ReadItem(m_tf, m_readKeyOnly))
+                if (false == item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -142,8 +142,7 @@ namespace BELNOLIN
                 m_ItemTable.Add(item.GetKey1(), itemData);
                 if (m_readKeyOnly)
                     itemData.Line = m_tf.CurrentLine;
-                else
-                    itemData.ReadAlready = true;
+                itemData.ReadAlready = true;
             }
 
             return true;
