@@ -139,7 +139,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
 
     private Welritra.TabTextFile m_tf = null;
     /// <summary>
-    /// Deferred text rows cannot be completed later, because GetConfig seeks only in the binary
+    /// Text rows are always read in full, because GetConfig seeks only in the binary
     /// file.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
@@ -156,7 +156,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                 Item = new BaseActivityDesc()
             };
             BaseActivityDesc item = data.Item;
-            bool flag = !item.ReadItem(this.m_tf, this.m_readKeyOnly);
+            bool flag = !item.ReadItem(this.m_tf, false);
             if (flag)
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", new object[]
@@ -194,6 +194,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
             if (this.m_readKeyOnly)
             {
                 data.Line = this.m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
