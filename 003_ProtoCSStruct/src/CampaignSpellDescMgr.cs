@@ -117,9 +117,8 @@ public class CampaignSpellDescMgr : IConfigManager
 			ItemData item = new ItemData();
 			CampaignSpellDesc info = item.Item = new CampaignSpellDesc();
 
-			// Text rows never record a line and never fill lazily. In key-only mode their other
-			// fields stay unset.
-			if (!info.ReadItem(m_tf,m_readKeyOnly))
+			// Text rows never fill lazily, so they are read in full even in key-only mode.
+			if (!info.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -135,6 +134,7 @@ public class CampaignSpellDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
