@@ -116,7 +116,8 @@ public class CampaignTerranAddDescMgr : IConfigManager
 			ItemData item = new ItemData();
 			CampaignTerranAddDesc info = item.Item = new CampaignTerranAddDesc();
 
-			if (!info.ReadItem(m_tf,m_readKeyOnly))
+			// A text file cannot be sought back to a line later, so the whole row is read now.
+			if (!info.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -132,6 +133,7 @@ public class CampaignTerranAddDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
