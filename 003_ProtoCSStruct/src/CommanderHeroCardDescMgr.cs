@@ -116,7 +116,7 @@ public class CommanderHeroCardDescMgr : IConfigManager
 			ItemData item = new ItemData();
 			CommanderHeroCardDesc info = item.Item = new CommanderHeroCardDesc();
 
-			if (!info.ReadItem(m_tf,m_readKeyOnly))
+			if (!info.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -132,6 +132,7 @@ public class CommanderHeroCardDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
