@@ -141,7 +141,7 @@ public class DisptchStarExRewardDescMgr : IConfigManager
 			DisptchStarExRewardDesc readItem = item.Item;
 			
 			//数据行格式不对
-			if (!readItem.ReadItem(m_tf, m_readKeyOnly))
+			if (!readItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -160,6 +160,7 @@ public class DisptchStarExRewardDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
