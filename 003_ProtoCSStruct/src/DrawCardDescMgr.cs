@@ -144,7 +144,7 @@ public class DrawCardDescMgr : IConfigManager
 			DrawCardDesc readItem = item.Item;
 			
 			//数据行格式不对
-			if (!readItem.ReadItem(m_tf, m_readKeyOnly))
+			if (!readItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -167,6 +167,7 @@ public class DrawCardDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{
