@@ -175,7 +175,8 @@ public class DrawControlDescMgr : IConfigManager
             ItemData dataItem = new ItemData();
             dataItem.Item = new DrawControlDesc();
             DrawControlDesc item = dataItem.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read in full, because lazy reads in GetConfig need the binary reader.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -193,6 +194,7 @@ public class DrawControlDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 dataItem.Line = m_tf.CurrentLine;
+                dataItem.ReadAlready = true;
             }
             else
                 dataItem.ReadAlready = true;
