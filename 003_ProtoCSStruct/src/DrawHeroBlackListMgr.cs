@@ -129,7 +129,8 @@ public class DrawHeroBlackListMgr : IConfigManager
 			var item = new DrawHeroBlackList();
 			itemdata.Item = item;
 
-			if (item.ReadItem(m_tf, m_readKeyOnly) == false)
+			// Text rows have no deferred read, so they are always read in full.
+			if (item.ReadItem(m_tf, false) == false)
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -146,6 +147,7 @@ public class DrawHeroBlackListMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
 			else
 			{
