@@ -126,7 +126,8 @@ public class DrawIndexGroupDescMgr : IConfigManager
 			var item = new DrawIndexGroupDesc();
 			itemdata.Item = item;
 
-			if (item.ReadItem(m_tf, m_readKeyOnly) == false)
+			// Text rows cannot be sought again later, so they are always read in full.
+			if (item.ReadItem(m_tf, false) == false)
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -147,6 +148,7 @@ public class DrawIndexGroupDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
 			else
 			{
