@@ -161,7 +161,7 @@ public class DungeonConditionDescMgr : IConfigManager
             ItemData info = new ItemData { Item = new DungeonConditionDesc() };
             DungeonConditionDesc item = info.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 
@@ -190,10 +190,7 @@ public class DungeonConditionDescMgr : IConfigManager
             {
                 info.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                info.ReadAlready = true;
-            }
+            info.ReadAlready = true;
         }
 
         return true;
