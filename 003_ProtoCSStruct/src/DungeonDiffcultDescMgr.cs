@@ -132,7 +132,7 @@ public class DungeonDiffcultDescMgr : IConfigManager
             data.Item = new DungeonDiffcultDesc();
 
             DungeonDiffcultDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -149,9 +149,10 @@ public class DungeonDiffcultDescMgr : IConfigManager
 
             if (m_readKeyOnly)
             {
-                // This line refers to the text table, but GetConfig reloads rows only from m_tbf,
-                // the binary table.
+                // This line refers to the text table; text rows are read in full here because
+                // GetConfig reloads rows only from m_tbf, the binary table.
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
