@@ -120,7 +120,7 @@ public class DungeonDrillDescMgr : IConfigManager
             data.Item = new DungeonDrillDesc();
 
             DungeonDrillDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -138,6 +138,7 @@ public class DungeonDrillDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
