@@ -133,7 +133,7 @@ public class DungeonDropDescMgr : IConfigManager
             data.Item = new DungeonDropDesc();
 
             DungeonDropDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -155,6 +155,7 @@ public class DungeonDropDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
