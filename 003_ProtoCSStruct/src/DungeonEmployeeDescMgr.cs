@@ -126,7 +126,7 @@ public class DungeonEmployeeDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new DungeonEmployeeDesc();
             DungeonEmployeeDesc conf = itemData.Item;
-            if (!conf.ReadItem(m_tf, m_readKeyOnly))
+            if (!conf.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 this.m_ErrorCount++;
@@ -144,10 +144,7 @@ public class DungeonEmployeeDescMgr : IConfigManager
             {
                 itemData.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                itemData.ReadAlready = true;
-            }
+            itemData.ReadAlready = true;
         }
 
         return true;
