@@ -119,7 +119,7 @@ public class DungeonEmployeeRandomWeightDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new DungeonEmployeeRandomWeightDesc();
             DungeonEmployeeRandomWeightDesc conf = itemData.Item;
-            if (!conf.ReadItem(m_tf, m_readKeyOnly))
+            if (!conf.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 this.m_ErrorCount++;
@@ -136,6 +136,7 @@ public class DungeonEmployeeRandomWeightDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
