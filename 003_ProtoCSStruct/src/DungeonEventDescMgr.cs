@@ -41,7 +41,7 @@ public class DungeonEventDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> data in m_ItemTable)
                 {
-                    m_ItemDescTable.Add(data.Key, data.Value.Item);
+                    m_ItemDescTable.Add(data.Key, GetConfig(data.Key));
                 }
             }
             return m_ItemDescTable;
@@ -118,7 +118,7 @@ public class DungeonEventDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new DungeonEventDesc();
             DungeonEventDesc conf = itemData.Item;
-            if (!conf.ReadItem(m_tf, m_readKeyOnly))
+            if (!conf.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 this.m_ErrorCount++;
@@ -135,6 +135,7 @@ public class DungeonEventDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
