@@ -129,7 +129,7 @@ public class DungeonRenownDescMgr : IConfigManager
 			DungeonRenownDescMgr.ItemData itemData = new DungeonRenownDescMgr.ItemData();
 			itemData.Item = new DungeonRenownDesc();
 			DungeonRenownDesc tdr = itemData.Item;
-			if (!tdr.ReadItem(m_tf, m_readKeyOnly))
+			if (!tdr.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -144,9 +144,8 @@ public class DungeonRenownDescMgr : IConfigManager
 			m_ItemTable.Add(tdr.GetKey1(), itemData);
 			if (m_readKeyOnly) {
 				itemData.Line = m_tf.CurrentLine;
-			} else {
-				itemData.ReadAlready = true;
 			}
+			itemData.ReadAlready = true;
 		}
 		return true;
 	}
