@@ -123,7 +123,7 @@ public class DungeonRewardDescMgr : IConfigManager
 			DungeonRewardDescMgr.ItemData itemData = new DungeonRewardDescMgr.ItemData();
 			itemData.Item = new DungeonRewardDesc();
 			DungeonRewardDesc tdr = itemData.Item;
-			if (!tdr.ReadItem(m_tf, m_readKeyOnly))
+			if (!tdr.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -138,9 +138,8 @@ public class DungeonRewardDescMgr : IConfigManager
 			m_ItemTable.Add(tdr.GetKey1(), itemData);
 			if (m_readKeyOnly) {
 				itemData.Line = m_tf.CurrentLine;
-			} else {
-				itemData.ReadAlready = true;
 			}
+			itemData.ReadAlready = true;
 		}
 		return true;
 	}
