@@ -124,7 +124,7 @@ public class DungeonRoomDescMgr : IConfigManager
 			DungeonRoomDescMgr.ItemData itemData = new DungeonRoomDescMgr.ItemData();
 			itemData.Item = new DungeonRoomDesc();
 			DungeonRoomDesc tdr = itemData.Item;
-			if (!tdr.ReadItem(m_tf, m_readKeyOnly))
+			if (!tdr.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -139,9 +139,8 @@ public class DungeonRoomDescMgr : IConfigManager
 			m_ItemTable.Add(tdr.GetKey1(), itemData);
 			if (m_readKeyOnly) {
 				itemData.Line = m_tf.CurrentLine;
-			} else {
-				itemData.ReadAlready = true;
 			}
+			itemData.ReadAlready = true;
 		}
 		return true;
 	}
