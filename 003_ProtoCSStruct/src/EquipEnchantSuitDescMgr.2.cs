@@ -231,7 +231,7 @@ public class EquipEnhanceDescMgr : Welritra.IConfigManager
             itemData.Item = new EquipEnhanceDesc();
             EquipEnhanceDesc item = itemData.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -255,10 +255,7 @@ public class EquipEnhanceDescMgr : Welritra.IConfigManager
             {
                 itemData.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                itemData.ReadAlready = true;
-            }
+            itemData.ReadAlready = true;
         }
         return true;
     }
