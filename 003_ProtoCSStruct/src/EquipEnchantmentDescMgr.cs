@@ -132,8 +132,8 @@ public class EquipEnchantmentDescMgr : IConfigManager
 	private TabTextFile m_tf;
 	
     /// <summary>
-    /// The text loader never sets m_tbf, so a deferred read in GetConfig depends on the binary file
-    /// having been loaded.
+    /// The text loader never sets m_tbf, so it reads every row in full and GetConfig never needs
+    /// a deferred read for these rows.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -148,7 +148,7 @@ public class EquipEnchantmentDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new EquipEnchantmentDesc();
             EquipEnchantmentDesc instance = data.Item;
-            if (!instance.ReadItem(m_tf, m_readKeyOnly))
+            if (!instance.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -166,6 +166,7 @@ public class EquipEnchantmentDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{
