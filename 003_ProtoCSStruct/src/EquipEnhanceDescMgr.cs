@@ -237,7 +237,7 @@ public class EquipmentAllSkillLevelExpDescMgr : Welritra.IConfigManager
             itemData.Item = new EquipmentAllSkillLevelExpDesc();
             EquipmentAllSkillLevelExpDesc item = itemData.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -255,6 +255,7 @@ public class EquipmentAllSkillLevelExpDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
@@ -450,7 +451,7 @@ public class EquipmentDescMgr : Welritra.IConfigManager
             itemData.Item = new EquipmentDesc();
             EquipmentDesc item = itemData.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -468,6 +469,7 @@ public class EquipmentDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
