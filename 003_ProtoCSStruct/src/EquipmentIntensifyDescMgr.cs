@@ -128,8 +128,8 @@ public class EquipmentIntensifyDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Same as InitBin but for text. It does not set m_tbf, so a key-only text load leaves nothing
-    /// that GetConfig can reread from.
+    /// Same as InitBin but for text. It does not set m_tbf, so text rows are always read in full,
+    /// even in key-only mode.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -143,7 +143,7 @@ public class EquipmentIntensifyDescMgr : IConfigManager
             ItemData itemPair = new ItemData();
             itemPair.Item = new EquipmentIntensifyDesc();
             EquipmentIntensifyDesc item = itemPair.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -164,7 +164,7 @@ public class EquipmentIntensifyDescMgr : IConfigManager
             }
             m_ItemTable[item.GetKey1()].Add(item.GetKey2(), itemPair);
             if (m_readKeyOnly) { itemPair.Line = m_tf.CurrentLine; }
-            else { itemPair.ReadAlready = true; }
+            itemPair.ReadAlready = true;
         }
         return true;
     }
