@@ -39,8 +39,7 @@ public class EquipmentSkillRefreshDescMgr : IConfigManager
     TabBinFile m_tbf;
     TabTextFile m_tf = null;
     /// <summary>
-    /// Fills only when empty and copies Item without reading it. After a key-only load, entries not
-    /// yet fetched through GetConfig hold only skillLevel.
+    /// Fills only when empty, reading each unread row through GetConfig before copying Item.
     /// </summary>
     public SortedList<int, EquipmentSkillRefreshDesc> ItemTable
     {
@@ -48,7 +47,10 @@ public class EquipmentSkillRefreshDescMgr : IConfigManager
         {
             if (m_ItemDescTable.Count == 0)
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
+                {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
+                }
             return m_ItemDescTable;
         }
     }
