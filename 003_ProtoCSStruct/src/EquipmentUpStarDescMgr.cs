@@ -126,7 +126,8 @@ public class EquipmentUpStarDescMgr : IConfigManager
             item.Item = new EquipmentUpStarDesc();
             EquipmentUpStarDesc cfg = item.Item;
 
-            if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows cannot be read lazily later, so each row is read in full here.
+            if (!cfg.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -144,10 +145,8 @@ public class EquipmentUpStarDescMgr : IConfigManager
 
             m_ItemTable[cfg.GetKey1()].Add(cfg.GetKey2(), item);
 
-            if (m_readKeyOnly)
-                item.Line = m_tf.CurrentLine;
-            else
-                item.ReadAlready = true;
+            item.Line = m_tf.CurrentLine;
+            item.ReadAlready = true;
         }
         return true;
     }
