@@ -137,7 +137,8 @@ public class ExchangeCodeDescMgr : IConfigManager
             itd.Item = new ExchangeCodeDesc();
             ExchangeCodeDesc item = itd.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read in full, since GetConfig can only seek back into m_tbf.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -154,6 +155,7 @@ public class ExchangeCodeDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itd.Line = m_tf.CurrentLine;
+                itd.ReadAlready = true;
             }
             else
             {
