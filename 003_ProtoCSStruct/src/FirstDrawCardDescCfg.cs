@@ -131,7 +131,7 @@ public class FirstDrawCardDescMgr : IConfigManager
             itd.Item = new FirstDrawCardDesc();
             FirstDrawCardDesc item = itd.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -148,6 +148,7 @@ public class FirstDrawCardDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itd.Line = m_tf.CurrentLine;
+                itd.ReadAlready = true;
             }
             else
             {
