@@ -116,7 +116,7 @@ public class GmHeroGrowUpDescMgr : Welritra.IConfigManager
             var value = new ItemData();
             value.Item = new GmHeroGrowUpDesc();
             var node = value.Item;
-            if (!node.ReadItem(m_tf, m_readKeyOnly))
+            if (!node.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -129,8 +129,7 @@ public class GmHeroGrowUpDescMgr : Welritra.IConfigManager
             else
             {
                 m_ItemTable.Add(node.GetKey1(), value);
-                if (m_readKeyOnly) value.Line = m_tf.CurrentLine;
-                else value.ReadAlready = true;
+                value.ReadAlready = true;
             }
         }
         return true;
