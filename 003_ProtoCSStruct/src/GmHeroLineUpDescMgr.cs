@@ -112,7 +112,7 @@ public class GmHeroLineUpDescMgr : IConfigManager
 			var data = new ItemData();
 			data.Item = new GmHeroLineUpDesc();
 			var item = data.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly)) 
+			if (!item.ReadItem(m_tf, false)) 
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -128,6 +128,7 @@ public class GmHeroLineUpDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{
