@@ -120,7 +120,7 @@ public class HeroArchiveDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             HeroArchiveDesc item = new HeroArchiveDesc();
             itemData.Item = item;
-            if (item.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (item.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -136,6 +136,7 @@ public class HeroArchiveDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {
@@ -149,8 +150,8 @@ public class HeroArchiveDescMgr : IConfigManager
 
     /// <summary>
     /// Returns null for an unknown key or a row that fails to read. Unread rows are read on first
-    /// lookup, which needs the binary file; a text load never leaves rows unread because Init marks
-    /// them read when not key-only.
+    /// lookup, which needs the binary file; a text load never leaves rows unread because Init reads
+    /// whole rows and marks them read.
     /// </summary>
     public HeroArchiveDesc GetConfig(int key)
     {
