@@ -138,7 +138,7 @@ public class HeroDescMgr : IConfigManager
     /// <summary>
     /// Text-file counterpart of InitBin, with the same reset, skip and count rules. Unlike InitBin,
     /// it never resets a column, and GetConfig's lazy read only uses m_tbf. Rows loaded here
-    /// key-only therefore have no binary file to be read back from.
+    /// are therefore always read in full, even when m_readKeyOnly is set.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -154,7 +154,7 @@ public class HeroDescMgr : IConfigManager
             it.Item = new HeroDesc();
             HeroDesc one = it.Item;
 
-            if (!one.ReadItem(m_tf, m_readKeyOnly))
+            if (!one.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -171,6 +171,7 @@ public class HeroDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 it.Line = m_tf.CurrentLine;
+                it.ReadAlready = true;
             }
             else
             {
