@@ -112,8 +112,8 @@ public class HeroEquipPropEnhanceMgr : IConfigManager
     }
 
     /// <summary>
-    /// GetConfig's lazy read uses only m_tbf. Rows loaded here key-only cannot be completed from
-    /// this text file.
+    /// GetConfig's lazy read uses only m_tbf. Rows loaded here are always read in full, since the
+    /// lazy read cannot complete them from this text file.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -129,7 +129,7 @@ public class HeroEquipPropEnhanceMgr : IConfigManager
             it.Item = new HeroEquipPropEnhance();
             HeroEquipPropEnhance one = it.Item;
 
-            if (!one.ReadItem(m_tf, m_readKeyOnly))
+            if (!one.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -146,6 +146,7 @@ public class HeroEquipPropEnhanceMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 it.Line = m_tf.CurrentLine;
+                it.ReadAlready = true;
             }
             else
             {
