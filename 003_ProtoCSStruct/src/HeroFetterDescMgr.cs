@@ -158,7 +158,7 @@ public class HeroFetterDescMgr : IConfigManager {
             ItemData data = new ItemData();
 	        data.Item = new HeroFetterDesc();
             HeroFetterDesc item = data.Item;
-            if (!item.ReadItem(txf, m_readKeyOnly))
+            if (!item.ReadItem(txf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), txf.CurrentLine);
                 m_ErrorCount++;
@@ -179,6 +179,7 @@ public class HeroFetterDescMgr : IConfigManager {
 	        if (m_readKeyOnly)
 	        {
 		        data.Line = txf.CurrentLine;
+		        data.ReadAlready = true;
 	        }
 	        else
 	        {
