@@ -61,12 +61,16 @@ public class HeroFetterPropAwardMgr : IConfigManager {
 	{
 	    get
         {
-            // Filled only while empty, so it is built once per load. Items copied here may still
-            // hold just their key if GetConfig has not read them.
+            // Filled only while empty, so it is built once per load. Rows not yet read are
+            // completed through GetConfig before they are copied here.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var i in m_ItemTable)
                 {
+                    if (!i.Value.ReadAlready)
+                    {
+                        GetConfig(i.Key);
+                    }
                     m_ItemDescTable.Add(i.Key, i.Value.Item);
                 }
 		    }
