@@ -131,7 +131,7 @@ public class HeroShowDescMgr : IConfigManager
         {
             ItemData data = new ItemData { Item = new HeroShowDesc() };
             HeroShowDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(),
                     m_tf.CurrentLine);
@@ -153,8 +153,7 @@ public class HeroShowDescMgr : IConfigManager
 
             if (m_readKeyOnly)
                 data.Line = m_tf.CurrentLine;
-            else
-                data.ReadAlready = true;
+            data.ReadAlready = true;
         }
         return true;
     }
