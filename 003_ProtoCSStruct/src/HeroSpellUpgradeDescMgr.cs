@@ -126,7 +126,8 @@ public class HeroSpellUpgradeDescMgr : IConfigManager
         {
             ItemData data = new ItemData { Item = new HeroSpellUpgradeDesc() };
             HeroSpellUpgradeDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are read whole; lazy reads only work against the binary file.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(),
                     m_tf.CurrentLine);
@@ -148,8 +149,7 @@ public class HeroSpellUpgradeDescMgr : IConfigManager
 
             if (m_readKeyOnly)
                 data.Line = m_tf.CurrentLine;
-            else
-                data.ReadAlready = true;
+            data.ReadAlready = true;
         }
         return true;
     }
