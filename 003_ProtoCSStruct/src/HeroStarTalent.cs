@@ -133,7 +133,7 @@ public class HeroStarTalentMgr : IConfigManager {
             };
 
             HeroStarTalent item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -154,6 +154,7 @@ public class HeroStarTalentMgr : IConfigManager {
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
