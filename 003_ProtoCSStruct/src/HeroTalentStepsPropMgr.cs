@@ -130,8 +130,8 @@ public class HeroTalentStepsPropMgr : IConfigManager
     }
     
     /// <summary>
-    /// Same flow as InitBin, but for text content. Lines saved here are text-file lines, while
-    /// GetConfig re-reads through the binary reader.
+    /// Same flow as InitBin, but for text content. Lines saved here are text-file lines, and rows
+    /// are read in full so GetConfig never re-reads them through the binary reader.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -144,7 +144,7 @@ public class HeroTalentStepsPropMgr : IConfigManager
             ItemData newItem = new ItemData { Item = new HeroTalentStepsProp() };
             
             HeroTalentStepsProp itemDesc = newItem.Item;
-            if (!itemDesc.ReadItem(m_tf, m_readKeyOnly))
+            if (!itemDesc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount ++;
@@ -162,6 +162,7 @@ public class HeroTalentStepsPropMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {
