@@ -230,7 +230,8 @@ public class HeroUpLvMgr : IConfigManager
             ItemData newItem = new ItemData { Item = new HeroUpLv() };
             
             HeroUpLv itemDesc = newItem.Item;
-            if (!itemDesc.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read in full, because the on-demand read in GetConfig is binary-only.
+            if (!itemDesc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount ++;
@@ -248,6 +249,7 @@ public class HeroUpLvMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {
