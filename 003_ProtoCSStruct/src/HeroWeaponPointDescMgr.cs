@@ -178,7 +178,8 @@ public class HeroWeaponPointDescMgr : IConfigManager
     }
     
     /// <summary>
-    /// Text load keyed by the "level" header, with the same duplicate and key-only handling.
+    /// Text load keyed by the "level" header, with the same duplicate handling. Rows are read in full,
+    /// since GetConfig rereads only through the binary reader.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -191,7 +192,7 @@ public class HeroWeaponPointDescMgr : IConfigManager
             ItemData newItem = new ItemData { Item = new HeroWeaponPointDesc() };
             
             HeroWeaponPointDesc itemDesc = newItem.Item;
-            if (!itemDesc.ReadItem(m_tf, m_readKeyOnly))
+            if (!itemDesc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount ++;
@@ -209,6 +210,7 @@ public class HeroWeaponPointDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {
