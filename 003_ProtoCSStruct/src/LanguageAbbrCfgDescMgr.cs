@@ -125,7 +125,7 @@ public class LanguageAbbrCfgDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new LanguageAbbrCfgDesc();
 			LanguageAbbrCfgDesc item = itemData.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -141,11 +141,12 @@ public class LanguageAbbrCfgDescMgr : IConfigManager
 
             m_ItemTable.Add(item.GetKey1(), itemData);
 
-			// Text loads keep no reader positioned by line, so a key-only text row cannot be
-			// completed later by GetConfig, which rereads only from m_tbf.
+			// Text loads keep no reader positioned by line, and GetConfig rereads only from m_tbf,
+			// so every text row is read in full here.
 			if (m_readKeyOnly)
 			{
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{
