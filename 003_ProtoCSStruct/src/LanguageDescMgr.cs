@@ -119,7 +119,7 @@ public class LanguageDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new LanguageDesc();
 			LanguageDesc item = itemData.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -139,10 +139,7 @@ public class LanguageDescMgr : IConfigManager
 			{
 				itemData.Line = m_tf.CurrentLine;
 			}
-			else
-			{
-				itemData.ReadAlready = true;
-			}
+			itemData.ReadAlready = true;
 		}
 		
 
