@@ -122,7 +122,7 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 			var newLineItem = new ItemData();
 			var newItem = newLineItem.Item = new MainCityBaseDesc();
 			
-			if(!newItem.ReadItem (m_tf, m_readKeyOnly))
+			if(!newItem.ReadItem (m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -141,8 +141,8 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 			}
 			
 			m_ItemTable[newItem.GetKey1()].Add(newItem.GetKey2(), newLineItem);
-			if(m_readKeyOnly) newLineItem.Line = m_tf.CurrentLine;
-			else newLineItem.ReadAlready = true;
+			newLineItem.Line = m_tf.CurrentLine;
+			newLineItem.ReadAlready = true;
 		}
 		return true;
 	}
