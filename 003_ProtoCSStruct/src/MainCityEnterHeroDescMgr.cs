@@ -38,9 +38,8 @@ public class MainCityEnterHeroDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Built only once, while the cache is empty, and it copies Item references without reading
-    /// them. Under keys-only loading the entries may still hold only Id. If the table has no rows,
-    /// it is rebuilt on every access.
+    /// Built only once, while the cache is empty. Each row is read fully through GetConfig before
+    /// its Item reference is copied. If the table has no rows, it is rebuilt on every access.
     /// </summary>
     public SortedList<int, MainCityEnterHeroDesc> ItemTable
     {
@@ -50,6 +49,7 @@ public class MainCityEnterHeroDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, MainCityEnterHeroDescMgr.ItemData> kvp in m_ItemTable)
                 {
+                    GetConfig(kvp.Key);
                     m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                 }
             }
