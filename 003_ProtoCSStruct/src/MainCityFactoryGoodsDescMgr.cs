@@ -120,7 +120,8 @@ public class MainCityFactoryGoodsDescMgr: IConfigManager
             ItemData itemdata = new ItemData();
             MainCityFactoryGoodsDesc item = new MainCityFactoryGoodsDesc();
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows cannot be sought back to later, so they are always read in full.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -138,6 +139,7 @@ public class MainCityFactoryGoodsDescMgr: IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
