@@ -126,7 +126,8 @@ public class MainCityInstituteDescMgr: IConfigManager
             ItemData itemdata = new ItemData();
             MainCityInstituteDesc item = new MainCityInstituteDesc();
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read in full, since deferred reads seek the binary reader only.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -148,6 +149,7 @@ public class MainCityInstituteDescMgr: IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
