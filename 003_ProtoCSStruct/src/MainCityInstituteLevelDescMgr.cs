@@ -125,7 +125,8 @@ public class MainCityInstituteLevelDescMgr: IConfigManager
             ItemData itemdata = new ItemData();
             MainCityInstituteLevelDesc item = new MainCityInstituteLevelDesc();
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text tables have no binary reader to seek back into, so every column is read now.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -147,6 +148,7 @@ public class MainCityInstituteLevelDescMgr: IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
