@@ -129,8 +129,8 @@ public class MainlandActivityMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Text version of InitBin. Lazy rows record a text line, but GetConfig reads them back through
-    /// m_tbf, which this path never sets.
+    /// Text version of InitBin. Rows are always read in full here, because GetConfig reads lazy rows
+    /// back only through m_tbf, which this path never sets.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -143,7 +143,7 @@ public class MainlandActivityMgr : Welritra.IConfigManager
             ItemData item_data = new ItemData();
             item_data.Item = new MainlandActivity();
             MainlandActivity item = item_data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -163,6 +163,7 @@ public class MainlandActivityMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 item_data.Line = m_tf.CurrentLine;
+                item_data.ReadAlready = true;
             }
             else
             {
