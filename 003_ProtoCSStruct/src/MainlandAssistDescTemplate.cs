@@ -127,8 +127,8 @@ public class MainlandAssistDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Text version of InitBin. Rows loaded key-only here are later read back through m_tbf, not
-    /// m_tf.
+    /// Text version of InitBin. Rows are always read in full here, since lazy reads only go
+    /// through m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -141,7 +141,7 @@ public class MainlandAssistDescMgr : Welritra.IConfigManager
             ItemData item_data = new ItemData();
             item_data.Item = new MainlandAssistDesc();
             MainlandAssistDesc item = item_data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -158,14 +158,8 @@ public class MainlandAssistDescMgr : Welritra.IConfigManager
                 return false;
             }
             m_ItemTable[item.GetKey1()].Add(item.GetKey2(), item_data);
-            if (m_readKeyOnly)
-            {
-                item_data.Line = m_tf.CurrentLine;
-            }
-            else
-            {
-                item_data.ReadAlready = true;
-            }
+            item_data.Line = m_tf.CurrentLine;
+            item_data.ReadAlready = true;
         }		
         return true;
     }
