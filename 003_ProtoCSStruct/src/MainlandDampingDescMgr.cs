@@ -111,8 +111,8 @@ public class MainlandDampingDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Always returns true, with errors counted in m_ErrorCount. Lazy rows recorded here are read
-    /// back through m_tbf.
+    /// Always returns true, with errors counted in m_ErrorCount. Rows are always read in full here,
+    /// since only m_tbf can be read back lazily.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -125,7 +125,7 @@ public class MainlandDampingDescMgr : Welritra.IConfigManager
             ItemData item_data = new ItemData();
             item_data.Item = new MainlandDampingDesc();
             MainlandDampingDesc item = item_data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -141,6 +141,7 @@ public class MainlandDampingDescMgr : Welritra.IConfigManager
                 if (m_readKeyOnly)
                 {
                     item_data.Line = m_tf.CurrentLine;
+                    item_data.ReadAlready = true;
                 }
                 else
                 {
