@@ -126,7 +126,7 @@ public class MainlandPaintedEggDescMgr  : IConfigManager
 			ItemData newItem = new ItemData() { Item = new MainlandPaintedEggDesc() };
 			MainlandPaintedEggDesc item = newItem.Item;
 			
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -144,6 +144,7 @@ public class MainlandPaintedEggDescMgr  : IConfigManager
 			if (m_readKeyOnly)
 			{
 				newItem.Line = m_tf.CurrentLine;
+				newItem.ReadAlready = true;
 			}
 			else
 			{
