@@ -39,7 +39,7 @@ public class MainlandPosGroupDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// One table row. With key-only loading, Line records where the row sits in the binary file and
+    /// One table row. With key-only binary loading, Line records where the row sits in the binary file and
     /// ReadAlready stays false until GetConfig parses the rest.
     /// </summary>
     public class ItemData
@@ -138,8 +138,8 @@ public class MainlandPosGroupDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Text loading never records a binary reader, so with key-only mode on, the lazy path in
-    /// GetConfig has no binary file behind it.
+    /// Text loading never records a binary reader, so rows are read in full even with key-only
+    /// mode on, and GetConfig never seeks for them.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -151,7 +151,7 @@ public class MainlandPosGroupDescMgr : Welritra.IConfigManager
         {
             var item = new ItemData { Item = new MainlandPosGroupDesc() };
             var desc = item.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -179,6 +179,7 @@ public class MainlandPosGroupDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 item.Line = m_tf.CurrentLine;
+                item.ReadAlready = true;
             }
             else
             {
