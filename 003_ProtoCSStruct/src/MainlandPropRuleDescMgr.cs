@@ -51,7 +51,7 @@ public class MainlandPropRuleDescMgr : Welritra.IConfigManager
 
     /// <summary>
     /// The cache is filled only while empty and holds each row's Item without a lazy read, so under
-    /// key-only loading its entries carry just the id.
+    /// key-only binary loading its entries carry just the id.
     /// </summary>
     public SortedList<int, MainlandPropRuleDesc> ItemTable
     {
@@ -122,7 +122,7 @@ public class MainlandPropRuleDescMgr : Welritra.IConfigManager
         {
             var item = new ItemData { Item = new MainlandPropRuleDesc() };
             var desc = item.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -138,6 +138,7 @@ public class MainlandPropRuleDescMgr : Welritra.IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {
