@@ -135,7 +135,7 @@ public class MainlandScoreAwardDescMgr : Welritra.IConfigManager
         {
             var item = new ItemData { Item = new MainlandScoreAwardDesc() };
             var desc = item.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -164,10 +164,7 @@ public class MainlandScoreAwardDescMgr : Welritra.IConfigManager
             {
                 item.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                item.ReadAlready = true;
-            }
+            item.ReadAlready = true;
         }
         return true;
     }
