@@ -145,7 +145,7 @@ public class MainlandShowDescMgr : IConfigManager
                 item.Item = new MainlandShowDesc();
                 var itemDesc = item.Item;
                 
-                if (!itemDesc.ReadItem(m_tf, m_readKeyOnly))
+                if (!itemDesc.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     ++this.m_ErrorCount;
@@ -164,10 +164,7 @@ public class MainlandShowDescMgr : IConfigManager
                 {
                     item.Line = m_tf.CurrentLine;
                 }
-                else
-                {
-                    item.ReadAlready = true;
-                }
+                item.ReadAlready = true;
             }
 
             return true;
