@@ -360,7 +360,7 @@ public class MainlandSpawnGroupDescMgr : IConfigManager
             MainlandSpawnGroupDesc item = newItem.Item;
 
            
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -385,6 +385,7 @@ public class MainlandSpawnGroupDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {
