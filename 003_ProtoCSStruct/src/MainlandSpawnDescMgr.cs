@@ -141,7 +141,8 @@ public class MainlandSpawnDescMgr : IConfigManager
                 item.Item = new MainlandSpawnDesc();
                 var itemDesc = item.Item;
                 
-                if (!itemDesc.ReadItem(m_tf, m_readKeyOnly))
+                // Text rows are always read in full, since GetConfig reads deferred rows only from the binary file.
+                if (!itemDesc.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     ++this.m_ErrorCount;
@@ -159,6 +160,7 @@ public class MainlandSpawnDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {
