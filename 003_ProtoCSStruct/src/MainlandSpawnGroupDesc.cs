@@ -294,6 +294,7 @@ public class MainlandSpawnPosDescMgr : IConfigManager
             // the first access after a load.
             if (m_ItemDescTable.Count == 0) {
                 foreach (var kvp in m_ItemTable) {                    
+                    GetConfig(kvp.Key);
                     m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                 }
             }
@@ -408,7 +409,7 @@ public class MainlandSpawnPosDescMgr : IConfigManager
             MainlandSpawnPosDesc item = newItem.Item;
 
            
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -423,14 +424,8 @@ public class MainlandSpawnPosDescMgr : IConfigManager
             }
             m_ItemTable.Add(item.GetKey1(), newItem);
 
-            if (m_readKeyOnly)
-            {
-                newItem.Line = m_tf.CurrentLine;
-            }
-            else
-            {
-                newItem.ReadAlready = true;
-            }
+            newItem.Line = m_tf.CurrentLine;
+            newItem.ReadAlready = true;
 
         }
 		
