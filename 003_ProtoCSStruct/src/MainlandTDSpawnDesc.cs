@@ -153,7 +153,9 @@ public class MainlandTDSpawnDescMgr : IConfigManager
 
             // The text loader has no column reset: ReadItem looks fields up by column name, not by
             // position.
-            if (!value.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read in full, since the lazy path in GetConfig reads only the
+            // binary file.
+            if (!value.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -178,6 +180,7 @@ public class MainlandTDSpawnDescMgr : IConfigManager
             if( m_readKeyOnly )
             {
                 item.Line = m_tf.CurrentLine;
+                item.ReadAlready = true;
             }
             else
             {
