@@ -49,7 +49,7 @@ public class MapDescMgr : IConfigManager
             {
                 foreach (var pair in m_ItemTable)
                 {
-                    m_ItemDescTable.Add(pair.Key, pair.Value.Item);
+                    m_ItemDescTable.Add(pair.Key, GetConfig(pair.Key));
                 }
             }
 
