@@ -121,7 +121,7 @@ public class MapInstanceDescMgr : IConfigManager
             item.Item = new MapInstanceDesc();
             MapInstanceDesc value = item.Item;
 
-            if( !value.ReadItem(m_tf, m_readKeyOnly) )
+            if( !value.ReadItem(m_tf, false) )
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),  m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -140,6 +140,7 @@ public class MapInstanceDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {
