@@ -133,7 +133,7 @@ public class MapTransPosDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new MapTransPosDesc();
             MapTransPosDesc desc = data.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),
                             m_tf.CurrentLine);
@@ -155,8 +155,7 @@ public class MapTransPosDescMgr : IConfigManager
             {
                 data.Line = m_tf.CurrentLine;
             }
-            else
-                data.ReadAlready = true;
+            data.ReadAlready = true;
         }
 
         return true;
