@@ -131,7 +131,7 @@ public class MarketShopDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new MarketShopDesc();
             MarketShopDesc desc = data.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),
                             m_tf.CurrentLine);
@@ -152,6 +152,7 @@ public class MarketShopDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
                 data.ReadAlready = true;
