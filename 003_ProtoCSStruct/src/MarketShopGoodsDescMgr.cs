@@ -137,7 +137,7 @@ public class MarketShopGoodsDescMgr : IConfigManager
             MarketShopGoodsDesc desc = data.Item;
             // Text load follows the same rules: the first bad or duplicate row stops the load and
             // returns false.
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),
                             m_tf.CurrentLine);
@@ -161,6 +161,7 @@ public class MarketShopGoodsDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
                 data.ReadAlready = true;
