@@ -124,7 +124,7 @@ public class MonsterFeatureDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new MonsterFeatureDesc();
             MonsterFeatureDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -140,6 +140,7 @@ public class MonsterFeatureDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
