@@ -111,8 +111,8 @@ public class MonsterGroupDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Loads from the text form. Unlike InitBin, it leaves m_tbf unset, so text rows read key-only
-    /// cannot be completed later by GetConfig.
+    /// Loads from the text form. Unlike InitBin, it leaves m_tbf unset, so text rows are always
+    /// read in full, as GetConfig could not complete them later.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -128,7 +128,7 @@ public class MonsterGroupDescMgr : IConfigManager
             MonsterGroupDesc _row = _item.Item;
 
 
-            if (!_row.ReadItem(m_tf, m_readKeyOnly))
+            if (!_row.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -145,6 +145,7 @@ public class MonsterGroupDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 _item.Line = m_tf.CurrentLine;
+                _item.ReadAlready = true;
             }
             else
             {
