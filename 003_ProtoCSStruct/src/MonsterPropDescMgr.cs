@@ -103,8 +103,8 @@ public class MonsterPropDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Text loading leaves m_tbf untouched, so deferred completion in GetConfig works only after
-    /// InitBin.
+    /// Text loading leaves m_tbf untouched and reads every row in full, since deferred completion
+    /// in GetConfig works only after InitBin.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -120,7 +120,7 @@ public class MonsterPropDescMgr : IConfigManager
             MonsterPropDesc _row = _item.Item;
 
 
-            if (!_row.ReadItem(m_tf, m_readKeyOnly))
+            if (!_row.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -137,6 +137,7 @@ public class MonsterPropDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 _item.Line = m_tf.CurrentLine;
+                _item.ReadAlready = true;
             }
             else
             {
