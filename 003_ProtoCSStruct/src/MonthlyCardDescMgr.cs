@@ -153,7 +153,7 @@ public class MonthlyCardDescMgr : Welritra.IConfigManager
 
             MonthlyCardDesc config = data.Item;
 
-            if (false == config.ReadItem(m_tf, m_readKeyOnly))
+            if (false == config.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -175,6 +175,7 @@ public class MonthlyCardDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
