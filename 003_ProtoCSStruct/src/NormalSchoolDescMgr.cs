@@ -136,7 +136,7 @@ public class NormalSchoolDescMgr : Welritra.IConfigManager
 
             NormalSchoolDesc config = data.Item;
 
-            if (false == config.ReadItem(m_tf, m_readKeyOnly))
+            if (false == config.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -154,6 +154,7 @@ public class NormalSchoolDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
