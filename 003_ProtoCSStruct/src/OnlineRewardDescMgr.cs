@@ -47,11 +47,12 @@ public class OnlineRewardDescMgr : Welritra.IConfigManager
         get
         {
             // Built once while empty, so an empty table is rescanned on every call. In binary
-            // key-only mode the snapshot can hold rows that were never fully read.
+            // key-only mode each row is fully read before it enters the snapshot.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> itemGroup in m_ItemTable)
                 {
+                    GetConfig(itemGroup.Key);
                     m_ItemDescTable.Add(itemGroup.Key, itemGroup.Value.Item);
                 }
             }
@@ -128,7 +129,7 @@ public class OnlineRewardDescMgr : Welritra.IConfigManager
 
             OnlineRewardDesc config = data.Item;
 
-            if (false == config.ReadItem(m_tf, m_readKeyOnly))
+            if (false == config.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -146,6 +147,7 @@ public class OnlineRewardDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
