@@ -100,7 +100,8 @@ public class PassCardTaskDescMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new PassCardTaskDesc();
             PassCardTaskDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // The text reader cannot be revisited by GetConfig, so whole rows are read here.
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -118,8 +119,7 @@ public class PassCardTaskDescMgr : Welritra.IConfigManager
 
             if (m_readKeyOnly)
                 itemData.Line = m_tf.CurrentLine;
-            else
-                itemData.ReadAlready = true;
+            itemData.ReadAlready = true;
         }
         return true;
     }
