@@ -108,7 +108,7 @@ public class PayDiamondDescMgr : IConfigManager
             var item = new ItemData();
             item.Item = new PayDiamondDesc();
             var desc = item.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -127,8 +127,7 @@ public class PayDiamondDescMgr : IConfigManager
             m_ItemTable[desc.GetKey1()].Add(desc.GetKey2(), item);
             if (m_readKeyOnly)
                 item.Line = m_tf.CurrentLine;
-            else
-                item.ReadAlready = true;
+            item.ReadAlready = true;
         }
         return true;
     }
