@@ -130,7 +130,8 @@ public class PlayerIconDescMgr : IConfigManager
             
             PlayerIconDesc item = data.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read whole, because only the binary file supports a deferred read.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -148,8 +149,7 @@ public class PlayerIconDescMgr : IConfigManager
 
             if (m_readKeyOnly)
                 data.Line = m_tf.CurrentLine;
-            else
-                data.ReadAlready = true;
+            data.ReadAlready = true;
         }
 
         return true;
