@@ -125,7 +125,8 @@ public class PlayerInitItemDescMgr : IConfigManager
             
             PlayerInitItemDesc item = data.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // The text reader cannot serve deferred reads in GetConfig, so text rows are always read whole.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -143,8 +144,7 @@ public class PlayerInitItemDescMgr : IConfigManager
 
             if (m_readKeyOnly)
                 data.Line = m_tf.CurrentLine;
-            else
-                data.ReadAlready = true;
+            data.ReadAlready = true;
         }
 
         return true;
