@@ -124,7 +124,7 @@ public class PropTipTypeDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new PropTipTypeDesc();
             PropTipTypeDesc item = itemData.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -140,6 +140,7 @@ public class PropTipTypeDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
