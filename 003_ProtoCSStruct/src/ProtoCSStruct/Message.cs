@@ -1075,10 +1075,10 @@ namespace ProtoCSStruct
 	}
 
 	//CsProvingGroundChangeNotify
-	[StructLayout(LayoutKind.Explicit, Size = 56)]
+	[StructLayout(LayoutKind.Explicit, Size = 64)]
 	public struct CsProvingGroundChangeNotify : IStructMessage<CsProvingGroundChangeNotify>
 	{
-		public const int SizeOf = 56;
+		public const int SizeOf = 64;
 
 		public static StructMessageParser<CsProvingGroundChangeNotify> Parser = new StructMessageParser<CsProvingGroundChangeNotify>();
 
@@ -1098,7 +1098,7 @@ namespace ProtoCSStruct
 		public int Ret;
 
 		public int StructSizeof() {
-			return 56;
+			return 64;
 		}
 
 		public string GetName() {
