@@ -121,7 +121,7 @@ public class QuestEXDescMgr : IConfigManager
             ItemData item = new ItemData();
             item.Item = new QuestEXDesc();
             QuestEXDesc cfg = item.Item;
-            if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+            if (!cfg.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -136,8 +136,7 @@ public class QuestEXDescMgr : IConfigManager
             m_ItemTable.Add(cfg.GetKey1(), item);
             if (m_readKeyOnly)
                 item.Line = m_tf.CurrentLine;
-            else
-                item.ReadAlready = true;
+            item.ReadAlready = true;
         }
         return true;
     }
