@@ -111,7 +111,7 @@ public class RaceDamageCounterDescMgr : IConfigManager
 
             RaceDamageCounterDesc item = itemData.Item;
             
-            if (!item.ReadItem(m_tf, m_readKeyOnly))  {
+            if (!item.ReadItem(m_tf, false))  {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
                 continue;
@@ -125,9 +125,8 @@ public class RaceDamageCounterDescMgr : IConfigManager
 
             if (m_readKeyOnly) {
                 itemData.Line = m_tf.CurrentLine;
-            } else {
-                itemData.ReadAlready = true;
             }
+            itemData.ReadAlready = true;
         }
         return true;
     }
