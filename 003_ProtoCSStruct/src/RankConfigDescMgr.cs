@@ -135,7 +135,7 @@ public class RankConfigDescMgr : Welritra.IConfigManager
             ItemData data = new ItemData();
             data.Item = new RankConfigDesc();
             RankConfigDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                     this.ToString(), m_tf.CurrentLine);
@@ -153,9 +153,10 @@ public class RankConfigDescMgr : Welritra.IConfigManager
 
                 if (m_readKeyOnly)
                 {
-                    // The lazy read in GetConfig works only through m_tbf, so key-only rows loaded
-                    // here are never filled in unless InitBin has also set m_tbf.
+                    // The lazy read in GetConfig works only through m_tbf, so text rows are read
+                    // in full here.
                     data.Line = m_tf.CurrentLine;
+                    data.ReadAlready = true;
                 }
                 else
                 {
