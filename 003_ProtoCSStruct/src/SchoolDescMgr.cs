@@ -128,7 +128,8 @@ public class SchoolDescMgr : Welritra.IConfigManager
             ItemData data = new ItemData();
             data.Item = new SchoolDesc();
             SchoolDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are read in full, since the lazy read only works on the binary file.
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                     this.ToString(), m_tf.CurrentLine);
@@ -150,6 +151,7 @@ public class SchoolDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
