@@ -125,7 +125,7 @@ public class SchoolLevelDescMgr : Welritra.IConfigManager
             ItemData data = new ItemData();
             data.Item = new SchoolLevelDesc();
             SchoolLevelDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                     this.ToString(), m_tf.CurrentLine);
@@ -147,6 +147,7 @@ public class SchoolLevelDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
