@@ -127,8 +127,8 @@ public class SchoolRecommendHeroDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Text loading keeps no line for a lazy read; GetConfig only re-reads from the binary file. If
-    /// the text is loaded key-only, later lookups would go through m_tbf.
+    /// Text loading keeps no line for a lazy read; GetConfig only re-reads from the binary file. So
+    /// text rows are always parsed in full, even with key-only loading.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -145,7 +145,7 @@ public class SchoolRecommendHeroDescMgr : IConfigManager
             item.Item = new SchoolRecommendHeroDesc();
             SchoolRecommendHeroDesc t = item.Item;
 
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            if (!t.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -164,10 +164,7 @@ public class SchoolRecommendHeroDescMgr : IConfigManager
             {
                 item.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                item.ReadAlready = true;
-            }
+            item.ReadAlready = true;
         }
         return true;
     }
