@@ -135,7 +135,7 @@ public class SignRewardDescMgr : IConfigManager
             item.Item = new SignRewardDesc();
             SignRewardDesc t = item.Item;
 
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            if (!t.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -156,10 +156,7 @@ public class SignRewardDescMgr : IConfigManager
             {
                 item.Line = m_tf.CurrentLine;
             }
-            else
-            {
-                item.ReadAlready = true;
-            }
+            item.ReadAlready = true;
         }
         return true;
     }
