@@ -128,7 +128,8 @@ public class SoulBeadUpStarDescMgr : IConfigManager
             item.Item = new SoulBeadUpStarDesc();
             SoulBeadUpStarDesc t = item.Item;
 
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            // The text format has no binary cursor for lazy reads, so every row is read in full.
+            if (!t.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -146,6 +147,7 @@ public class SoulBeadUpStarDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 item.Line = m_tf.CurrentLine;
+                item.ReadAlready = true;
             }
             else
             {
