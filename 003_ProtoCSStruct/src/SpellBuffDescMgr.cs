@@ -143,7 +143,8 @@ public class SpellBuffDescMgr : IConfigManager
 			ItemData data = new ItemData();
 			data.Item = new SpellBuffDesc();
 			SpellBuffDesc item = data.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			// Text rows are always read in full, since GetConfig can seek back only in the binary file.
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
 					ToString(), m_tf.CurrentLine);
@@ -165,6 +166,7 @@ public class SpellBuffDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{
