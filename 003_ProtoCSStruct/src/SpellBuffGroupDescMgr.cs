@@ -120,7 +120,7 @@ public class SpellBuffGroupDescMgr : IConfigManager
 			ItemData data = new ItemData();
 			data.Item = new SpellBuffGroupDesc();
 			SpellBuffGroupDesc item = data.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
 					ToString(), m_tf.CurrentLine);
@@ -135,14 +135,8 @@ public class SpellBuffGroupDescMgr : IConfigManager
 			else
 			{
 				m_ItemTable.Add(item.GetKey1(), data);
-				if (m_readKeyOnly)
-				{
-					data.Line = m_tf.CurrentLine;
-				}
-				else
-				{
-					data.ReadAlready = true;
-				}
+				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 		}
 		return true;
