@@ -140,7 +140,7 @@ public class SpellDescMgr : IConfigManager
 
             SpellDesc newItem = new SpellDesc();
             newItemData.Item = newItem;
-            if (!newItem.ReadItem(m_tf, m_readKeyOnly))
+            if (!newItem.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -166,6 +166,7 @@ public class SpellDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItemData.Line = m_tf.CurrentLine;
+                newItemData.ReadAlready = true;
             }
             else
             {
