@@ -493,6 +493,7 @@ public class SpellEffectDesc
         cloneDesc.effectNum = effectNum;
         cloneDesc.id = id;
         cloneDesc.level = level;
+        cloneDesc.name = name;
         // The new array takes its length from this record's array rather than a literal, so the
         // copy has as many slots as the source.
         cloneDesc.effectDesc = new EffectDesc[effectDesc.Length];
