@@ -130,7 +130,7 @@ public class SpellEffectDescMgr : Welritra.IConfigManager
             ItemData item = new ItemData();
             item.Item = new SpellEffectDesc();
             SpellEffectDesc actual = item.Item;
-            if (!actual.ReadItem(m_tf, m_readKeyOnly))
+            if (!actual.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -148,8 +148,7 @@ public class SpellEffectDescMgr : Welritra.IConfigManager
             }
             m_ItemTable[actual.GetKey1()].Add(actual.GetKey2(), item);
 
-            if (m_readKeyOnly) { item.Line = m_tf.CurrentLine; }
-            else { item.ReadAlready = true; }
+            item.ReadAlready = true;
         }
         return true;
     }
