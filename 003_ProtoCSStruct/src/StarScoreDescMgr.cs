@@ -127,7 +127,7 @@ public class StarScoreDescMgr : IConfigManager
             ItemData childItemData = new ItemData();
             StarScoreDesc childItem = new StarScoreDesc();
             childItemData.Item = childItem;
-            if (!childItem.ReadItem(m_tf, m_readKeyOnly))
+            if (!childItem.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -144,6 +144,7 @@ public class StarScoreDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 childItemData.Line = m_tf.CurrentLine;
+                childItemData.ReadAlready = true;
             }
             else
             {
