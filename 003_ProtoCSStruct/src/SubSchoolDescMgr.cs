@@ -121,7 +121,7 @@ public class SubSchoolDescMgr : IConfigManager
             ItemData childItemData = new ItemData();
             SubSchoolDesc childItem = new SubSchoolDesc();
             childItemData.Item = childItem;
-            if (!childItem.ReadItem(m_tf, m_readKeyOnly))
+            if (!childItem.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -141,6 +141,7 @@ public class SubSchoolDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 childItemData.Line = m_tf.CurrentLine;
+                childItemData.ReadAlready = true;
             }
             else
             {
