@@ -111,7 +111,8 @@ public class SurveyDescMgr : IConfigManager
             ItemData childItemData = new ItemData();
             SurveyDesc childItem = new SurveyDesc();
             childItemData.Item = childItem;
-            if (!childItem.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read whole, because the lazy parse in GetConfig reads the binary file.
+            if (!childItem.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -128,6 +129,7 @@ public class SurveyDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 childItemData.Line = m_tf.CurrentLine;
+                childItemData.ReadAlready = true;
             }
             else
             {
