@@ -112,7 +112,7 @@ public class SysNoticeDescMgr : IConfigManager
             ItemData childItemData = new ItemData();
             SysNoticeDesc childItem = new SysNoticeDesc();
             childItemData.Item = childItem;
-            if (!childItem.ReadItem(m_tf, m_readKeyOnly))
+            if (!childItem.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -129,6 +129,7 @@ public class SysNoticeDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 childItemData.Line = m_tf.CurrentLine;
+                childItemData.ReadAlready = true;
             }
             else
             {
