@@ -126,7 +126,7 @@ public class BaseActivityTimeDescMgr : IConfigManager
 	}
 	
 	/// <summary>
-	/// Text loads never fill Line, so in key-only mode a text table cannot seek back through m_tbf.
+	/// Text loads read every column, since a text table cannot seek back through m_tbf.
 	/// </summary>
 	private TabTextFile m_tf;
 	public override bool Init(string fileName, string fileContent)
@@ -141,7 +141,7 @@ public class BaseActivityTimeDescMgr : IConfigManager
 			Item.Item = new BaseActivityTimeDesc();
 			BaseActivityTimeDesc desc = Item.Item;
 			
-			if (!desc.ReadItem(m_tf, m_readKeyOnly))
+			if (!desc.ReadItem(m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -163,6 +163,7 @@ public class BaseActivityTimeDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 Item.Line = m_tf.CurrentLine;
+                Item.ReadAlready = true;
             }
             else
             {
