@@ -133,9 +133,9 @@ public class BattleSpecialStatisticsDescMgr : IConfigManager
 			Item.Item = new BattleSpecialStatisticsDesc();
 			BattleSpecialStatisticsDesc desc = Item.Item;
 			
-			// In text mode with readKeyOnly, nothing seeks back through m_tf, so the deferred
-			// fields are read only through m_tbf.
-			if (!desc.ReadItem(m_tf, m_readKeyOnly))
+			// In text mode nothing seeks back through m_tf, so every row is read in full here
+			// even with readKeyOnly.
+			if (!desc.ReadItem(m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -157,6 +157,7 @@ public class BattleSpecialStatisticsDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 Item.Line = m_tf.CurrentLine;
+                Item.ReadAlready = true;
             }
             else
             {
