@@ -145,7 +145,8 @@ public class TaskLivenessAwardMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new TaskLivenessAward();
             TaskLivenessAward item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are always read in full, since a later lazy read goes through the binary reader.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -162,15 +163,8 @@ public class TaskLivenessAwardMgr : Welritra.IConfigManager
                 return false; // multi key error.
             }
             m_ItemTable[item.GetKey1()].Add(item.GetKey2(), itemData);
-            if (m_readKeyOnly)
-            {
-                //只读key
-                itemData.Line = m_tf.CurrentLine;
-            }
-            else
-            {
-                itemData.ReadAlready = true;
-            }
+            itemData.Line = m_tf.CurrentLine;
+            itemData.ReadAlready = true;
         }
         return true;
     }
