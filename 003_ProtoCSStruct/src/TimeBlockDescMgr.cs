@@ -47,12 +47,13 @@ public class TimeBlockDescMgr : Welritra.IConfigManager
         get
         {
             // Filled only while empty, so after a reload clears it, the next access rebuilds it.
-            // Pending rows are not read here, so entries loaded key-only appear with only their ID
-            // set.
+            // Pending rows are read here first, so entries loaded key-only appear with all their
+            // fields set.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }
@@ -121,7 +122,7 @@ public class TimeBlockDescMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new TimeBlockDesc();
             TimeBlockDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -139,6 +140,7 @@ public class TimeBlockDescMgr : Welritra.IConfigManager
                 {
                     //只读key
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {
