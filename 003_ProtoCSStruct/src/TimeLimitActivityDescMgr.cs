@@ -137,7 +137,7 @@ public class TimeLimitActivityDescMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new TimeLimitActivityDesc();
             TimeLimitActivityDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -158,6 +158,7 @@ public class TimeLimitActivityDescMgr : Welritra.IConfigManager
             {
                 //只读key
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
