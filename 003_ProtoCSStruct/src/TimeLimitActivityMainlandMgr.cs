@@ -45,6 +45,10 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
         foreach (var cfg in activityCfgs.Values)
         foreach (var mainlandId in cfg.mainlandId)
         {
+            if (mainlandId == 0)
+            {
+                continue;
+            }
             int existActivityId;
             if (mainlandToActivityId.TryGetValue(mainlandId, out existActivityId))
             {
