@@ -128,7 +128,8 @@ public class TreasureDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new TreasureDesc();
             var item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // Text rows are read in full, since lazy rereads work only from the binary file.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -147,6 +148,7 @@ public class TreasureDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
