@@ -201,7 +201,7 @@ public class TreasureTiesDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             TreasureTiesDesc item = new TreasureTiesDesc();
             itemData.Item = item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -223,6 +223,7 @@ public class TreasureTiesDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {
