@@ -132,8 +132,8 @@ public class TreasureUpLvMgr : IConfigManager
     }
 
     /// <summary>
-    /// The text path never sets m_tbf. If rows are read key-only from text, GetConfig has no binary
-    /// file to go back to.
+    /// The text path never sets m_tbf, so rows from text are always read in full and GetConfig never
+    /// needs a binary file to go back to.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -148,7 +148,7 @@ public class TreasureUpLvMgr : IConfigManager
             itemdata.Item = new TreasureUpLv();
             TreasureUpLv item = itemdata.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -170,6 +170,7 @@ public class TreasureUpLvMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
