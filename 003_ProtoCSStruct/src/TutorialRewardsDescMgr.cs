@@ -120,7 +120,7 @@ public class TutorialRewardsDescMgr : IConfigManager
             itemdata.Item = new TutorialRewardsDesc();
             TutorialRewardsDesc item = itemdata.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -138,6 +138,7 @@ public class TutorialRewardsDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
