@@ -121,7 +121,7 @@ public class UnionBossDescMgr : IConfigManager
             itemdata.Item = new UnionBossDesc();
             UnionBossDesc item = itemdata.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -139,6 +139,7 @@ public class UnionBossDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
