@@ -171,7 +171,8 @@ public class UnionIconDescMgr : IConfigManager
         {
             ItemData itemdata = new ItemData();
             UnionIconDesc item = itemdata.Item = new UnionIconDesc();
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            // The text reader cannot return to a row later, so each row is read whole here.
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -188,6 +189,7 @@ public class UnionIconDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
