@@ -158,7 +158,7 @@ public class UnionLevelParamDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
-                    m_ItemDescTable.Add(item.Key, item.Value.Item);
+                    m_ItemDescTable.Add(item.Key, GetConfig(item.Key) ?? item.Value.Item);
                 }
             }
             return m_ItemDescTable;
@@ -228,7 +228,7 @@ public class UnionLevelParamDescMgr : IConfigManager
         {
             ItemData itemdata = new ItemData();
             UnionLevelParamDesc item = itemdata.Item = new UnionLevelParamDesc();
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -245,6 +245,7 @@ public class UnionLevelParamDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
