@@ -128,7 +128,7 @@ public class UnionRightDescMgr : IConfigManager
         {
             ItemData itemdata = new ItemData();
             UnionRightDesc item = itemdata.Item = new UnionRightDesc();
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -150,6 +150,7 @@ public class UnionRightDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {
