@@ -139,7 +139,7 @@ public class ItemData
 			ItemData itemData = new ItemData();
 			itemData.Item = new VipCfgDesc();
 			VipCfgDesc item = itemData.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -154,8 +154,9 @@ public class ItemData
 			m_ItemTable.Add(item.GetKey1(), itemData);
 			if (m_readKeyOnly)
 			{
-				// This line is only used by GetConfig, which seeks in m_tbf, not m_tf.
+				// Text rows are read whole, since GetConfig can only seek in m_tbf, not m_tf.
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{
