@@ -120,8 +120,8 @@ namespace Welritra
         }
 
         /// <summary>
-        /// Same as InitBin but from a text file. m_tbf is not set here, so rows read key-only from
-        /// text cannot be completed later by GetConfig.
+        /// Same as InitBin but from a text file. m_tbf is not set here, so rows from text are always
+        /// read in full, since GetConfig can complete rows only from the binary file.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -135,7 +135,7 @@ namespace Welritra
                 ItemData item = new ItemData();
                 item.Item = new ActivityHeroGrewUp();
                 ActivityHeroGrewUp cfg = item.Item;
-                if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+                if (!cfg.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}"
                         , this.ToString(), m_tf.CurrentLine);
@@ -153,6 +153,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {
