@@ -123,7 +123,7 @@ namespace Welritra
 
         /// <summary>
         /// Text counterpart of InitBin with the same stop-on-error rule. It leaves m_tbf as it was,
-        /// so key-only rows from text have no binary file to complete from.
+        /// so rows from text are always read whole, as there is no binary file to complete from.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -137,7 +137,7 @@ namespace Welritra
                 ItemData item = new ItemData();
                 item.Item = new ActivityHeroGrewUpReward();
                 ActivityHeroGrewUpReward cfg = item.Item;
-                if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+                if (!cfg.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}"
                         , this.ToString(), m_tf.CurrentLine);
@@ -163,6 +163,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {
