@@ -51,6 +51,7 @@ public class AbyssEventDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> entry in m_ItemTable)
                 {
+                    GetConfig(entry.Key);
                     m_ItemDescTable.Add(entry.Key, entry.Value.Item);
                 }
             }
@@ -110,7 +111,7 @@ public class AbyssEventDescMgr : IConfigManager
         {
             ItemData ItemData = new ItemData();
             AbyssEventDesc SingleDesc = ItemData.Item = new AbyssEventDesc();
-            if (SingleDesc.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (SingleDesc.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -127,6 +128,7 @@ public class AbyssEventDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 ItemData.Line = m_tf.CurrentLine;
+                ItemData.ReadAlready = true;
             }
             else
             {

@@ -46,6 +46,7 @@ public class ActivityDescMgr : IConfigManager
 			{
 				foreach (var kvp in m_ItemTable)
 				{
+					GetConfig(kvp.Key);
 					m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
 				}
 			}
@@ -120,7 +121,7 @@ public class ActivityDescMgr : IConfigManager
 			ItemData itemData = new ItemData();
 			itemData.Item = new ActivityDesc();
 			ActivityDesc unit = itemData.Item;
-			if (!unit.ReadItem(m_tf, m_readKeyOnly))
+			if (!unit.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -135,8 +136,9 @@ public class ActivityDescMgr : IConfigManager
 			m_ItemTable.Add(unit.GetKey1(), itemData);
 			if (m_readKeyOnly)
 			{
-				//没有读取过
+				//已经读取过
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 				itemData.ReadAlready = true;

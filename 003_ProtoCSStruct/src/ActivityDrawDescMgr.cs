@@ -45,6 +45,7 @@ public class ActivityDrawDescMgr : IConfigManager
 			{
 				foreach (var kvp in m_ItemTable)
 				{
+					GetConfig(kvp.Key);
 					m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
 				}
 			}

@@ -45,12 +45,13 @@ public class ActivityNewBingoRewardDescMgr : IConfigManager
     {
         get
         {
-            // Built once from m_ItemTable; an empty result is rebuilt on every call, and it holds
-            // Item objects that may still be key-only if read lazily.
+            // Built once from m_ItemTable; an empty result is rebuilt on every call, and key-only
+            // rows are read in full through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

@@ -51,6 +51,7 @@ public class ActivityNewBingoTaskDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

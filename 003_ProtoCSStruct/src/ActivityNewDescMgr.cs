@@ -50,6 +50,7 @@ public class ActivityNewDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

@@ -34,8 +34,8 @@ public class ActivityPointCfgMgr : Welritra.IConfigManager
     Welritra.TabTextFile m_tf;
 
     /// <summary>
-    /// Runs after loading to parse fixedStartTimeStr. In key-only mode, unread rows have a null
-    /// string and are skipped, and GetConfig does not repeat this step when it reads them later.
+    /// Runs after loading to parse fixedStartTimeStr. It goes through ItemTable, which reads rows
+    /// loaded key-only first, so every row is parsed.
     /// </summary>
     public override void ReadComplete()
     {
@@ -77,6 +77,7 @@ public class ActivityPointCfgMgr : Welritra.IConfigManager
             {
                 foreach (var item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -131,7 +131,7 @@ public class ActivityTurnTableDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new ActivityTurnTableDesc();
             ActivityTurnTableDesc item = data.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -147,6 +147,7 @@ public class ActivityTurnTableDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {

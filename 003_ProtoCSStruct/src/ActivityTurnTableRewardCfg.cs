@@ -127,8 +127,8 @@ public class ActivityTurnTableRewardDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Text counterpart of InitBin with the same stop-on-first-error rule. Lazy lookups go through
-    /// m_tbf, so a key-only text load leaves rows that GetConfig cannot finish.
+    /// Text counterpart of InitBin with the same stop-on-first-error rule. Rows are read in full
+    /// even in key-only mode, since lazy lookups go through m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -141,7 +141,7 @@ public class ActivityTurnTableRewardDescMgr : Welritra.IConfigManager
             var info = new ItemData();
             info.Item = new ActivityTurnTableRewardDesc();
             ActivityTurnTableRewardDesc t = info.Item;
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            if (!t.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -161,6 +161,7 @@ public class ActivityTurnTableRewardDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 info.Line = m_tf.CurrentLine;
+                info.ReadAlready = true;
             }
             else
             {

@@ -43,9 +43,8 @@ public class ArenaIntegralRewardDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Built once on first access after a load. In key-only mode the copied Items hold only index
-    /// until GetConfig completes them, and because the same objects are shared, those entries fill
-    /// in later.
+    /// Built once on first access after a load. In key-only mode each Item is completed through
+    /// GetConfig before it is copied.
     /// </summary>
     public SortedList<int, ArenaIntegralRewardDesc> ItemTable
     {
@@ -57,6 +56,7 @@ public class ArenaIntegralRewardDescMgr : Welritra.IConfigManager
             {
                 foreach (var a in m_ItemTable)
                 {
+                    GetConfig(a.Key);
                     m_ItemDescTable.Add(a.Key, a.Value.Item);
                 }
             }

@@ -54,6 +54,7 @@ public class ArenaParamDescMgr : Welritra.IConfigManager
             {
                 foreach (var a in m_ItemTable)
                 {
+                    GetConfig(a.Key);
                     m_ItemDescTable.Add(a.Key, a.Value.Item);
                 }
             }
@@ -119,7 +120,7 @@ public class ArenaParamDescMgr : Welritra.IConfigManager
             var info = new ItemData();
             info.Item = new ArenaParamDesc();
             ArenaParamDesc t = info.Item;
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            if (!t.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -135,6 +136,7 @@ public class ArenaParamDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 info.Line = m_tf.CurrentLine;
+                info.ReadAlready = true;
             }
             else
             {

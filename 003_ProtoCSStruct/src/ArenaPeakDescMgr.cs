@@ -91,7 +91,7 @@ public class ArenaPeakDescMgr : Welritra.IConfigManager
 	}
 
 	/// <summary>
-	/// Lazy rows saved by this text path are read later through m_tbf, which only InitBin sets.
+	/// Rows are read in full here, since lazy reads go through m_tbf, which only InitBin sets.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent)
 	{
@@ -105,7 +105,7 @@ public class ArenaPeakDescMgr : Welritra.IConfigManager
 			item.Item = new ArenaPeakDesc();
 			var mc = item.Item;
 			
-			if (!mc.ReadItem(m_tf, m_readKeyOnly))
+			if (!mc.ReadItem(m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 				m_ErrorCount += 1;
@@ -120,7 +120,7 @@ public class ArenaPeakDescMgr : Welritra.IConfigManager
 			
 			m_ItemTable.Add(mc.GetKey1(), item);
 			if (m_readKeyOnly) item.Line = m_tf.CurrentLine;
-			else item.ReadAlready = true;
+			item.ReadAlready = true;
 		}
 		return true;
 	}

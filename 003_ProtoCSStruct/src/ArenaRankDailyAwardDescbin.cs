@@ -47,7 +47,7 @@ public class ArenaRankDailyAwardDescMgr : Welritra.IConfigManager
     /// <summary>
     /// Built from m_ItemTable on first access and cleared by every load, so it follows a reload.
     /// While the table is empty it is rebuilt on each access. The values are the same objects held
-    /// in m_ItemTable, so rows not yet fetched through GetConfig show only id.
+    /// in m_ItemTable, and rows not yet fetched are read through GetConfig first.
     /// </summary>
     public SortedList<int, ArenaRankDailyAwardDesc> ItemTable
     {
@@ -57,6 +57,7 @@ public class ArenaRankDailyAwardDescMgr : Welritra.IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 } 
             }

@@ -49,7 +49,7 @@ public class ArenaRankDescMgr : Welritra.IConfigManager
 
     /// <summary>
     /// Filled from m_ItemTable on first access and cleared by each load. It holds the same objects,
-    /// so rows not yet read through GetConfig carry only id.
+    /// and rows not yet read are read through GetConfig first.
     /// </summary>
     public SortedList<int, ArenaRankDesc> ItemTable
     {
@@ -59,6 +59,7 @@ public class ArenaRankDescMgr : Welritra.IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 } 
             }

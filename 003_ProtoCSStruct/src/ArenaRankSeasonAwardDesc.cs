@@ -43,8 +43,8 @@ public class ArenaRankSeasonAwardDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ArenaRankSeasonAwardDescMgr.ItemData> item in m_ItemTable)
 				{
-					// The view shares the same item objects as m_ItemTable, so rows read later by
-					// GetConfig show up here too.
+					// Rows not yet read are read through GetConfig before they are added.
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}

@@ -42,6 +42,7 @@ public class ArenaRankTypeDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ArenaRankTypeDescMgr.ItemData> item in m_ItemTable)
 				{
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}

@@ -42,6 +42,7 @@ public class ArenaRobotPropDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ArenaRobotPropDescMgr.ItemData> item in m_ItemTable)
 				{
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}

@@ -159,6 +159,7 @@ public class ArenaRobotTeamDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}

@@ -122,6 +122,7 @@ public class ArenaStarHangupDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}

@@ -61,6 +61,7 @@ public class ArenaTaskDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}

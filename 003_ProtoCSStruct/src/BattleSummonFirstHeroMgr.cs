@@ -97,6 +97,7 @@ public class BattleSummonFirstHeroMgr : IConfigManager
             {
                 foreach(var kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }
@@ -160,7 +161,7 @@ public class BattleSummonFirstHeroMgr : IConfigManager
             ItemData itemData = new ItemData{Item = new BattleSummonFirstHero()};
             BattleSummonFirstHero item = itemData.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -176,6 +177,7 @@ public class BattleSummonFirstHeroMgr : IConfigManager
             if (m_readKeyOnly) 
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

@@ -117,6 +117,7 @@ public class BossBattleDescMgr : IConfigManager
             {
                 foreach(var kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }
@@ -180,7 +181,7 @@ public class BossBattleDescMgr : IConfigManager
             ItemData itemData = new ItemData{Item = new BossBattleDesc()};
             BossBattleDesc item = itemData.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -196,6 +197,7 @@ public class BossBattleDescMgr : IConfigManager
             if (m_readKeyOnly) 
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

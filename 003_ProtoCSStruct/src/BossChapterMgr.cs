@@ -101,6 +101,7 @@ public class BossChapterMgr : IConfigManager
             {
                 foreach(var kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }
@@ -164,7 +165,7 @@ public class BossChapterMgr : IConfigManager
             ItemData itemData = new ItemData{Item = new BossChapter()};
             BossChapter item = itemData.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -180,6 +181,7 @@ public class BossChapterMgr : IConfigManager
             if (m_readKeyOnly) 
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

@@ -40,8 +40,9 @@ public class CampaignEmployeeDescMgr : IConfigManager
           {
             foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
             {
-                // In key-only mode these rows still hold only their id, because this copy does not
-                // go through GetConfig.
+                // After a key-only InitBin these rows are read through GetConfig before they are
+                // copied.
+                GetConfig(item.Key);
                 m_ItemDescTable.Add(item.Key, item.Value.Item);
             }
           }
@@ -116,7 +117,7 @@ public class CampaignEmployeeDescMgr : IConfigManager
 
     /// <summary>
     /// Text form of InitBin with the same skip-and-count rules. GetConfig can only reread binary
-    /// rows, so key-only text rows are never filled in.
+    /// rows, so text rows are always read in full.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -134,7 +135,7 @@ public class CampaignEmployeeDescMgr : IConfigManager
 
             CampaignEmployeeDesc desc = item.Item;
            
-            if (desc.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (desc.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -150,6 +151,7 @@ public class CampaignEmployeeDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

@@ -30,8 +30,8 @@ public class CampaignEventDescMgr : IConfigManager
      
     /// <summary>
     /// Built once from m_ItemTable on first read after a load and then cached; if the loaded table
-    /// is empty, it is rebuilt on every read. In key-only mode, rows copied here hold only their id
-    /// and zeroed fields.
+    /// is empty, it is rebuilt on every read. In key-only mode, rows are read in full through
+    /// GetConfig before they are copied here.
     /// </summary>
     public SortedList<int, CampaignEventDesc> ItemTable
     {
@@ -41,6 +41,7 @@ public class CampaignEventDescMgr : IConfigManager
           {
             foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
             {
+                GetConfig(item.Key);
                 m_ItemDescTable.Add(item.Key, item.Value.Item);
             }
           }
@@ -115,7 +116,7 @@ public class CampaignEventDescMgr : IConfigManager
 
     /// <summary>
     /// Text form of InitBin with the same rules. Lazy completion in GetConfig uses only the binary
-    /// file, so text rows should be loaded with m_readKeyOnly off.
+    /// file, so text rows are always read in full.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -133,7 +134,7 @@ public class CampaignEventDescMgr : IConfigManager
 
             CampaignEventDesc desc = item.Item;
            
-            if (desc.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (desc.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -149,6 +150,7 @@ public class CampaignEventDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

@@ -40,6 +40,7 @@ public class CampaignLayerCfgDescMgr : IConfigManager
           {
             foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
             {
+                GetConfig(item.Key);
                 m_ItemDescTable.Add(item.Key, item.Value.Item);
             }
           }
@@ -110,7 +111,8 @@ public class CampaignLayerCfgDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Text load with the same rules. Only binary rows can be completed lazily later.
+    /// Text load with the same rules, except that rows are always read in full. Only binary rows
+    /// can be completed lazily later.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -128,7 +130,7 @@ public class CampaignLayerCfgDescMgr : IConfigManager
 
             CampaignLayerCfgDesc desc = item.Item;
            
-            if (desc.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (desc.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -144,6 +146,7 @@ public class CampaignLayerCfgDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

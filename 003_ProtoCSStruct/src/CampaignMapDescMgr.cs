@@ -41,7 +41,7 @@ public class CampaignMapDescMgr : Welritra.IConfigManager
 
 	/// <summary>
 	/// Built once on first use from the loaded rows; it is only emptied by the next Init or
-	/// InitBin, and it returns the row objects, which in key-only mode may not yet be fully read.
+	/// InitBin, and it returns the row objects, each read in full through GetConfig first.
 	/// </summary>
 	public SortedList<int, CampaignMapDesc> ItemTable
 	{
@@ -51,6 +51,7 @@ public class CampaignMapDescMgr : Welritra.IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -122,7 +123,7 @@ public class CampaignMapDescMgr : Welritra.IConfigManager
 			item.Item = new CampaignMapDesc();
 			CampaignMapDesc tc = item.Item;
 
-			if (!tc.ReadItem(m_tf, m_readKeyOnly))
+			if (!tc.ReadItem(m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -140,6 +141,7 @@ public class CampaignMapDescMgr : Welritra.IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{

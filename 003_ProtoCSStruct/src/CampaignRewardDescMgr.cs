@@ -40,8 +40,8 @@ public class CampaignRewardDescMgr : Welritra.IConfigManager
 	}
 
 	/// <summary>
-	/// Filled on first access only and cleared by Init or InitBin; entries may still be key-only
-	/// rows.
+	/// Filled on first access only and cleared by Init or InitBin; key-only entries are read in
+	/// full first.
 	/// </summary>
 	public SortedList<int, CampaignRewardDesc> ItemTable
 	{
@@ -51,6 +51,7 @@ public class CampaignRewardDescMgr : Welritra.IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -122,7 +123,7 @@ public class CampaignRewardDescMgr : Welritra.IConfigManager
 			item.Item = new CampaignRewardDesc();
 			CampaignRewardDesc tc = item.Item;
 
-			if (!tc.ReadItem(m_tf, m_readKeyOnly))
+			if (!tc.ReadItem(m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -140,6 +141,7 @@ public class CampaignRewardDescMgr : Welritra.IConfigManager
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{

@@ -42,12 +42,13 @@ public class CampaignSpellDescMgr : IConfigManager
 	{
 		get
 		{
-			// The view is rebuilt only when it is empty, so it can hold rows that are not filled
-			// yet. An empty file causes a rebuild each time, which still gives an empty list.
+			// The view is rebuilt only when it is empty, and rows pending a lazy read are read
+			// first. An empty file causes a rebuild each time, which still gives an empty list.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<Int32, ItemData> pair in m_ItemTable)
 				{
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item );
 				}
 			}

@@ -42,12 +42,13 @@ public class CampaignTerranAddDescMgr : IConfigManager
 	{
 		get
 		{
-			// The view is filled only when it is empty. Rows that are loaded lazily show up here
-			// unfilled.
+			// The view is filled only when it is empty. Rows that are loaded lazily are read
+			// through GetConfig first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<Int32, ItemData> pair in m_ItemTable)
 				{
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item );
 				}
 			}

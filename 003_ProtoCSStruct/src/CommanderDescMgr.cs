@@ -42,12 +42,13 @@ public class CommanderDescMgr : IConfigManager
 	{
 		get
 		{
-			// The view is rebuilt only when it is empty, so it can contain rows that are not
-			// filled yet.
+			// The view is rebuilt only when it is empty, and rows that are not filled yet are
+			// read first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<Int32, ItemData> pair in m_ItemTable)
 				{
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item );
 				}
 			}

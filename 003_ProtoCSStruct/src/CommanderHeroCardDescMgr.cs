@@ -42,12 +42,13 @@ public class CommanderHeroCardDescMgr : IConfigManager
 	{
 		get
 		{
-			// The view is filled only while it is empty. Rows that are loaded lazily are included
-			// before they are read.
+			// The view is filled only while it is empty. Rows that are loaded lazily are read
+			// before they are included.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<Int32, ItemData> pair in m_ItemTable)
 				{
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item );
 				}
 			}

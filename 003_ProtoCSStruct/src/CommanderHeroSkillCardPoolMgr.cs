@@ -126,7 +126,7 @@ public class  CommanderHeroSkillCardPoolMgr : IConfigManager
 
 	/// <summary>
 	/// The text path keeps no reader for later, and GetConfig reloads lazily only through the
-	/// binary reader, so text loads are expected to be full reads.
+	/// binary reader, so text loads are always full reads.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent)
 	{
@@ -139,7 +139,7 @@ public class  CommanderHeroSkillCardPoolMgr : IConfigManager
 			ItemData itemdata = new ItemData();
 			itemdata.Item = new CommanderHeroSkillCardPool();
 			CommanderHeroSkillCardPool tempItem = itemdata.Item;
-			if (!tempItem.ReadItem(m_tf, m_readKeyOnly))
+			if (!tempItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -161,6 +161,7 @@ public class  CommanderHeroSkillCardPoolMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

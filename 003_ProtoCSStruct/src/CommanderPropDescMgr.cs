@@ -124,7 +124,7 @@ public class  CommanderPropDescMgr : IConfigManager
 			ItemData itemdata = new ItemData();
 			itemdata.Item = new CommanderPropDesc();
 			CommanderPropDesc tempItem = itemdata.Item;
-			if (!tempItem.ReadItem(m_tf, m_readKeyOnly))
+			if (!tempItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -146,6 +146,7 @@ public class  CommanderPropDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

@@ -122,7 +122,7 @@ public class  CommanderUpLvMgr : IConfigManager
 			ItemData itemdata = new ItemData();
 			itemdata.Item = new CommanderUpLv();
 			CommanderUpLv tempItem = itemdata.Item;
-			if (!tempItem.ReadItem(m_tf, m_readKeyOnly))
+			if (!tempItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -144,6 +144,7 @@ public class  CommanderUpLvMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

@@ -49,8 +49,8 @@ public class DisptchStarExRewardDescMgr : IConfigManager
 	}
 
 	/// <summary>
-	/// Built on first access from whatever is in m_ItemTable, so rows loaded key-only appear with
-	/// addRate still unset. An empty table is rebuilt on every call.
+	/// Built on first access from m_ItemTable, reading rows loaded key-only through GetConfig
+	/// first. An empty table is rebuilt on every call.
 	/// </summary>
 	public SortedList<int, DisptchStarExRewardDesc> ItemTable
 	{
@@ -60,6 +60,7 @@ public class DisptchStarExRewardDescMgr : IConfigManager
 			{
 				foreach (var item in m_ItemTable)
 				{
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}

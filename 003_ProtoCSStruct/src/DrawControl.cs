@@ -98,8 +98,8 @@ public class DrawControlDescMgr : IConfigManager
     TabTextFile m_tf;
 
     /// <summary>
-    /// Built lazily from m_ItemTable on the first read after a load. In key-only mode the returned
-    /// items may still hold only their key, because this property does not go through GetConfig.
+    /// Built lazily from m_ItemTable on the first read after a load. In key-only mode each item is
+    /// read in full through GetConfig before it is returned.
     /// </summary>
     public SortedList<int, DrawControlDesc> ItemTable
     {
@@ -109,6 +109,7 @@ public class DrawControlDescMgr : IConfigManager
             {
                 foreach (var keyValue in m_ItemTable)
                 {
+                    GetConfig(keyValue.Key);
                     m_ItemDescTable.Add(keyValue.Key, keyValue.Value.Item);
                 }
             }

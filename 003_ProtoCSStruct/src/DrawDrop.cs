@@ -177,6 +177,7 @@ public class DrawDropDescMgr : IConfigManager
             {
                 foreach (var keyValue in m_ItemTable)
                 {
+                    GetConfig(keyValue.Key);
                     m_ItemDescTable.Add(keyValue.Key, keyValue.Value.Item);
                 }
             }
@@ -241,7 +242,7 @@ public class DrawDropDescMgr : IConfigManager
             ItemData dataItem = new ItemData();
             dataItem.Item = new DrawDropDesc();
             DrawDropDesc item = dataItem.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -259,6 +260,7 @@ public class DrawDropDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 dataItem.Line = m_tf.CurrentLine;
+                dataItem.ReadAlready = true;
             }
             else
                 dataItem.ReadAlready = true;

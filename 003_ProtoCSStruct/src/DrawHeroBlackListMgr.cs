@@ -60,8 +60,9 @@ public class DrawHeroBlackListMgr : IConfigManager
 			{
 				foreach (var item in m_ItemTable)
 				{
-					// Rows still deferred are added as key-only items; this getter does not read
-					// their other columns.
+					// Rows still deferred are read in full through GetConfig before they are
+					// added.
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}

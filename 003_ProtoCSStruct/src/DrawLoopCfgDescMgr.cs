@@ -125,7 +125,7 @@ public class DrawLoopCfgDescMgr : IConfigManager
 			var item = new DrawLoopCfgDesc();
 			itemdata.Item = item;
 
-			if (item.ReadItem(m_tf, m_readKeyOnly) == false)
+			if (item.ReadItem(m_tf, false) == false)
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -146,6 +146,7 @@ public class DrawLoopCfgDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
 			else
 			{

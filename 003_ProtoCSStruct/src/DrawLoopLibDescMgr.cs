@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 using Welritra;
 /// <summary>
-/// Loads the loop pool table and indexes rows by drawType, then subType. In key-only mode rows are
-/// read in full on first lookup, and the manager keeps the binary reader for that.
+/// Loads the loop pool table and indexes rows by drawType, then subType. In key-only mode binary
+/// rows are read in full on first lookup, and the manager keeps the binary reader for that.
 /// </summary>
 public class DrawLoopLibDescMgr : IConfigManager
 {
@@ -112,8 +112,8 @@ public class DrawLoopLibDescMgr : IConfigManager
         TabTextFile m_tf;
 
         /// <summary>
-        /// Text load. Lazy reads in GetConfig use only the binary reader, so key-only mode here
-        /// leaves unread rows with no way to fill them.
+        /// Text load. Lazy reads in GetConfig use only the binary reader, so rows are always read
+        /// in full here.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -127,7 +127,7 @@ public class DrawLoopLibDescMgr : IConfigManager
                 tempItemData.Item = new DrawLoopLibDesc();
                 DrawLoopLibDesc item = tempItemData.Item;
 
-                if (!item.ReadItem(m_tf, m_readKeyOnly))
+                if (!item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -149,6 +149,7 @@ public class DrawLoopLibDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     tempItemData.Line = m_tf.CurrentLine;
+                    tempItemData.ReadAlready = true;
                 }
                 else
                 {

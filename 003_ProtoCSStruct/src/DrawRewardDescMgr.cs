@@ -102,8 +102,7 @@ public class DrawRewardDescMgr : IConfigManager
         TabTextFile m_tf;
 
         /// <summary>
-        /// Text load. Lazy reads use only the binary reader, so key-only mode fits the binary path
-        /// only.
+        /// Text load. Lazy reads use only the binary reader, so text rows are always read in full.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -117,7 +116,7 @@ public class DrawRewardDescMgr : IConfigManager
                 tempItemData.Item = new DrawRewardDesc();
                 DrawRewardDesc item = tempItemData.Item;
 
-                if (!item.ReadItem(m_tf, m_readKeyOnly))
+                if (!item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -139,6 +138,7 @@ public class DrawRewardDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     tempItemData.Line = m_tf.CurrentLine;
+                    tempItemData.ReadAlready = true;
                 }
                 else
                 {

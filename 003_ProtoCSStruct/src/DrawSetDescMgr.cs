@@ -100,8 +100,7 @@ public class DrawSetDescMgr : IConfigManager
         TabTextFile m_tf;
 
         /// <summary>
-        /// Text load. Lazy reads rely on the binary reader, so key-only mode fits the binary path
-        /// only.
+        /// Text load. Lazy reads rely on the binary reader, so text rows are always read in full.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -115,7 +114,7 @@ public class DrawSetDescMgr : IConfigManager
                 tempItemData.Item = new DrawSetDesc();
                 DrawSetDesc item = tempItemData.Item;
 
-                if (!item.ReadItem(m_tf, m_readKeyOnly))
+                if (!item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -137,6 +136,7 @@ public class DrawSetDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     tempItemData.Line = m_tf.CurrentLine;
+                    tempItemData.ReadAlready = true;
                 }
                 else
                 {

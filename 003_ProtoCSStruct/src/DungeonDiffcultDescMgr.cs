@@ -32,11 +32,12 @@ public class DungeonDiffcultDescMgr : IConfigManager
         get
         {
             // The view is filled only when empty, so it holds whatever Item each entry had at that
-            // moment; entries not yet read in key-only mode show only their ID.
+            // moment; entries not yet read in key-only mode are read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

@@ -24,12 +24,13 @@ public class DungeonDrillDescMgr : IConfigManager
     {
         get
         {
-            // Filled once, while empty; rows read key-only and not yet looked up show only their
-            // id.
+            // Filled once, while empty; rows read key-only and not yet looked up are read in full
+            // first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

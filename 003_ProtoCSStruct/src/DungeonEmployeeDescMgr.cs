@@ -32,7 +32,7 @@ public class DungeonEmployeeDescMgr : IConfigManager
 
     /// <summary>
     /// Built from m_ItemTable on first access and cached; the Count check also means an empty table
-    /// rebuilds each time, and rows not yet read lazily appear with only their key set.
+    /// rebuilds each time, and rows not yet read lazily are read through GetConfig first.
     /// </summary>
     public SortedList<int, DungeonEmployeeDesc> ItemTable
     {
@@ -42,6 +42,7 @@ public class DungeonEmployeeDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> data in m_ItemTable)
                 {
+                    GetConfig(data.Key);
                     m_ItemDescTable.Add(data.Key, data.Value.Item);
                 }
             }

@@ -42,6 +42,7 @@ public class DungeonEmployeeRandomWeightDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> data in m_ItemTable)
                 {
+                    GetConfig(data.Key);
                     m_ItemDescTable.Add(data.Key, data.Value.Item);
                 }
             }

@@ -35,8 +35,8 @@ public class DungeonQALibDescMgr : IConfigManager
 	}
 	
 	/// <summary>
-	/// Rows keyed by id; in key-only mode each entry keeps its line so the rest of the row is read
-	/// on first lookup.
+	/// Rows keyed by id; after a key-only InitBin each entry keeps its line so the rest of the row
+	/// is read on first lookup.
 	/// </summary>
 	protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
 	protected SortedList<int, DungeonQALibDesc> m_ItemDescTable = new SortedList<int, DungeonQALibDesc>();
@@ -55,10 +55,10 @@ public class DungeonQALibDescMgr : IConfigManager
 		get
 		{
 			// Filled only when empty, so it is a snapshot of the rows as they stand at the first
-			// call; in key-only mode those items may hold nothing but their id.
+			// call; rows not yet read are read through GetConfig before they are copied.
 			if(this.m_ItemDescTable.Count == 0)
 			{
-				foreach(var kvp in m_ItemTable)	{ this.m_ItemDescTable.Add(kvp.Key, kvp.Value.Item); }
+				foreach(var kvp in m_ItemTable)	{ this.m_ItemDescTable.Add(kvp.Key, GetConfig(kvp.Key)); }
 			}
 			return this.m_ItemDescTable;
 		}
@@ -121,7 +121,7 @@ public class DungeonQALibDescMgr : IConfigManager
 			ItemData kItemData = new ItemData();
 			kItemData.Item = new DungeonQALibDesc();
 			DungeonQALibDesc kItem = kItemData.Item;
-			if(!kItem.ReadItem(m_tf, m_readKeyOnly))
+			if(!kItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -137,6 +137,7 @@ public class DungeonQALibDescMgr : IConfigManager
 			if (m_readKeyOnly == true)
 			{
 				kItemData.Line = m_tf.CurrentLine;
+				kItemData.ReadAlready = true;
 			}
 			else
 			{

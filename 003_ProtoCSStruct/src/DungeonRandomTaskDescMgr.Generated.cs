@@ -35,8 +35,8 @@ public class DungeonRandomTaskDescMgr : IConfigManager
 	}
 	
 	/// <summary>
-	/// One row per groupId; in key-only mode each entry keeps its line so the rest of the row is
-	/// read on first lookup.
+	/// One row per groupId; after a key-only InitBin each entry keeps its line so the rest of the
+	/// row is read on first lookup.
 	/// </summary>
 	protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
 	protected SortedList<int, DungeonRandomTaskDesc> m_ItemDescTable = new SortedList<int, DungeonRandomTaskDesc>();
@@ -55,10 +55,10 @@ public class DungeonRandomTaskDescMgr : IConfigManager
 		get
 		{
 			// Built only when empty, so rows added by a later Init show up only after that Init
-			// clears this copy; items loaded key-only may hold only their groupId here.
+			// clears this copy; items not yet read are read through GetConfig first.
 			if(this.m_ItemDescTable.Count == 0)
 			{
-				foreach(var kvp in m_ItemTable)	{ this.m_ItemDescTable.Add(kvp.Key, kvp.Value.Item); }
+				foreach(var kvp in m_ItemTable)	{ this.m_ItemDescTable.Add(kvp.Key, GetConfig(kvp.Key)); }
 			}
 			return this.m_ItemDescTable;
 		}
@@ -122,7 +122,7 @@ public class DungeonRandomTaskDescMgr : IConfigManager
 			ItemData kItemData = new ItemData();
 			kItemData.Item = new DungeonRandomTaskDesc();
 			DungeonRandomTaskDesc kItem = kItemData.Item;
-			if(!kItem.ReadItem(m_tf, m_readKeyOnly))
+			if(!kItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -138,6 +138,7 @@ public class DungeonRandomTaskDescMgr : IConfigManager
 			if (m_readKeyOnly == true)
 			{
 				kItemData.Line = m_tf.CurrentLine;
+				kItemData.ReadAlready = true;
 			}
 			else
 			{

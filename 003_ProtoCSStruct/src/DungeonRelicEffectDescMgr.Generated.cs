@@ -36,8 +36,8 @@ public class DungeonRelicEffectDescMgr : IConfigManager
 	}
 	
 	/// <summary>
-	/// Outer key is reclicType, inner key is level; in key-only mode each entry keeps its line for
-	/// lazy reading.
+	/// Outer key is reclicType, inner key is level; after a key-only InitBin each entry keeps its
+	/// line for lazy reading.
 	/// </summary>
 	protected SortedList<int, SortedList<int, ItemData>> m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
 	/// <summary>
@@ -143,7 +143,7 @@ public class DungeonRelicEffectDescMgr : IConfigManager
 			ItemData kItemData = new ItemData();
 			kItemData.Item = new DungeonRelicEffectDesc();
 			DungeonRelicEffectDesc kItem = kItemData.Item;
-			if(!kItem.ReadItem(m_tf, m_readKeyOnly))
+			if(!kItem.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -163,6 +163,7 @@ public class DungeonRelicEffectDescMgr : IConfigManager
 			if (m_readKeyOnly == true)
 			{
 				kItemData.Line = m_tf.CurrentLine;
+				kItemData.ReadAlready = true;
 			}
 			else
 			{

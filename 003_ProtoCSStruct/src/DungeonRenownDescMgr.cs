@@ -49,11 +49,12 @@ public class DungeonRenownDescMgr : IConfigManager
 		get
 		{
 			// Built once from m_ItemTable on the first call after a load, because Init and InitBin
-			// clear it. Lazily read binary rows appear here with only their key filled in.
+			// clear it. Lazily read binary rows are parsed through GetConfig before being added.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, DungeonRenownDescMgr.ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}

@@ -49,11 +49,12 @@ public class DungeonRenownDropDescMgr : IConfigManager
 		get
 		{
 			// Filled once, on first access after a load. Init and InitBin clear it so it is
-			// rebuilt. Lazily read rows show only their key.
+			// rebuilt. Lazily read rows are parsed first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, DungeonRenownDropDescMgr.ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}
@@ -127,7 +128,7 @@ public class DungeonRenownDropDescMgr : IConfigManager
 			DungeonRenownDropDescMgr.ItemData itemData = new DungeonRenownDropDescMgr.ItemData();
 			itemData.Item = new DungeonRenownDropDesc();
 			DungeonRenownDropDesc tdr = itemData.Item;
-			if (!tdr.ReadItem(m_tf, m_readKeyOnly))
+			if (!tdr.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -142,6 +143,7 @@ public class DungeonRenownDropDescMgr : IConfigManager
 			m_ItemTable.Add(tdr.GetKey1(), itemData);
 			if (m_readKeyOnly) {
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			} else {
 				itemData.ReadAlready = true;
 			}

@@ -47,12 +47,13 @@ public class DungeonRewardDescMgr : IConfigManager
 	{
 		get
 		{
-			// Built once from m_ItemTable after each load. Rows not yet parsed appear here with
-			// only their id set.
+			// Built once from m_ItemTable after each load. Rows not yet parsed are parsed through
+			// GetConfig first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, DungeonRewardDescMgr.ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}

@@ -47,12 +47,13 @@ public class DungeonRoomDescMgr : IConfigManager
 	{
 		get
 		{
-			// Filled on first access after a load and reused after that. Unparsed lazy rows carry
-			// only their id.
+			// Filled on first access after a load and reused after that. Unparsed lazy rows are
+			// parsed first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, DungeonRoomDescMgr.ItemData> it in m_ItemTable)
 				{
+					GetConfig(it.Key);
 					m_ItemDescTable.Add(it.Key, it.Value.Item);
 				}
 			}

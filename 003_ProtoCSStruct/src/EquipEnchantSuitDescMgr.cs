@@ -145,7 +145,7 @@ public class EquipEnchantSuitDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new EquipEnchantSuitDesc();
             EquipEnchantSuitDesc instance = data.Item;
-            if (!instance.ReadItem(m_tf, m_readKeyOnly))
+            if (!instance.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -167,6 +167,7 @@ public class EquipEnchantSuitDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{

@@ -36,9 +36,8 @@ public class EquipEnchantmentDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable;
 
     /// <summary>
-    /// Built once from m_ItemTable when empty. It returns the row objects as they are, so in
-    /// key-only mode rows never fetched through GetConfig appear here with only enchantGroup
-    /// filled.
+    /// Built once from m_ItemTable when empty. Each row is first completed through GetConfig, so
+    /// in key-only mode rows appear here fully read too.
     /// </summary>
     public SortedList<int, EquipEnchantmentDesc> ItemTable
     {
@@ -48,6 +47,7 @@ public class EquipEnchantmentDescMgr : IConfigManager
           {
               foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
               {
+                  GetConfig(kv.Key);
                   m_ItemDescTable.Add(kv.Key, kv.Value.Item);
               }
           }

@@ -155,12 +155,13 @@ public class EquipmentAllSkillLevelExpDescMgr : Welritra.IConfigManager
         get
         {
             // The copy is made only when the cache is empty. With an empty table it is rebuilt,
-            // still empty, on every call. Entries hold the same Item objects as m_ItemTable, so
-            // rows not yet read by GetConfig carry only their id.
+            // still empty, on every call. Rows not yet read are read through GetConfig before
+            // they are copied.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> ite in m_ItemTable)
                 {
+                    GetConfig(ite.Key);
                     m_ItemDescTable.Add(ite.Key,ite.Value.Item);
                 }
             }
@@ -385,6 +386,7 @@ public class EquipmentDescMgr : Welritra.IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> ite in m_ItemTable)
                 {
+                    GetConfig(ite.Key);
                     m_ItemDescTable.Add(ite.Key,ite.Value.Item);
                 }
             }

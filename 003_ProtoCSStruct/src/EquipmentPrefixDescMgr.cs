@@ -121,8 +121,8 @@ public class EquipmentPrefixDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// The text loader never sets m_tbf. A key-only text load followed by GetConfig on an unread
-    /// row therefore has no binary source to read from.
+    /// The text loader never sets m_tbf, so it reads every row in full, even in key-only mode, and
+    /// GetConfig never needs a binary source for these rows.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -138,7 +138,7 @@ public class EquipmentPrefixDescMgr : IConfigManager
             item.Item = new EquipmentPrefixDesc();
             EquipmentPrefixDesc cfg = item.Item;
 
-            if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+            if (!cfg.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -158,8 +158,7 @@ public class EquipmentPrefixDescMgr : IConfigManager
 
             if (m_readKeyOnly)
                 item.Line = m_tf.CurrentLine;
-            else
-                item.ReadAlready = true;
+            item.ReadAlready = true;
         }
         return true;
     }

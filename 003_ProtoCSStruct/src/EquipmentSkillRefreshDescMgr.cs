@@ -124,7 +124,7 @@ public class EquipmentSkillRefreshDescMgr : IConfigManager
             item.Item = new EquipmentSkillRefreshDesc();
             EquipmentSkillRefreshDesc cfg = item.Item;
 
-            if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+            if (!cfg.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -141,8 +141,7 @@ public class EquipmentSkillRefreshDescMgr : IConfigManager
 
             if (m_readKeyOnly)
                 item.Line = m_tf.CurrentLine;
-            else
-                item.ReadAlready = true;
+            item.ReadAlready = true;
         }
         return true;
     }

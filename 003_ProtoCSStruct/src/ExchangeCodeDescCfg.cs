@@ -48,8 +48,7 @@ public class ExchangeCodeDescMgr : IConfigManager
     protected SortedList<int, ExchangeCodeDesc> m_ItemDescTable = new SortedList<int, ExchangeCodeDesc>();
     /// <summary>
     /// Built from m_ItemTable on first access after a load, and Init/InitBin clear it again. In
-    /// key-only mode the values are the same objects GetConfig fills later, so until then only id
-    /// is set.
+    /// key-only mode each row is read in full through GetConfig before it is added.
     /// </summary>
     public SortedList<int, ExchangeCodeDesc> ItemTable
     {
@@ -59,6 +58,7 @@ public class ExchangeCodeDescMgr : IConfigManager
             {
                 foreach (var iter in m_ItemTable)
                 {
+                    GetConfig(iter.Key);
                     m_ItemDescTable.Add(iter.Key, iter.Value.Item);
                 }
             }

@@ -43,8 +43,8 @@ public class FirstDrawCardDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
 
     /// <summary>
-    /// Built once from m_ItemTable on first access after a load. In key-only mode its items hold
-    /// only indexId until GetConfig reads them.
+    /// Built once from m_ItemTable on first access after a load. In key-only mode its items are
+    /// read in full through GetConfig first.
     /// </summary>
     protected SortedList<int, FirstDrawCardDesc> m_ItemDescTable = new SortedList<int, FirstDrawCardDesc>();
     public SortedList<int, FirstDrawCardDesc> ItemTable
@@ -55,6 +55,7 @@ public class FirstDrawCardDescMgr : IConfigManager
             {
                 foreach (var iter in m_ItemTable)
                 {
+                    GetConfig(iter.Key);
                     m_ItemDescTable.Add(iter.Key, iter.Value.Item);
                 }
             }

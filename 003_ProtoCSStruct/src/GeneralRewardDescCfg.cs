@@ -43,8 +43,8 @@ public class GeneralRewardDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
 
     /// <summary>
-    /// Built once from m_ItemTable on first access after a load. In key-only mode its packs hold
-    /// only id until GetConfig reads them.
+    /// Built once from m_ItemTable on first access after a load. In key-only mode its packs are
+    /// read in full through GetConfig first.
     /// </summary>
     protected SortedList<int, GeneralRewardDesc> m_ItemDescTable = new SortedList<int, GeneralRewardDesc>();
     public SortedList<int, GeneralRewardDesc> ItemTable
@@ -55,6 +55,7 @@ public class GeneralRewardDescMgr : IConfigManager
             {
                 foreach (var iter in m_ItemTable)
                 {
+                    GetConfig(iter.Key);
                     m_ItemDescTable.Add(iter.Key, iter.Value.Item);
                 }
             }
@@ -116,7 +117,7 @@ public class GeneralRewardDescMgr : IConfigManager
     }
     private TabTextFile m_tf;
     /// <summary>
-    /// Text counterpart of InitBin, following the same rules.
+    /// Text counterpart of InitBin, following the same rules, but rows are always read in full.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -130,7 +131,7 @@ public class GeneralRewardDescMgr : IConfigManager
             itd.Item = new GeneralRewardDesc();
             GeneralRewardDesc item = itd.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -147,6 +148,7 @@ public class GeneralRewardDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itd.Line = m_tf.CurrentLine;
+                itd.ReadAlready = true;
             }
             else
             {

@@ -41,9 +41,8 @@ public class GeneralRewardGroupDescMgr : IConfigManager
 
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     /// <summary>
-    /// Built on first access after a load and then cached. If it is read while rows are still
-    /// unread in key-only mode, it holds descs with only groupId filled. A table that loaded no
-    /// rows is rebuilt on every call.
+    /// Built on first access after a load and then cached. Rows still unread in key-only mode are
+    /// read through GetConfig first. A table that loaded no rows is rebuilt on every call.
     /// </summary>
     public SortedList<int, GeneralRewardGroupDesc> ItemTable
     {
@@ -53,6 +52,7 @@ public class GeneralRewardGroupDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }
@@ -120,7 +120,7 @@ public class GeneralRewardGroupDescMgr : IConfigManager
 
     /// <summary>
     /// The text path never stores a line for lazy reading. GetConfig's lazy branch reads from
-    /// m_tbf, so key-only mode depends on InitBin having been used.
+    /// m_tbf, so text rows are read in full even in key-only mode.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -139,7 +139,7 @@ public class GeneralRewardGroupDescMgr : IConfigManager
             };
             GeneralRewardGroupDesc item = data.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -156,6 +156,7 @@ public class GeneralRewardGroupDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {

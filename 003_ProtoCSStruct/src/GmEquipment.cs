@@ -139,7 +139,7 @@ public class GmEquipmentDescMgr : IConfigManager
             };
             GmEquipmentDesc item = data.Item;
 
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -160,6 +160,7 @@ public class GmEquipmentDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
@@ -176,7 +177,7 @@ public class GmEquipmentDescMgr : IConfigManager
 
     /// <summary>
     /// Returns null if either key is missing. A first access in key-only mode reads the row from
-    /// m_tbf, so it must follow InitBin rather than Init.
+    /// m_tbf; Init reads rows in full, so this happens only after InitBin.
     /// </summary>
     public GmEquipmentDesc GetConfig(int key1, int key2)
     {

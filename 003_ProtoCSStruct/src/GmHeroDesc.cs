@@ -148,7 +148,7 @@ public class GmHeroDescMgr : Welritra.IConfigManager
             var value = new ItemData();
             value.Item = new GmHeroDesc();
             var node = value.Item;
-            if (!node.ReadItem(m_tf, m_readKeyOnly))
+            if (!node.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -168,6 +168,7 @@ public class GmHeroDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 value.Line = m_tf.CurrentLine;
+                value.ReadAlready = true;
             }
             else
             {
@@ -178,8 +179,8 @@ public class GmHeroDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Returns null for an unknown group or index, or when a lazy parse fails. On first access in
-    /// key-only mode it parses the row from the stored binary line.
+    /// Returns null for an unknown group or index, or when a lazy parse fails. On first access to
+    /// a row InitBin read key-only, it parses the row from the stored binary line.
     /// </summary>
     public GmHeroDesc GetConfig(int key1,int key2)
     {

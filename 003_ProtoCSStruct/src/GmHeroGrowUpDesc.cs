@@ -15,8 +15,8 @@ public class GmHeroGrowUpDescMgr : Welritra.IConfigManager
         public bool ReadAlready = false;
     };
     /// <summary>
-    /// Built only when the cache is empty, by copying Item references without any lazy parsing. In
-    /// key-only mode these items hold only their id until GetConfig has read them.
+    /// Built only when the cache is empty, by copying Item references after GetConfig has read
+    /// each one, so in key-only mode these items are fully parsed too.
     /// </summary>
     public SortedList<int,GmHeroGrowUpDesc> ItemTable
     {
@@ -28,6 +28,7 @@ public class GmHeroGrowUpDescMgr : Welritra.IConfigManager
             {
                 foreach (var it in m_ItemTable)
                 {
+                    GetConfig(it.Key);
                     m_ItemDescTable.Add(it.Key,it.Value.Item);
                 }
             }

@@ -33,12 +33,13 @@ public class GmHeroLineUpDescMgr : IConfigManager
 	{
 		get
 		{
-			// Built once on first access while empty; rows not yet read on demand appear here with
-			// only their key filled, and an empty table rebuilds on every access.
+			// Built once on first access while empty; rows not yet read on demand are read through
+			// GetConfig first, and an empty table rebuilds on every access.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}

@@ -33,11 +33,12 @@ public class HangupBattetyDescMgr : IConfigManager
 	{
 		get
 		{
-			// Filled once when empty; items still awaiting a lazy read show only their key.
+			// Filled once when empty; items still awaiting a lazy read are read first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -108,7 +109,7 @@ public class HangupBattetyDescMgr : IConfigManager
 			var data = new ItemData();
 			data.Item = new HangupBattetyDesc();
 			var item = data.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly)) 
+			if (!item.ReadItem(m_tf, false)) 
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -124,6 +125,7 @@ public class HangupBattetyDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{

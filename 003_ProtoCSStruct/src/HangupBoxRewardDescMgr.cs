@@ -38,6 +38,7 @@ public class HangupBoxRewardDescMgr : IConfigManager
 			{
 				foreach(KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -109,7 +110,7 @@ public class HangupBoxRewardDescMgr : IConfigManager
 			var data = new ItemData();
 			data.Item = new HangupBoxRewardDesc();
 			var item = data.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly)) 
+			if (!item.ReadItem(m_tf, false)) 
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -125,6 +126,7 @@ public class HangupBoxRewardDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{

@@ -32,12 +32,13 @@ public class HangupMainlandDescMgr : IConfigManager
 	{
 		get
 		{
-			// Created once from the keyed rows; unread lazy rows contribute items holding only the
-			// key.
+			// Created once from the keyed rows; unread lazy rows are read through GetConfig
+			// first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach(KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -107,7 +108,7 @@ public class HangupMainlandDescMgr : IConfigManager
 			var data = new ItemData();
 			data.Item = new HangupMainlandDesc();
 			var item = data.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly)) 
+			if (!item.ReadItem(m_tf, false)) 
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -123,6 +124,7 @@ public class HangupMainlandDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{

@@ -39,7 +39,7 @@ public class HeroArchiveDescMgr : IConfigManager
 
     /// <summary>
     /// Built once from m_ItemTable on the first call after a load. Rows still unread in key-only
-    /// mode come through with only id set, because this does not go through GetConfig.
+    /// mode are read through GetConfig first.
     /// </summary>
     public SortedList<int, HeroArchiveDesc> ItemTable
     {
@@ -49,6 +49,7 @@ public class HeroArchiveDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> t in m_ItemTable)
                 {
+                    GetConfig(t.Key);
                     m_ItemDescTable.Add(t.Key, t.Value.Item);
                 }
             }

@@ -124,7 +124,7 @@ public class HeroAtlasGroupUpLvDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             HeroAtlasGroupUpLvDesc item = new HeroAtlasGroupUpLvDesc();
             itemData.Item = item;
-            if (item.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (item.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -146,6 +146,7 @@ public class HeroAtlasGroupUpLvDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

@@ -29,9 +29,8 @@ public class HeroDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, HeroDescMgr.ItemData> item in m_ItemTable)
                 {
-                    // In key-only mode the HeroDesc added here has only its id set until GetConfig
-                    // reads its line. Callers that go through ItemTable see those rows half
-                    // filled.
+                    // In key-only mode GetConfig first reads the rest of the row from its line.
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -14,12 +14,13 @@ public class HeroEquipPropEnhanceMgr : IConfigManager
     { 
         get 
         {
-            // Built once when empty after a load. In key-only mode it holds rows that may not be
-            // fully read yet.
+            // Built once when empty after a load. In key-only mode rows not yet read are read
+            // through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, HeroEquipPropEnhanceMgr.ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -143,7 +143,7 @@ public class HeroFetterPropAwardMgr : IConfigManager {
             ItemData data = new ItemData();
 	        data.Item = new HeroFetterPropAward();
             HeroFetterPropAward item = data.Item;
-            if (!item.ReadItem(txf, m_readKeyOnly))
+            if (!item.ReadItem(txf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), txf.CurrentLine);
                 m_ErrorCount++;
@@ -159,6 +159,7 @@ public class HeroFetterPropAwardMgr : IConfigManager {
 		        if (m_readKeyOnly)
 		        {
 			        data.Line = txf.CurrentLine;
+			        data.ReadAlready = true;
 		        }
 		        else
 		        {

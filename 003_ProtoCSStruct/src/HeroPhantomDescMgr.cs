@@ -145,7 +145,7 @@ public class HeroPhantomDescMgr : IConfigManager {
             ItemData data = new ItemData();
 	        data.Item = new HeroPhantomDesc();
             HeroPhantomDesc item = data.Item;
-            if (!item.ReadItem(txf, m_readKeyOnly))
+            if (!item.ReadItem(txf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), txf.CurrentLine);
                 m_ErrorCount++;
@@ -166,6 +166,7 @@ public class HeroPhantomDescMgr : IConfigManager {
 	        if (m_readKeyOnly)
 	        {
 		        data.Line = txf.CurrentLine;
+		        data.ReadAlready = true;
 	        }
 	        else
 	        {

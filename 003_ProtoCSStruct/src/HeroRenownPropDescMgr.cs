@@ -40,6 +40,7 @@ public class HeroRenownPropDescMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
 				{
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item);
 				}
 			}
@@ -111,7 +112,7 @@ public class HeroRenownPropDescMgr : IConfigManager
 		{
 			ItemData itemdata = new ItemData();
 			HeroRenownPropDesc item = itemdata.Item = new HeroRenownPropDesc();
-			if (!item.ReadItem(m_tf,m_readKeyOnly))
+			if (!item.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
 				this.ToString(), m_tf.CurrentLine);
@@ -129,6 +130,7 @@ public class HeroRenownPropDescMgr : IConfigManager
 			if(m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

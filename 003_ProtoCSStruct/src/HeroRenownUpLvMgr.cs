@@ -50,7 +50,7 @@ public class HeroRenownUpLvMgr : IConfigManager
 
     /// <summary>
     /// Builds the key to row view only once, when the cache is empty; rows that were read key-only
-    /// from a binary file are included before their bodies have been read.
+    /// from a binary file have their bodies read through GetConfig before they are included.
     /// </summary>
     public SortedList<int, HeroRenownUpLv> ItemTable
     {
@@ -60,6 +60,7 @@ public class HeroRenownUpLvMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }
@@ -127,7 +128,7 @@ public class HeroRenownUpLvMgr : IConfigManager
         {
             ItemData data = new ItemData { Item = new HeroRenownUpLv() };
             HeroRenownUpLv item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(),
                     m_tf.CurrentLine);
@@ -147,8 +148,7 @@ public class HeroRenownUpLvMgr : IConfigManager
 
             if (m_readKeyOnly)
                 data.Line = m_tf.CurrentLine;
-            else
-                data.ReadAlready = true;
+            data.ReadAlready = true;
         }
         return true;
     }

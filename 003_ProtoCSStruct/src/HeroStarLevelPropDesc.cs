@@ -34,12 +34,12 @@ public class HeroStarLevelPropDescMgr : IConfigManager {
     {
         get { 
             // Built once, on first access after a load; every load clears it so it is rebuilt from
-            // the new rows. Rows still unread in key-only mode appear here with only level filled,
-            // since their ItemData has not been passed through GetConfig.
+            // the new rows. Rows still unread in key-only mode are read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach(var item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -28,12 +28,13 @@ public class HeroStarPropMgr : IConfigManager {
     public SortedList<int, HeroStarProp> ItemTable
     {
         get { 
-            // Cached on first use and cleared by each load. Rows not yet fetched through GetConfig
-            // show only id here.
+            // Cached on first use and cleared by each load. Rows not yet fetched are read through
+            // GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach(var item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

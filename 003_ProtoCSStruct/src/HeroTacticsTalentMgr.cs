@@ -134,8 +134,8 @@ using Welritra;
         }
 
         /// <summary>
-        /// Text loading never keeps m_tbf. Key-only text rows would therefore be read later from a
-        /// binary file that was never set, so lazy use only works after InitBin.
+        /// Text loading never keeps m_tbf, so rows are read in full here even in key-only mode;
+        /// lazy use only works after InitBin.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -148,7 +148,7 @@ using Welritra;
                 ItemData all = new ItemData();
                 all.Item = new HeroTalentAwake();
                 HeroTalentAwake it = all.Item;
-                if (false == it.ReadItem(m_tf, m_readKeyOnly))
+                if (false == it.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                          this.ToString(),
@@ -177,6 +177,7 @@ using Welritra;
                 if (m_readKeyOnly)
                 {
                     all.Line = m_tf.CurrentLine;
+                    all.ReadAlready = true;
                 }
                 else
                 {
@@ -414,12 +415,12 @@ using Welritra;
         {
             get {
                 // The view is built only while it is empty, so it is rebuilt after each Init
-                // clears it. It exposes Item objects that may still hold only keys when they were
-                // loaded key-only.
+                // clears it. Items loaded key-only are read in full through GetConfig first.
                 if (m_ItemDescTable.Count == 0)
                 {
                     foreach (var pair in m_ItemTable)
                     {
+                        GetConfig(pair.Key);
                         m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                     }
                 }
@@ -489,7 +490,7 @@ using Welritra;
                 ItemData all = new ItemData();
                 all.Item = new HeroTalentResonance();
                 HeroTalentResonance it = all.Item;
-                if (false == it.ReadItem(m_tf, m_readKeyOnly))
+                if (false == it.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                          this.ToString(),
@@ -512,6 +513,7 @@ using Welritra;
                     if (m_readKeyOnly)
                     {
                         all.Line = m_tf.CurrentLine;
+                        all.ReadAlready = true;
                     }
                     else
                     {

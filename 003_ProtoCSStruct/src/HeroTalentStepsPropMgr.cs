@@ -54,7 +54,7 @@ public class HeroTalentStepsPropMgr : IConfigManager
     #region API
     /// <summary>
     /// Built lazily from m_ItemTable on first access and then cached. The items are the same
-    /// objects, so rows not yet fully read appear with only their key set. An empty source table
+    /// objects, and rows not yet fully read are read through GetConfig first. An empty source table
     /// leaves this empty, and the copy is retried on every call.
     /// </summary>
     public SortedList<int, HeroTalentStepsProp> ItemTable 
@@ -65,6 +65,7 @@ public class HeroTalentStepsPropMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

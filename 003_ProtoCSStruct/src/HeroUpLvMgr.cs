@@ -156,6 +156,7 @@ public class HeroUpLvMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

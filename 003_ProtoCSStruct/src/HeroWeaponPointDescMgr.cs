@@ -118,6 +118,7 @@ public class HeroWeaponPointDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

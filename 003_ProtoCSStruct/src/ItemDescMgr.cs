@@ -51,8 +51,8 @@ public class ItemDescMgr : IConfigManager
     #endregion
     #region API
     /// <summary>
-    /// Built once from m_ItemTable when empty. It shares item objects, so rows that were only
-    /// key-read appear partly filled.
+    /// Built once from m_ItemTable when empty. It shares item objects, and rows that were only
+    /// key-read are read in full through GetConfig first.
     /// </summary>
     public SortedList<uint, ItemDesc> ItemTable 
     {
@@ -62,6 +62,7 @@ public class ItemDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<uint, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }
@@ -121,7 +122,7 @@ public class ItemDescMgr : IConfigManager
     }
     
     /// <summary>
-    /// Text load, with the same rules as InitBin.
+    /// Text load, with the same rules as InitBin, except that rows are always read in full.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -134,7 +135,7 @@ public class ItemDescMgr : IConfigManager
             ItemData newItem = new ItemData { Item = new ItemDesc() };
             
             ItemDesc itemDesc = newItem.Item;
-            if (!itemDesc.ReadItem(m_tf, m_readKeyOnly))
+            if (!itemDesc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount ++;
@@ -152,6 +153,7 @@ public class ItemDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {

@@ -48,6 +48,7 @@ public class LVMathCommDescMgr : Welritra.IConfigManager
 			{
 				foreach(var kvp in m_ItemTable)
 				{
+					GetConfig(kvp.Key);
 					m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
 				}
 			}
@@ -106,7 +107,7 @@ public class LVMathCommDescMgr : Welritra.IConfigManager
 		{
 			var newLineItem = new ItemData();
 			var newItem = newLineItem.Item = new LVMathCommDesc();
-			if(!newItem.ReadItem (m_tf, m_readKeyOnly))
+			if(!newItem.ReadItem (m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -122,7 +123,7 @@ public class LVMathCommDescMgr : Welritra.IConfigManager
 			{
 				m_ItemTable.Add(newItem.GetKey1(), newLineItem);
 				if(m_readKeyOnly) newLineItem.Line = m_tf.CurrentLine;
-				else newLineItem.ReadAlready = true;
+				newLineItem.ReadAlready = true;
 			}
 		}
 		return true;

@@ -46,9 +46,8 @@ public class LanguageAbbrCfgDescMgr : IConfigManager
 	protected SortedList<int, LanguageAbbrCfgDesc>				m_ItemDescTable					= new SortedList<int, LanguageAbbrCfgDesc>();
 
 	/// <summary>
-	/// Built once from m_ItemTable on first access after a load. Entries are returned as stored, so
-	/// rows loaded key-only show only their id until GetConfig completes them; an empty table is
-	/// rebuilt on every call.
+	/// Built once from m_ItemTable on first access after a load. Rows loaded key-only are completed
+	/// through GetConfig before they are added; an empty table is rebuilt on every call.
 	/// </summary>
 	public SortedList<int, LanguageAbbrCfgDesc> ItemTable
 	{
@@ -58,6 +57,7 @@ public class LanguageAbbrCfgDescMgr : IConfigManager
             {
                 foreach ( var itor in m_ItemTable )
                 {
+					GetConfig(itor.Key);
 					m_ItemDescTable.Add( itor.Key, itor.Value.Item );
                 }
             }

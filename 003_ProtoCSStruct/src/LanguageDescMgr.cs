@@ -50,6 +50,7 @@ public class LanguageDescMgr : IConfigManager
             {
                 foreach ( var itor in m_ItemTable )
                 {
+					GetConfig(itor.Key);
 					m_ItemDescTable.Add( itor.Key, itor.Value.Item );
                 }
             }

@@ -49,6 +49,7 @@ public class LevelAwardDescMgr : IConfigManager
             {
                 foreach ( var itor in m_ItemTable )
                 {
+					GetConfig(itor.Key);
 					m_ItemDescTable.Add( itor.Key, itor.Value.Item );
                 }
             }
@@ -114,7 +115,7 @@ public class LevelAwardDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new LevelAwardDesc();
 			LevelAwardDesc item = itemData.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -133,6 +134,7 @@ public class LevelAwardDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{

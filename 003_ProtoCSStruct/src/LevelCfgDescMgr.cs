@@ -39,7 +39,7 @@ public class LevelCfgDescMgr : IConfigManager
 	protected SortedList<int, LevelCfgDesc>				m_ItemDescTable					= new SortedList<int, LevelCfgDesc>();
 
 	/// <summary>
-	/// Built once from m_ItemTable; key-only rows appear here unfilled until GetConfig reads them.
+	/// Built once from m_ItemTable; key-only rows are read through GetConfig before being added.
 	/// </summary>
 	public SortedList<int, LevelCfgDesc> ItemTable
 	{
@@ -49,6 +49,7 @@ public class LevelCfgDescMgr : IConfigManager
             {
                 foreach ( var itor in m_ItemTable )
                 {
+					GetConfig(itor.Key);
 					m_ItemDescTable.Add( itor.Key, itor.Value.Item );
                 }
             }
@@ -114,7 +115,7 @@ public class LevelCfgDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new LevelCfgDesc();
 			LevelCfgDesc item = itemData.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -133,6 +134,7 @@ public class LevelCfgDescMgr : IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{

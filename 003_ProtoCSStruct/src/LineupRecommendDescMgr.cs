@@ -49,6 +49,7 @@ public class LineupRecommendDescMgr : Welritra.IConfigManager
 			{
 				foreach(var kvp in m_ItemTable)
 				{
+					GetConfig(kvp.Key);
 					m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
 				}
 			}
@@ -108,7 +109,7 @@ public class LineupRecommendDescMgr : Welritra.IConfigManager
 		{
 			var newLineItem = new ItemData();
 			var newItem = newLineItem.Item = new LineupRecommendDesc();
-			if(!newItem.ReadItem (m_tf, m_readKeyOnly))
+			if(!newItem.ReadItem (m_tf, false))
 			{
 				Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -124,7 +125,7 @@ public class LineupRecommendDescMgr : Welritra.IConfigManager
 			{
 				m_ItemTable.Add(newItem.GetKey1(), newLineItem);
 				if(m_readKeyOnly) newLineItem.Line = m_tf.CurrentLine;
-				else newLineItem.ReadAlready = true;
+				newLineItem.ReadAlready = true;
 			}
 		}
 		return true;
@@ -132,8 +133,8 @@ public class LineupRecommendDescMgr : Welritra.IConfigManager
 	
 
 	/// <summary>
-	/// Returns null for an unknown key. In key-only mode the first call reads the whole row from
-	/// the binary file, so this lazy path relies on InitBin having set m_tbf.
+	/// Returns null for an unknown key. After a key-only InitBin the first call reads the whole row
+	/// from the binary file, so this lazy path relies on InitBin having set m_tbf.
 	/// </summary>
 	public LineupRecommendDesc GetConfig(int key  )
 	{

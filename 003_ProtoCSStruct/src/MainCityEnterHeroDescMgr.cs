@@ -107,7 +107,7 @@ public class MainCityEnterHeroDescMgr : IConfigManager
 
     /// <summary>
     /// Text loading keeps m_tbf unset. If rows stay unread here, GetConfig would later seek in
-    /// m_tbf, so keys-only mode only works after InitBin.
+    /// m_tbf, so rows are read in full here even in keys-only mode.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -121,7 +121,7 @@ public class MainCityEnterHeroDescMgr : IConfigManager
             var tableData = new ItemData();
             tableData.Item = new MainCityEnterHeroDesc();
             MainCityEnterHeroDesc item = tableData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -137,6 +137,7 @@ public class MainCityEnterHeroDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 tableData.Line = m_tf.CurrentLine;
+                tableData.ReadAlready = true;
             }
             else
             {

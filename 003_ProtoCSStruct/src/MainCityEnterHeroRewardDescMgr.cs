@@ -121,7 +121,7 @@ public class MainCityEnterHeroRewardDescMgr : IConfigManager
             var tableData = new ItemData();
             tableData.Item = new MainCityEnterHeroRewardDesc();
             MainCityEnterHeroRewardDesc item = tableData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -141,6 +141,7 @@ public class MainCityEnterHeroRewardDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 tableData.Line = m_tf.CurrentLine;
+                tableData.ReadAlready = true;
             }
             else
             {

@@ -40,12 +40,13 @@ public class MainCityFactoryGoodsDescMgr: IConfigManager
     
     /// <summary>
     /// Built once, only while the copy is empty, so it stays as it is until the next load clears
-    /// it. Entries still unread in key-only mode hold just their id here.
+    /// it. Entries still unread in key-only mode are read through GetConfig first.
     /// </summary>
     public SortedList<int, MainCityFactoryGoodsDesc> ItemTable {
         get {
             if (m_ItemDescTable.Count == 0.0F) {
                 foreach(KeyValuePair<int, ItemData> datas in m_ItemTable) {
+                    GetConfig(datas.Key);
                     m_ItemDescTable.Add(datas.Key, datas.Value.Item);
                 }
             }

@@ -90,7 +90,7 @@ while(m_tf.Next())
 ItemData item = new ItemData();
 item.Item = new MainCityInstituteSkillDesc();
 var data = item.Item;
-if (!data.ReadItem(m_tf, m_readKeyOnly)){
+if (!data.ReadItem(m_tf, false)){
 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 ++m_ErrorCount;
 return false;
@@ -111,7 +111,6 @@ return false;
 m_ItemTable[data.GetKey1()].Add(data.GetKey2(), item);
 if(m_readKeyOnly)
 item.Line = m_tf.CurrentLine;
-else
 item.ReadAlready = true;
 }
 return true;

@@ -48,12 +48,13 @@ public class MainlandDampingDescMgr : Welritra.IConfigManager
     {
         get
         {
-            // The cache is filled only while it is empty. It copies Item references without lazy
-            // reads, so rows loaded key-only show just their key.
+            // The cache is filled only while it is empty. Rows loaded key-only are read in full
+            // through GetConfig before their Item is copied.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var p in m_ItemTable)
                 {
+                    GetConfig(p.Key);
                     m_ItemDescTable.Add(p.Key, p.Value.Item);
                 }
             }

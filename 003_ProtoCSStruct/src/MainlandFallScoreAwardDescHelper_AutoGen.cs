@@ -37,8 +37,8 @@ public class MainlandFallScoreAwardDescMgr  : IConfigManager
 	
 	
 	/// <summary>
-	/// Every accepted row, keyed by index; in key-only mode an entry holds just its key and the
-	/// line to reread later.
+	/// Every accepted row, keyed by index; in binary key-only mode an entry holds just its key and
+	/// the line to reread later.
 	/// </summary>
 	protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
 	protected SortedList<int, MainlandFallScoreAwardDesc> m_ItemDescTable = new SortedList<int, MainlandFallScoreAwardDesc>();
@@ -56,12 +56,13 @@ public class MainlandFallScoreAwardDescMgr  : IConfigManager
         get
         {
 			// Built once from m_ItemTable and reused; if m_ItemTable is empty this stays empty and
-			// the copy is retried on every read. Rows that were never read in full show up here
-			// with only their key set.
+			// the copy is retried on every read. Rows not yet read in full are read through
+			// GetConfig first.
 			if (m_ItemDescTable.Count == 0)
             {
 				foreach (KeyValuePair<int, ItemData> kp in m_ItemTable) 
 				{
+					GetConfig(kp.Key);
 					m_ItemDescTable.Add(kp.Key, kp.Value.Item);
 				}
             }
@@ -133,7 +134,7 @@ public class MainlandFallScoreAwardDescMgr  : IConfigManager
 			ItemData newItem = new ItemData() { Item = new MainlandFallScoreAwardDesc() };
 			MainlandFallScoreAwardDesc item = newItem.Item;
 			
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -151,6 +152,7 @@ public class MainlandFallScoreAwardDescMgr  : IConfigManager
 			if (m_readKeyOnly)
 			{
 				newItem.Line = m_tf.CurrentLine;
+				newItem.ReadAlready = true;
 			}
 			else
 			{

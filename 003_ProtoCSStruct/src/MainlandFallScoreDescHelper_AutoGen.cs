@@ -52,11 +52,12 @@ public class MainlandFallScoreDescMgr  : IConfigManager
         get
         {
 			// Filled once from m_ItemTable; an empty table causes a rebuild attempt on every read.
-			// Rows that are still key-only appear with only their key set.
+			// Rows that are still key-only are read through GetConfig first.
 			if (m_ItemDescTable.Count == 0)
             {
 				foreach (KeyValuePair<int, ItemData> kp in m_ItemTable) 
 				{
+					GetConfig(kp.Key);
 					m_ItemDescTable.Add(kp.Key, kp.Value.Item);
 				}
             }
@@ -126,7 +127,7 @@ public class MainlandFallScoreDescMgr  : IConfigManager
 			ItemData newItem = new ItemData() { Item = new MainlandFallScoreDesc() };
 			MainlandFallScoreDesc item = newItem.Item;
 			
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -144,6 +145,7 @@ public class MainlandFallScoreDescMgr  : IConfigManager
 			if (m_readKeyOnly)
 			{
 				newItem.Line = m_tf.CurrentLine;
+				newItem.ReadAlready = true;
 			}
 			else
 			{

@@ -51,12 +51,12 @@ public class MainlandLineposDescMgr  : IConfigManager
     {
         get
         {
-			// Built once from m_ItemTable; rows still key-only appear with every field except id
-			// at its default.
+			// Built once from m_ItemTable; rows still key-only are read through GetConfig first.
 			if (m_ItemDescTable.Count == 0)
             {
 				foreach (KeyValuePair<int, ItemData> kp in m_ItemTable) 
 				{
+					GetConfig(kp.Key);
 					m_ItemDescTable.Add(kp.Key, kp.Value.Item);
 				}
             }

@@ -51,12 +51,12 @@ public class MainlandPaintedEggDescMgr  : IConfigManager
     {
         get
         {
-			// Filled once from m_ItemTable; rows still key-only appear with worldDropId and
-			// lineHero left at 0.
+			// Filled once from m_ItemTable; rows still key-only are read through GetConfig first.
 			if (m_ItemDescTable.Count == 0)
             {
 				foreach (KeyValuePair<int, ItemData> kp in m_ItemTable) 
 				{
+					GetConfig(kp.Key);
 					m_ItemDescTable.Add(kp.Key, kp.Value.Item);
 				}
             }

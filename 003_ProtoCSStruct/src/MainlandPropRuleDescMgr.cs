@@ -50,8 +50,8 @@ public class MainlandPropRuleDescMgr : Welritra.IConfigManager
     protected SortedList<int, MainlandPropRuleDesc> m_ItemDescTable = new SortedList<int, MainlandPropRuleDesc>();
 
     /// <summary>
-    /// The cache is filled only while empty and holds each row's Item without a lazy read, so under
-    /// key-only binary loading its entries carry just the id.
+    /// The cache is filled only while empty and holds each row's Item, read in full through
+    /// GetConfig first.
     /// </summary>
     public SortedList<int, MainlandPropRuleDesc> ItemTable
     {
@@ -63,6 +63,7 @@ public class MainlandPropRuleDescMgr : Welritra.IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> kvp in m_ItemTable)
                 {
+                    GetConfig(kvp.Key);
                     m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                 }
             }

@@ -20,8 +20,8 @@ public class MainlandShowDescMgr : IConfigManager
         /// <summary>
         /// Built on first access by copying m_ItemTable, then cached. Init and InitBin clear the
         /// cache so it gets rebuilt. The entries are the same objects GetConfig fills. This getter
-        /// does not trigger a deferred read, so rows not yet fetched through GetConfig show only
-        /// their key. If the table is empty, the copy is retried on every access.
+        /// reads each deferred row through GetConfig first. If the table is empty, the copy is
+        /// retried on every access.
         /// </summary>
         public SortedList<int, MainlandShowDesc> ItemTable
         {
@@ -31,6 +31,7 @@ public class MainlandShowDescMgr : IConfigManager
                 {
                     foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                     {
+                        GetConfig(kv.Key);
                         m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                     }
                 }

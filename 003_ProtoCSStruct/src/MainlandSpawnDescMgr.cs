@@ -19,8 +19,8 @@ public class MainlandSpawnDescMgr : IConfigManager
         
         /// <summary>
         /// Built on first access by copying m_ItemTable, then cached. Init and InitBin clear the
-        /// cache. This getter does not trigger deferred reads, so unfetched rows show only their
-        /// key. If the table is empty, the copy is retried on every access.
+        /// cache. Deferred rows are read through GetConfig before they are copied, so every row is
+        /// complete. If the table is empty, the copy is retried on every access.
         /// </summary>
         public SortedList<int, MainlandSpawnDesc> ItemTable
         {
@@ -30,6 +30,7 @@ public class MainlandSpawnDescMgr : IConfigManager
                 {
                     foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                     {
+                        GetConfig(kv.Key);
                         m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                     }
                 }

@@ -4,9 +4,9 @@ using System;
 using Welritra;
 
 /// <summary>
-/// Loads stage layout records keyed by mainland id (key1) and then stage (key2). In key-only mode a
-/// record holds just its keys and the binary line number, and the full row is read from the binary
-/// file the first time it is asked for.
+/// Loads stage layout records keyed by mainland id (key1) and then stage (key2). In binary key-only
+/// mode a record holds just its keys and the binary line number, and the full row is read from the
+/// binary file the first time it is asked for.
 /// </summary>
 public class MainlandStageDescMgr : Welritra.IConfigManager
 {
@@ -117,9 +117,8 @@ public class MainlandStageDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Text counterpart of InitBin, with the same rules for failures and duplicates. Lazy records
-    /// still finish loading through m_tbf in GetConfig, so key-only reading only works once a
-    /// binary file has been loaded.
+    /// Text counterpart of InitBin, with the same rules for failures and duplicates. Rows are
+    /// always read in full here, since GetConfig can only finish lazy records through m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -132,7 +131,7 @@ public class MainlandStageDescMgr : Welritra.IConfigManager
             ItemData rec = new ItemData();
             rec.Item = new MainlandStageDesc();
             MainlandStageDesc item = rec.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -151,7 +150,7 @@ public class MainlandStageDescMgr : Welritra.IConfigManager
 
             m_ItemTable[item.GetKey1()].Add(item.GetKey2(), rec);
             if (m_readKeyOnly) rec.Line = m_tf.CurrentLine;
-            else rec.ReadAlready = true;
+            rec.ReadAlready = true;
         }
         return true;
     }

@@ -35,8 +35,8 @@ public class MainlandTDDescMgr : Welritra.IConfigManager
     #endregion Singleton
     
     /// <summary>
-    /// Raw records by mainland id. In key-only mode an entry holds only mainlandId until GetConfig
-    /// reads the rest of its row.
+    /// Raw records by mainland id. In binary key-only mode an entry holds only mainlandId until
+    /// GetConfig reads the rest of its row.
     /// </summary>
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     TabBinFile m_tbf;
@@ -46,13 +46,13 @@ public class MainlandTDDescMgr : Welritra.IConfigManager
     {
         get
         {
-            // Built once, when the cache is empty, from Item as it currently stands. It does not
-            // go through GetConfig, so in key-only mode rows that have not been read yet appear
-            // with every field except mainlandId at 0.
+            // Built once, when the cache is empty. In key-only mode rows that have not been read
+            // yet are read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }
@@ -103,8 +103,8 @@ public class MainlandTDDescMgr : Welritra.IConfigManager
     }
 
     /// <summary>
-    /// Text counterpart of InitBin. Lazy records are still completed from m_tbf in GetConfig, so
-    /// deferred reading depends on a binary file having been loaded.
+    /// Text counterpart of InitBin. Rows are always read in full here, since GetConfig can only
+    /// complete lazy records from m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -117,7 +117,7 @@ public class MainlandTDDescMgr : Welritra.IConfigManager
             ItemData rec = new ItemData();
             rec.Item = new MainlandTDDesc();
             MainlandTDDesc item = rec.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -133,7 +133,7 @@ public class MainlandTDDescMgr : Welritra.IConfigManager
             
             m_ItemTable.Add(item.GetKey1(), rec);
             if (m_readKeyOnly) rec.Line = m_tf.CurrentLine;
-            else rec.ReadAlready = true;
+            rec.ReadAlready = true;
         }
         return true;
     }

@@ -124,7 +124,7 @@ public class MapDescMgr : IConfigManager
             item.Item = new MapDesc();
             MapDesc value = item.Item;
 
-            if( !value.ReadItem(m_tf, m_readKeyOnly) )
+            if( !value.ReadItem(m_tf, false) )
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),  m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -143,6 +143,7 @@ public class MapDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

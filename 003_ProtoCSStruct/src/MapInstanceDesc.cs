@@ -49,6 +49,7 @@ public class MapInstanceDescMgr : IConfigManager
             {
                 foreach (var pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

@@ -54,12 +54,12 @@ public class MapTransPosDescMgr : IConfigManager
         get
         {
             // Built from m_ItemTable on the first access after a load. Init and InitBin clear it,
-            // so a reload rebuilds it. Rows not yet read in key-only mode appear here with only
-            // their id set.
+            // so a reload rebuilds it. Rows not yet read in key-only mode are read through
+            // GetConfig, and a row whose read fails is stored as null.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var it in m_ItemTable)
-                    m_ItemDescTable.Add(it.Key, it.Value.Item);
+                    m_ItemDescTable.Add(it.Key, GetConfig(it.Key));
             }
             return m_ItemDescTable;
         }

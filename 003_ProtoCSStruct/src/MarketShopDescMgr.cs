@@ -53,12 +53,12 @@ public class MarketShopDescMgr : IConfigManager
     {
         get
         {
-            // Filled once per load from m_ItemTable. Shops not yet read in key-only mode show only
-            // shopId.
+            // Filled once per load from m_ItemTable. Shops not yet read in key-only mode are read
+            // through GetConfig, and a shop whose read fails is stored as null.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var it in m_ItemTable)
-                    m_ItemDescTable.Add(it.Key, it.Value.Item);
+                    m_ItemDescTable.Add(it.Key, GetConfig(it.Key));
             }
             return m_ItemDescTable;
         }

@@ -35,8 +35,8 @@ public class MineDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// With key-only loading, Item holds just the two keys, and Line records where GetConfig can
-    /// re-read the full row. ReadAlready is true once every field has been filled.
+    /// With key-only binary loading, Item holds just the two keys, and Line records where GetConfig
+    /// can re-read the full row. ReadAlready is true once every field has been filled.
     /// </summary>
     public class ItemData
     {
@@ -137,7 +137,7 @@ public class MineDescMgr : IConfigManager
 
     /// <summary>
     /// Mirrors InitBin but reads columns by name, so the column order in the file does not matter
-    /// here.
+    /// here. Rows are always read in full, even in key-only mode.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -150,7 +150,7 @@ public class MineDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new MineDesc();
             MineDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -170,6 +170,7 @@ public class MineDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

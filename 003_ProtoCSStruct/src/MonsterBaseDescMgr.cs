@@ -43,8 +43,8 @@ public class MonsterBaseDescMgr : IConfigManager
     protected SortedList<int, MonsterBaseDesc> m_ItemDescTable = new SortedList<int, MonsterBaseDesc>();
 
     /// <summary>
-    /// Filled only while the cache is empty. It copies Item as currently stored and does not
-    /// perform the lazy read that GetConfig does.
+    /// Filled only while the cache is empty. Each row is read through GetConfig before its Item is
+    /// copied.
     /// </summary>
     public SortedList<int, MonsterBaseDesc> ItemTable
     {
@@ -54,6 +54,7 @@ public class MonsterBaseDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }
@@ -123,7 +124,7 @@ public class MonsterBaseDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new MonsterBaseDesc();
             MonsterBaseDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -139,6 +140,7 @@ public class MonsterBaseDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

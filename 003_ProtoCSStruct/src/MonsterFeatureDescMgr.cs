@@ -43,8 +43,8 @@ public class MonsterFeatureDescMgr : IConfigManager
     protected SortedList<int, MonsterFeatureDesc> m_ItemDescTable = new SortedList<int, MonsterFeatureDesc>();
 
     /// <summary>
-    /// Filled only when the cache is empty. It takes Item as stored, without the lazy read that
-    /// GetConfig performs.
+    /// Filled only when the cache is empty. Each row is read through GetConfig before its Item is
+    /// taken.
     /// </summary>
     public SortedList<int, MonsterFeatureDesc> ItemTable
     {
@@ -54,6 +54,7 @@ public class MonsterFeatureDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

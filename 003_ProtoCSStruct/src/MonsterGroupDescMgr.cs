@@ -40,8 +40,8 @@ public class MonsterGroupDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, MonsterGroupDescMgr.ItemData> _item in m_ItemTable)
                 {
-                    // Rows held back by key-only loading are added as they stand, with only
-                    // groupId filled, since this path never calls GetConfig.
+                    // Rows held back by key-only loading are read through GetConfig first.
+                    GetConfig(_item.Key);
                     m_ItemDescTable.Add(_item.Key, _item.Value.Item);
                 }
             }

@@ -34,11 +34,12 @@ public class MonsterPropDescMgr : IConfigManager
         get
         {
             // The cached view is filled only when empty and cleared on each Init or InitBin. Rows
-            // read key-only enter it without their stats.
+            // read key-only are completed through GetConfig before they enter it.
             if ((m_ItemDescTable.Count == 0))
             {
                 foreach (KeyValuePair<int, MonsterPropDescMgr.ItemData> _item in m_ItemTable)
                 {
+                    GetConfig(_item.Key);
                     m_ItemDescTable.Add(_item.Key, _item.Value.Item);
                 }
             }

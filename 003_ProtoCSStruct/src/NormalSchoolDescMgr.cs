@@ -52,12 +52,12 @@ public class NormalSchoolDescMgr : Welritra.IConfigManager
         get
         {
             // Filled only when empty, so if the table has no rows it is rebuilt on every call. In
-            // binary key-only mode the snapshot holds rows whose non-key fields have not been
-            // read, because it never goes through GetConfig.
+            // binary key-only mode each row is read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> itemGroup in m_ItemTable)
                 {
+                    GetConfig(itemGroup.Key);
                     m_ItemDescTable.Add(itemGroup.Key, itemGroup.Value.Item);
                 }
             }

@@ -39,8 +39,8 @@ public class PassCardCfgMgr : Welritra.IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, PassCardCfg> m_ItemDescTable = new SortedList<int, PassCardCfg>();
     /// <summary>
-    /// Built once from m_ItemTable on the first call after a load, so rows read key-only and not
-    /// yet fetched by GetConfig appear here with only cardType set.
+    /// Built once from m_ItemTable on the first call after a load; rows read key-only are fetched
+    /// through GetConfig first.
     /// </summary>
     public SortedList<int, PassCardCfg> ItemTable
     {
@@ -52,6 +52,7 @@ public class PassCardCfgMgr : Welritra.IConfigManager
             {
                 foreach (var kvp in m_ItemTable)
                 {
+                    GetConfig(kvp.Key);
                     m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                 }
             }
@@ -113,7 +114,7 @@ public class PassCardCfgMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new PassCardCfg();
             PassCardCfg item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -131,8 +132,7 @@ public class PassCardCfgMgr : Welritra.IConfigManager
 
             if (m_readKeyOnly)
                 itemData.Line = m_tf.CurrentLine;
-            else
-                itemData.ReadAlready = true;
+            itemData.ReadAlready = true;
         }
         return true;
     }

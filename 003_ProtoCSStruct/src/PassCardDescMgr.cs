@@ -107,7 +107,7 @@ public class PassCardDescMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new PassCardDesc();
             PassCardDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -126,8 +126,7 @@ public class PassCardDescMgr : Welritra.IConfigManager
 
             if (m_readKeyOnly)
                 itemData.Line = m_tf.CurrentLine;
-            else
-                itemData.ReadAlready = true;
+            itemData.ReadAlready = true;
         }
         return true;
     }

@@ -36,12 +36,13 @@ public class PassCardTaskDescMgr : Welritra.IConfigManager
     {
         get
         {
-            // Built once after a load; rows still key-only at that moment show only taskId,
-            // because this copy does not call GetConfig.
+            // Built once after a load; rows still key-only at that moment are read through
+            // GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var kvp in m_ItemTable)
                 {
+                    GetConfig(kvp.Key);
                     m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                 }
             }

@@ -36,12 +36,12 @@ public class PayAdaptiveDescMgr : Welritra.IConfigManager
     {
         get
         {
-            // Built once after a load; rows not yet fetched by GetConfig appear with only their
-            // key read.
+            // Built once after a load; rows not yet fetched are read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var kvp in m_ItemTable)
                 {
+                    GetConfig(kvp.Key);
                     m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                 }
             }
@@ -98,7 +98,7 @@ public class PayAdaptiveDescMgr : Welritra.IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new PayAdaptiveDesc();
             PayAdaptiveDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -116,8 +116,7 @@ public class PayAdaptiveDescMgr : Welritra.IConfigManager
 
             if (m_readKeyOnly)
                 itemData.Line = m_tf.CurrentLine;
-            else
-                itemData.ReadAlready = true;
+            itemData.ReadAlready = true;
         }
         return true;
     }

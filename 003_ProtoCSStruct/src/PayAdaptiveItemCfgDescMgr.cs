@@ -48,8 +48,8 @@ public class PayAdaptiveItemCfgDescMgr : IConfigManager
     private TabTextFile m_tf;
 
     /// <summary>
-    /// Built once from m_ItemTable on first access after a load; it holds the same desc objects, so
-    /// rows not yet read lazily appear with only grade set.
+    /// Built once from m_ItemTable on first access after a load; it holds the same desc objects,
+    /// and rows not yet read lazily are read through GetConfig first.
     /// </summary>
     public SortedList<int, PayAdaptiveItemCfgDesc> ItemTable
     {
@@ -57,6 +57,7 @@ public class PayAdaptiveItemCfgDescMgr : IConfigManager
         {
             if (m_ItemDescTable.Count == 0) {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable) {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }
@@ -111,7 +112,7 @@ public class PayAdaptiveItemCfgDescMgr : IConfigManager
             var item = new ItemData();
             item.Item = new PayAdaptiveItemCfgDesc();
             var desc = item.Item;
-            if (!desc.ReadItem(m_tf, m_readKeyOnly))
+            if (!desc.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -126,8 +127,7 @@ public class PayAdaptiveItemCfgDescMgr : IConfigManager
                 m_ItemTable.Add(desc.GetKey1(), item);
                 if (m_readKeyOnly)
                     item.Line = m_tf.CurrentLine;
-                else
-                    item.ReadAlready = true;
+                item.ReadAlready = true;
             }
         }
         return true;

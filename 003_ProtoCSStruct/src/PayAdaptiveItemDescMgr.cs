@@ -206,8 +206,8 @@ public class PayAdaptiveItemDescMgr : Welritra.IConfigManager
     }
     Welritra.TabTextFile m_tf;
     /// <summary>
-    /// The text reader has no deferred reading: m_tf is never read from again. If key-only mode is
-    /// on, rows stay key-only, because GetConfig only uses m_tbf.
+    /// The text reader has no deferred reading: m_tf is never read from again. Rows are read in
+    /// full even in key-only mode, because GetConfig only uses m_tbf.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -221,7 +221,7 @@ public class PayAdaptiveItemDescMgr : Welritra.IConfigManager
             tData.Item = new PayAdaptiveItemDesc();
             PayAdaptiveItemDesc tDesc = tData.Item;
 
-            if (!tDesc.ReadItem(m_tf, m_readKeyOnly))
+            if (!tDesc.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -241,6 +241,7 @@ public class PayAdaptiveItemDescMgr : Welritra.IConfigManager
             if (m_readKeyOnly)
             {
                 tData.Line = m_tf.CurrentLine;
+                tData.ReadAlready = true;
             }
             else
             {

@@ -38,22 +38,21 @@ public class PayMoneyDescMgr : IConfigManager
 		public bool ReadAlready;
 	}
 	/// <summary>
-	/// Keyed by money in cents. Each entry keeps the row number so a key-only load can fill the
-	/// item on first request.
+	/// Keyed by money in cents. Each entry keeps the row number so a key-only binary load can fill
+	/// the item on first request.
 	/// </summary>
 	protected SortedList<uint, ItemData> m_ItemTable = new SortedList<uint, ItemData>();
 	protected SortedList<uint, PayMoneyDesc> m_ItemDescTable = new SortedList<uint, PayMoneyDesc>();
 	public SortedList<uint, PayMoneyDesc> ItemTable
 	{
 		get{
-			// The flat view is built only when empty, and Init/InitBin clear it. After the first
-			// build it is not refreshed for rows read lazily afterwards; it holds the same item
-			// objects, so later reads still show through it. In key-only mode those items carry
-			// only money until GetConfig reads them.
+			// The flat view is built only when empty, and Init/InitBin clear it. In binary
+			// key-only mode each item is read through GetConfig before it is added.
 			if(m_ItemDescTable.Count == 0)
 			{
 				foreach(var kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -118,7 +117,7 @@ public class PayMoneyDescMgr : IConfigManager
 			ItemData data = new ItemData();
 			data.Item = new PayMoneyDesc();
 			PayMoneyDesc item = data.Item;
-			if(!item.ReadItem(m_tf, m_readKeyOnly))
+			if(!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -134,6 +133,7 @@ public class PayMoneyDescMgr : IConfigManager
 			if(m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{

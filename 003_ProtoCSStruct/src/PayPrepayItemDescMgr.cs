@@ -115,7 +115,7 @@ public class PayPrepayItemDescMgr : IConfigManager
 			ItemData data = new ItemData();
 			data.Item = new PayPrepayItemDesc();
 			PayPrepayItemDesc item = data.Item;
-			if(!item.ReadItem(m_tf, m_readKeyOnly))
+			if(!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
 				++m_ErrorCount;
@@ -135,6 +135,7 @@ public class PayPrepayItemDescMgr : IConfigManager
 			if(m_readKeyOnly)
 			{
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else
 			{

@@ -21,9 +21,8 @@ public class PlayerIconDescMgr : IConfigManager
     protected SortedList<string, ItemData> m_ItemTable = new SortedList<string, ItemData>();
     protected SortedList<string, PlayerIconDesc> m_ItemDescTable = new SortedList<string, PlayerIconDesc>();
     /// <summary>
-    /// Built once, on the first call that finds the cache empty, from whatever Item objects exist
-    /// then. In key-only mode those items may still hold only their id. If the table has no rows,
-    /// the cache is rebuilt on every call.
+    /// Built once, on the first call that finds the cache empty, after GetConfig has read any
+    /// key-only item in full. If the table has no rows, the cache is rebuilt on every call.
     /// </summary>
     public SortedList<string, PlayerIconDesc> ItemTable
     { 
@@ -34,6 +33,7 @@ public class PlayerIconDescMgr : IConfigManager
                 var itemTableEnumerator  = m_ItemTable.GetEnumerator();
                 while (itemTableEnumerator.MoveNext())
                 {
+                    GetConfig(itemTableEnumerator.Current.Key);
                     m_ItemDescTable.Add(itemTableEnumerator.Current.Key, itemTableEnumerator.Current.Value.Item); //外部不可修改
                 }
             }

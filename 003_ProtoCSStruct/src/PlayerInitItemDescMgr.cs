@@ -21,8 +21,8 @@ public class PlayerInitItemDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, PlayerInitItemDesc> m_ItemDescTable = new SortedList<int, PlayerInitItemDesc>();
     /// <summary>
-    /// Filled lazily only while empty; it holds the same item objects as m_ItemTable, so a key-only
-    /// item appears here unread.
+    /// Filled lazily only while empty; it holds the same item objects as m_ItemTable, and a
+    /// key-only item is read in full through GetConfig first.
     /// </summary>
     public SortedList<int, PlayerInitItemDesc> ItemTable
     { 
@@ -33,6 +33,7 @@ public class PlayerInitItemDescMgr : IConfigManager
                 var itemTableEnumerator  = m_ItemTable.GetEnumerator();
                 while (itemTableEnumerator.MoveNext())
                 {
+                    GetConfig(itemTableEnumerator.Current.Key);
                     m_ItemDescTable.Add(itemTableEnumerator.Current.Key, itemTableEnumerator.Current.Value.Item); //外部不可修改
                 }
             }

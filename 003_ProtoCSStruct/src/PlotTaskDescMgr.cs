@@ -20,8 +20,8 @@ public class PlotTaskDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, PlotTaskDesc> m_ItemDescTable = new SortedList<int, PlotTaskDesc>();
     /// <summary>
-    /// Built once, on the first call that finds it empty, from the current items, which may hold
-    /// only their Id in key-only mode.
+    /// Built once, on the first call that finds it empty, from the current items, each read in full
+    /// through GetConfig first.
     /// </summary>
     public SortedList<int, PlotTaskDesc> ItemTable
     { 
@@ -32,6 +32,7 @@ public class PlotTaskDescMgr : IConfigManager
                 var itemTableEnumerator  = m_ItemTable.GetEnumerator();
                 while (itemTableEnumerator.MoveNext())
                 {
+                    GetConfig(itemTableEnumerator.Current.Key);
                     m_ItemDescTable.Add(itemTableEnumerator.Current.Key, itemTableEnumerator.Current.Value.Item); //外部不可修改
                 }
             }

@@ -150,7 +150,7 @@ public class ProfessionPropDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new ProfessionPropDesc();
             ProfessionPropDesc item = itemData.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -170,6 +170,7 @@ public class ProfessionPropDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

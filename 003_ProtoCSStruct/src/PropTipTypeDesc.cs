@@ -49,12 +49,13 @@ public class PropTipTypeDescMgr : IConfigManager
     {
         get 
         {
-            // Built once from whatever rows are loaded; rows not yet lazily read appear only with
-            // their key filled in.
+            // Built once from whatever rows are loaded; rows not yet lazily read are read through
+            // GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var r in m_ItemTable)
                 {
+                    GetConfig(r.Key);
                     m_ItemDescTable.Add(r.Key, r.Value.Item);
                 }
             }

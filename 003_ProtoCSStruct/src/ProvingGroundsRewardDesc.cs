@@ -55,6 +55,7 @@ public class ProvingGroundsRewardDescMgr : IConfigManager
             {
                 foreach (var r in m_ItemTable)
                 {
+                    GetConfig(r.Key);
                     m_ItemDescTable.Add(r.Key, r.Value.Item);
                 }
             }
@@ -124,7 +125,7 @@ public class ProvingGroundsRewardDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             itemData.Item = new ProvingGroundsRewardDesc();
             ProvingGroundsRewardDesc item = itemData.Item;
-            if (false == item.ReadItem(m_tf, m_readKeyOnly))
+            if (false == item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -140,6 +141,7 @@ public class ProvingGroundsRewardDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

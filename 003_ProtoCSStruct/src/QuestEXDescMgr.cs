@@ -49,11 +49,12 @@ public class QuestEXDescMgr : IConfigManager
         {
             // This key-to-description view is built on the first call after a load and then
             // cached. It stays out of sync if m_ItemTable changes while the view is non-empty. In
-            // key-only mode it holds items whose fields beyond questId are not yet read.
+            // key-only mode each item is read through GetConfig before it is added.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }

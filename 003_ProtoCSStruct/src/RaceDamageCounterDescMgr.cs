@@ -38,14 +38,14 @@ public class RaceDamageCounterDescMgr : IConfigManager
     protected SortedList<int, RaceDamageCounterDesc> m_ItemDescTable = new SortedList<int, RaceDamageCounterDesc>();
     /// <summary>
     /// Race-keyed view of the loaded rows. It is built once, on first use after a load. Rows still
-    /// pending in key-only mode are copied with only their key filled. An empty table is rebuilt on
-    /// every call.
+    /// pending in key-only mode are read through GetConfig, and a failed read is stored as null. An
+    /// empty table is rebuilt on every call.
     /// </summary>
     public SortedList<int, RaceDamageCounterDesc> ItemTable {
         get {
             if (m_ItemDescTable.Count == 0) {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
-                    m_ItemDescTable.Add(item.Key, item.Value.Item);
+                    m_ItemDescTable.Add(item.Key, GetConfig(item.Key));
             }
             return m_ItemDescTable;
         }

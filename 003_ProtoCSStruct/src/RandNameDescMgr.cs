@@ -35,14 +35,14 @@ public class RandNameDescMgr : IConfigManager
     protected SortedList<int, ItemData> m_ItemTable = new SortedList<int, ItemData>();
     protected SortedList<int, RandNameDesc> m_ItemDescTable = new SortedList<int, RandNameDesc>();
     /// <summary>
-    /// ID-keyed view, filled once after a load. Rows not yet read in key-only mode have only ID
-    /// set. An empty table is rebuilt on each access.
+    /// ID-keyed view, filled once after a load. Rows not yet read in key-only mode are read through
+    /// GetConfig, and a failed read is stored as null. An empty table is rebuilt on each access.
     /// </summary>
     public SortedList<int, RandNameDesc> ItemTable {
         get {
             if (m_ItemDescTable.Count == 0) {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
-                    m_ItemDescTable.Add(item.Key, item.Value.Item);
+                    m_ItemDescTable.Add(item.Key, GetConfig(item.Key));
             }
             return m_ItemDescTable;
         }
@@ -104,7 +104,7 @@ public class RandNameDescMgr : IConfigManager
 
             RandNameDesc item = itemData.Item;
             
-            if (!item.ReadItem(m_tf, m_readKeyOnly))  {
+            if (!item.ReadItem(m_tf, false))  {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
                 continue;
@@ -118,6 +118,7 @@ public class RandNameDescMgr : IConfigManager
 
             if (m_readKeyOnly) {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             } else {
                 itemData.ReadAlready = true;
             }

@@ -42,7 +42,7 @@ public class RandomMonsterDescMgr : IConfigManager
         get {
             if (m_ItemDescTable.Count == 0) {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
-                    m_ItemDescTable.Add(item.Key, item.Value.Item);
+                    m_ItemDescTable.Add(item.Key, GetConfig(item.Key));
             }
             return m_ItemDescTable;
         }
@@ -104,7 +104,7 @@ public class RandomMonsterDescMgr : IConfigManager
 
             RandomMonsterDesc item = itemData.Item;
             
-            if (!item.ReadItem(m_tf, m_readKeyOnly))  {
+            if (!item.ReadItem(m_tf, false))  {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
                 continue;
@@ -118,6 +118,7 @@ public class RandomMonsterDescMgr : IConfigManager
 
             if (m_readKeyOnly) {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             } else {
                 itemData.ReadAlready = true;
             }

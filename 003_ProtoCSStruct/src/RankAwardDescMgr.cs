@@ -118,7 +118,7 @@ public class RankAwardDescMgr : IConfigManager
 
             RankAwardDesc item = itemData.Item;
             
-            if (!item.ReadItem(m_tf, m_readKeyOnly))  {
+            if (!item.ReadItem(m_tf, false))  {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
                 return false;
@@ -134,6 +134,7 @@ public class RankAwardDescMgr : IConfigManager
 
             if (m_readKeyOnly) {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             } else {
                 itemData.ReadAlready = true;
             }

@@ -13,12 +13,12 @@ public class RankConfigDescMgr : Welritra.IConfigManager
         get
         {
             // The copy is built only once while empty, so it stays empty if m_ItemTable is empty,
-            // and it holds Item objects that may still carry only the key if key-only loading was
-            // used.
+            // and each Item is read in full through GetConfig before it is copied.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }

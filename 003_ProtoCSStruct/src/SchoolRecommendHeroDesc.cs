@@ -40,9 +40,8 @@ public class SchoolRecommendHeroDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Built only when the cache is empty, and it copies Item references without forcing a full
-    /// read. With key-only binary loading, entries not yet fetched through GetConfig show only
-    /// their id.
+    /// Built only when the cache is empty, and it copies Item references after GetConfig has read
+    /// any entry still loaded key-only.
     /// </summary>
     public SortedList<int, SchoolRecommendHeroDesc> ItemTable
     {
@@ -52,6 +51,7 @@ public class SchoolRecommendHeroDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> baseData in m_ItemTable)
                 {
+                    GetConfig(baseData.Key);
                     m_ItemDescTable.Add(baseData.Key, baseData.Value.Item);
                 }
             }

@@ -37,7 +37,7 @@ public class ServerInfoDescMgr : IConfigManager
 
     /// <summary>
     /// Filled once, while the cache is empty. With key-only binary loading, rows not yet fetched
-    /// show only realmId.
+    /// are read through GetConfig first.
     /// </summary>
     public SortedList<int, ServerInfoDesc> ItemTable
     {
@@ -47,6 +47,7 @@ public class ServerInfoDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> baseData in m_ItemTable)
                 {
+                    GetConfig(baseData.Key);
                     m_ItemDescTable.Add(baseData.Key, baseData.Value.Item);
                 }
             }
@@ -128,7 +129,7 @@ public class ServerInfoDescMgr : IConfigManager
             item.Item = new ServerInfoDesc();
             ServerInfoDesc t = item.Item;
 
-            if (!t.ReadItem(m_tf, m_readKeyOnly))
+            if (!t.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -146,6 +147,7 @@ public class ServerInfoDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 item.Line = m_tf.CurrentLine;
+                item.ReadAlready = true;
             }
             else
             {

@@ -159,8 +159,8 @@ public class SignCfgDescMgr : Welritra.IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                 {
-                    // Items are added as they stand. Key-only rows are not read in through
-                    // GetConfig here.
+                    // Key-only rows are read in through GetConfig before they are added.
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }
@@ -230,7 +230,7 @@ public class SignCfgDescMgr : Welritra.IConfigManager
             tData.Item = new SignCfgDesc();
             SignCfgDesc tDesc = tData.Item;
 
-            if (!tDesc.ReadItem(m_tf, m_readKeyOnly))
+            if (!tDesc.ReadItem(m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -246,6 +246,7 @@ public class SignCfgDescMgr : Welritra.IConfigManager
                 if (m_readKeyOnly)
                 {
                     tData.Line = m_tf.CurrentLine;
+                    tData.ReadAlready = true;
                 }
                 else
                 {

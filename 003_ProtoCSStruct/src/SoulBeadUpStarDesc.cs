@@ -36,8 +36,8 @@ public class SoulBeadUpStarDescMgr : IConfigManager
     }
 
     /// <summary>
-    /// Filled only while the cache is empty. Rows loaded key-only and never fetched show only their
-    /// ID.
+    /// Filled only while the cache is empty. Rows loaded key-only and never fetched are read
+    /// through GetConfig first.
     /// </summary>
     public SortedList<uint, SoulBeadUpStarDesc> ItemTable
     {
@@ -47,6 +47,7 @@ public class SoulBeadUpStarDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<uint, ItemData> baseData in m_ItemTable)
                 {
+                    GetConfig(baseData.Key);
                     m_ItemDescTable.Add(baseData.Key, baseData.Value.Item);
                 }
             }

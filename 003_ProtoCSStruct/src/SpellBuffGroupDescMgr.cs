@@ -53,12 +53,13 @@ public class SpellBuffGroupDescMgr : IConfigManager
 	{
 		get
 		{
-			// The copy is filled only once, while it is empty. It takes the items as they are, so
-			// any deferred entries stay key-only.
+			// The copy is filled only once, while it is empty. Any deferred entries are read through
+			// GetConfig first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}

@@ -46,7 +46,7 @@ public class StarScoreDescMgr : IConfigManager
     protected SortedList<int, StarScoreDesc> m_ItemDescTable = new SortedList<int, StarScoreDesc>();
     /// <summary>
     /// Filled only when empty, so rows added by a later Init will not appear until the table is
-    /// cleared. In key-only binary mode the items it returns hold only their key.
+    /// cleared. In key-only binary mode its items are read through GetConfig first.
     /// </summary>
     public SortedList<int, StarScoreDesc> ItemTable
     {
@@ -56,6 +56,7 @@ public class StarScoreDescMgr : IConfigManager
             {
                 foreach (var item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -48,6 +48,7 @@ public class SysNoticeDescMgr : IConfigManager
             {
                 foreach (var item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -27,6 +27,7 @@ public class SysNoticeLampDescMgr: IConfigManager
             {
                 foreach (KeyValuePair<uint, ItemData> pair in m_ItemTable)
                 {
+                    GetConfig(pair.Key);
                     m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                 }
             }
@@ -102,7 +103,7 @@ public class SysNoticeLampDescMgr: IConfigManager
             itemData.Item = new SysNoticeLampDesc();
 
             SysNoticeLampDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -120,6 +121,7 @@ public class SysNoticeLampDescMgr: IConfigManager
                 if (m_readKeyOnly)
                 {
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {

@@ -34,11 +34,11 @@ public class DungeonIconDescMgr : IConfigManager
     public SortedList<int, DungeonIconDesc> ItemTable
     {
         get {
-            // Built once from m_ItemTable when empty; rows still unread in key-only mode appear
-            // here with only iconId set, since this does not go through GetConfig.
+            // Built once from m_ItemTable when empty; rows still unread in key-only mode are read
+            // through GetConfig first.
             if(m_ItemDescTable.Count==0){
             foreach (var kv in m_ItemTable)
-                m_ItemDescTable.Add(kv.Key,kv.Value.Item);}
+                m_ItemDescTable.Add(kv.Key,GetConfig(kv.Key));}
             return m_ItemDescTable;
         }
     }
@@ -106,8 +106,8 @@ public class DungeonIconDescMgr : IConfigManager
         return true;
     }
     /// <summary>
-    /// Text path: this fills m_tf, not m_tbf, so a row loaded here in key-only mode cannot be read
-    /// later by GetConfig, which only seeks the binary file.
+    /// Text path: this fills m_tf, not m_tbf, so rows are read in full here even in key-only mode,
+    /// since GetConfig only seeks the binary file.
     /// </summary>
     public override bool Init(string fileName, string fileContent)
     {
@@ -121,7 +121,7 @@ public class DungeonIconDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new DungeonIconDesc();
             DungeonIconDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -139,6 +139,7 @@ public class DungeonIconDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {

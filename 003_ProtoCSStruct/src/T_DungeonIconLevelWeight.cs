@@ -34,10 +34,11 @@ public class DungeonIconLevelWeightDescMgr : IConfigManager
     public SortedList<int, DungeonIconLevelWeightDesc> ItemTable
     {
         get {
-            // Filled once on first access; rows not yet read in key-only mode show weight 0 here.
+            // Filled once on first access; rows not yet read in key-only mode are read through
+            // GetConfig, and a failed read is stored as null.
             if(m_ItemDescTable.Count==0){
             foreach (var kv in m_ItemTable)
-                m_ItemDescTable.Add(kv.Key,kv.Value.Item);}
+                m_ItemDescTable.Add(kv.Key,GetConfig(kv.Key));}
             return m_ItemDescTable;
         }
     }
@@ -111,7 +112,7 @@ public class DungeonIconLevelWeightDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new DungeonIconLevelWeightDesc();
             DungeonIconLevelWeightDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -129,6 +130,7 @@ public class DungeonIconLevelWeightDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {

@@ -34,11 +34,11 @@ public class DungeonLayerCfgDescMgr : IConfigManager
     public SortedList<int, DungeonLayerCfgDesc> ItemTable
     {
         get {
-            // Built once from m_ItemTable; rows left unread in key-only mode appear here with only
-            // layerId and the constructor defaults.
+            // Built once from m_ItemTable; rows left unread in key-only mode are read through
+            // GetConfig first.
             if(m_ItemDescTable.Count==0){
             foreach (var kv in m_ItemTable)
-                m_ItemDescTable.Add(kv.Key,kv.Value.Item);}
+                m_ItemDescTable.Add(kv.Key,GetConfig(kv.Key));}
             return m_ItemDescTable;
         }
     }
@@ -110,7 +110,7 @@ public class DungeonLayerCfgDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new DungeonLayerCfgDesc();
             DungeonLayerCfgDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -128,6 +128,7 @@ public class DungeonLayerCfgDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {
@@ -146,8 +147,7 @@ public class DungeonLayerCfgDescMgr : IConfigManager
         if (data.ReadAlready)
             return data.Item; ;
 
-        // Lazy reads go through m_tbf only, so key-only mode depends on the table having been
-        // loaded by InitBin.
+        // Lazy reads go through m_tbf only; only a key-only InitBin load leaves rows unread.
         m_tbf.SetCurrentLine(data.Line);
         m_tbf.SetCurrentCol(0);
         // Flag is set before the read, so a failed read is never retried and later lookups return

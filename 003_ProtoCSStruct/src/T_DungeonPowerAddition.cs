@@ -34,10 +34,10 @@ public class DungeonPowerAdditionDescMgr : IConfigManager
     public SortedList<int, DungeonPowerAdditionDesc> ItemTable
     {
         get {
-            // Filled once on first access; in key-only mode, unread rows here carry only their id.
+            // Filled once on first access; in key-only mode, unread rows are read via GetConfig.
             if(m_ItemDescTable.Count==0){
             foreach (var kv in m_ItemTable)
-                m_ItemDescTable.Add(kv.Key,kv.Value.Item);}
+                m_ItemDescTable.Add(kv.Key,GetConfig(kv.Key));}
             return m_ItemDescTable;
         }
     }
@@ -111,7 +111,7 @@ public class DungeonPowerAdditionDescMgr : IConfigManager
             ItemData data = new ItemData();
             data.Item = new DungeonPowerAdditionDesc();
             DungeonPowerAdditionDesc item = data.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -129,6 +129,7 @@ public class DungeonPowerAdditionDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 data.Line = m_tf.CurrentLine;
+                data.ReadAlready = true;
             }
             else
             {

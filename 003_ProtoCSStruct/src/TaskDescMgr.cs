@@ -103,7 +103,7 @@ public class TaskDescMgr: IConfigManager
             itemData.Item = new TaskDesc();
 
             TaskDesc item = itemData.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -121,6 +121,7 @@ public class TaskDescMgr: IConfigManager
                 if (m_readKeyOnly)
                 {
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {

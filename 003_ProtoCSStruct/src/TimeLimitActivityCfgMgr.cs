@@ -75,6 +75,7 @@ public class TimeLimitActivityCfgMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> entry in m_ItemTable)
                 {
+                    GetConfig(entry.Key);
                     m_ItemDescTable.Add(entry.Key, entry.Value.Item);
                 }
             }
@@ -137,7 +138,7 @@ public class TimeLimitActivityCfgMgr : IConfigManager
         {
             ItemData ItemData = new ItemData();
             TimeLimitActivityCfg SingleDesc = ItemData.Item = new TimeLimitActivityCfg();
-            if (SingleDesc.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (SingleDesc.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -154,6 +155,7 @@ public class TimeLimitActivityCfgMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 ItemData.Line = m_tf.CurrentLine;
+                ItemData.ReadAlready = true;
             }
             else
             {

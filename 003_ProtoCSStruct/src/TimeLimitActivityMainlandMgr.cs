@@ -158,7 +158,7 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
         {
             ItemData ItemData = new ItemData();
             TimeLimitActivityMainland SingleDesc = ItemData.Item = new TimeLimitActivityMainland();
-            if (SingleDesc.ReadItem(m_tf, m_readKeyOnly) == false)
+            if (SingleDesc.ReadItem(m_tf, false) == false)
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -179,6 +179,7 @@ public class TimeLimitActivityMainlandMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 ItemData.Line = m_tf.CurrentLine;
+                ItemData.ReadAlready = true;
             }
             else
             {

@@ -42,14 +42,15 @@ public class TreasureDescMgr : IConfigManager
     /// </summary>
     public SortedList<int, TreasureDesc> ItemTable
     {
-        // Filled once on first access from the loaded rows, without forcing lazy reads, so
-        // key-only items may show only treasureId. An empty table is rebuilt on every call.
+        // Filled once on first access from the loaded rows, reading pending rows first. An
+        // empty table is rebuilt on every call.
         get
         {
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }

@@ -130,8 +130,8 @@ public class TreasureStarLevelPropDesc
     }
 }
 /// <summary>
-/// Singleton holding star level stat rows as quality, then level, then row. In key-only mode it
-/// keeps just the row position and reads the full row on first lookup.
+/// Singleton holding star level stat rows as quality, then level, then row. In key-only
+/// InitBin loads it keeps just the row position and reads the full row on first lookup.
 /// </summary>
 public class TreasureStarLevelPropDescMgr : IConfigManager
 {
@@ -244,7 +244,7 @@ public class TreasureStarLevelPropDescMgr : IConfigManager
             ItemData itemData = new ItemData();
             TreasureStarLevelPropDesc item = new TreasureStarLevelPropDesc();
             itemData.Item = item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -266,6 +266,7 @@ public class TreasureStarLevelPropDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

@@ -145,7 +145,7 @@ public class TreasureSkillLevelDescMgr : IConfigManager
             itemData.Item = new TreasureSkillLevelDesc();
             var item = itemData.Item;
             // Text loads have no column rewind since columns are looked up by name.
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -167,6 +167,7 @@ public class TreasureSkillLevelDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     itemData.Line = m_tf.CurrentLine;
+                    itemData.ReadAlready = true;
                 }
                 else
                 {

@@ -203,7 +203,7 @@ public class TreasureStarPropMgr : IConfigManager
             ItemData itemData = new ItemData();
             TreasureStarProp item = new TreasureStarProp();
             itemData.Item = item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 ++m_ErrorCount;
@@ -225,6 +225,7 @@ public class TreasureStarPropMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemData.Line = m_tf.CurrentLine;
+                itemData.ReadAlready = true;
             }
             else
             {

@@ -45,12 +45,13 @@ public class TutorialRewardsDescMgr : IConfigManager
     {
         get
         {
-            // This is filled only while it is empty. Rows that were read key-only go in with just
-            // their id set, and a table with no rows is looked at again on every call.
+            // This is filled only while it is empty. Rows that were read key-only are completed
+            // through GetConfig first, and a table with no rows is looked at again on every call.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var i in m_ItemTable)
                 {
+                    GetConfig(i.Key);
                     m_ItemDescTable.Add(i.Key, i.Value.Item);
                 }
             }

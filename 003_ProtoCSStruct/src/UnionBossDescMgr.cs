@@ -45,12 +45,13 @@ public class UnionBossDescMgr : IConfigManager
     {
         get
         {
-            // This is built once, while it is empty. Rows that were only key-read give items with
-            // just bossType set until GetConfig reads them.
+            // This is built once, while it is empty. Rows that were only key-read are read
+            // through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (var i in m_ItemTable)
                 {
+                    GetConfig(i.Key);
                     m_ItemDescTable.Add(i.Key, i.Value.Item);
                 }
             }

@@ -324,7 +324,7 @@ public class UnionBossDropDescMgr : IConfigManager
         {
             ItemData itemdata = new ItemData();
             UnionBossDropDesc item = itemdata.Item = new UnionBossDropDesc();
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this, m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -346,6 +346,7 @@ public class UnionBossDropDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 itemdata.Line = m_tf.CurrentLine;
+                itemdata.ReadAlready = true;
             }
             else
             {

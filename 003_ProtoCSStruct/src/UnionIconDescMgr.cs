@@ -92,7 +92,7 @@ public class UnionIconDescMgr : IConfigManager
     protected SortedList<int, UnionIconDesc> m_ItemDescTable = new SortedList<int, UnionIconDesc>();
     /// <summary>
     /// The cache is filled only while it is empty. It holds the same item objects as m_ItemTable,
-    /// and any row still pending is included as it stands, without a deferred read.
+    /// and any row still pending is read through GetConfig first.
     /// </summary>
     public SortedList<int, UnionIconDesc> ItemTable
     {
@@ -102,6 +102,7 @@ public class UnionIconDescMgr : IConfigManager
             {
                 foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
                 {
+                    GetConfig(item.Key);
                     m_ItemDescTable.Add(item.Key, item.Value.Item);
                 }
             }

@@ -40,11 +40,12 @@ public class UpPoolDrawDescMgr:IConfigManager {
         get
         {
             // Built once from m_ItemTable on first access; an empty config also rebuilds on every
-            // call, and rows not yet lazily read appear with only their key filled.
+            // call, and rows not yet lazily read are read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }
@@ -99,7 +100,7 @@ public class UpPoolDrawDescMgr:IConfigManager {
 			ItemData data = new ItemData();
 			data.Item = new UpPoolDrawDesc();
 			UpPoolDrawDesc item = data.Item;
-			if (!item.ReadItem (m_tf, m_readKeyOnly)) {
+			if (!item.ReadItem (m_tf, false)) {
 				TraceLog.Error ("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString (), m_tf.CurrentLine);
 				m_ErrorCount++;
 				continue;
@@ -113,6 +114,7 @@ public class UpPoolDrawDescMgr:IConfigManager {
             m_ItemTable.Add(item.GetKey1(), data);
 			if( m_readKeyOnly ){
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else{
 				data.ReadAlready = true;

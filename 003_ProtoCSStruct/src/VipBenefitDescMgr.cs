@@ -40,11 +40,12 @@ public class VipBenefitDescMgr:IConfigManager {
         get
         {
             // Built once on first access; an empty table rebuilds each call, and lazily unread
-            // rows show defaults beyond vipLevel.
+            // rows are read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }
@@ -97,7 +98,7 @@ public class VipBenefitDescMgr:IConfigManager {
 			ItemData data = new ItemData();
 			data.Item = new VipBenefitDesc();
 			VipBenefitDesc item = data.Item;
-			if (!item.ReadItem (m_tf, m_readKeyOnly)) {
+			if (!item.ReadItem (m_tf, false)) {
 				TraceLog.Error ("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString (), m_tf.CurrentLine);
 				m_ErrorCount++;
 				continue;
@@ -111,6 +112,7 @@ public class VipBenefitDescMgr:IConfigManager {
             m_ItemTable.Add(item.GetKey1(), data);
 			if( m_readKeyOnly ){
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else{
 				data.ReadAlready = true;

@@ -39,12 +39,13 @@ public class VipBuyEnergyCostMgr:IConfigManager {
     {
         get
         {
-            // Built once on first access; an empty table rebuilds each call, and unread rows show
-            // zero cost and energy.
+            // Built once on first access; an empty table rebuilds each call, and unread rows are
+            // read through GetConfig first.
             if (m_ItemDescTable.Count == 0)
             {
                 foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                 }
             }
@@ -98,7 +99,7 @@ public class VipBuyEnergyCostMgr:IConfigManager {
 			ItemData data = new ItemData();
 			data.Item = new VipBuyEnergyCost();
 			VipBuyEnergyCost item = data.Item;
-			if (!item.ReadItem (m_tf, m_readKeyOnly)) {
+			if (!item.ReadItem (m_tf, false)) {
 				TraceLog.Error ("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString (), m_tf.CurrentLine);
 				m_ErrorCount++;
 				continue;
@@ -112,6 +113,7 @@ public class VipBuyEnergyCostMgr:IConfigManager {
             m_ItemTable.Add(item.GetKey1(), data);
 			if( m_readKeyOnly ){
 				data.Line = m_tf.CurrentLine;
+				data.ReadAlready = true;
 			}
 			else{
 				data.ReadAlready = true;

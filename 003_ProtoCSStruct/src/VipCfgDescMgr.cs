@@ -47,12 +47,13 @@ public class VipCfgDescMgr : IConfigManager
 	{
 		get
 		{
-			// The cache is built once from m_ItemTable; rows still marked key-only are added
-			// unread, so their fields stay at defaults until GetConfig reads them.
+			// The cache is built once from m_ItemTable; rows still marked key-only are read
+			// through GetConfig before they are added.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
 				{
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}

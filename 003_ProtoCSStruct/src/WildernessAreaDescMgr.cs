@@ -46,11 +46,12 @@ public class WildernessAreaDescMgr : IConfigManager
 	{
 		get
 		{
-			// Built once; rows not yet read through GetConfig are cached with default fields.
+			// Built once; rows not yet read are read through GetConfig before they are cached.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, ItemData> item in m_ItemTable)
 				{
+					GetConfig(item.Key);
 					m_ItemDescTable.Add(item.Key, item.Value.Item);
 				}
 			}
@@ -130,7 +131,7 @@ public class ItemData
 			ItemData itemData = new ItemData();
 			itemData.Item = new WildernessAreaDesc();
 			WildernessAreaDesc item = itemData.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -146,6 +147,7 @@ public class ItemData
 			if (m_readKeyOnly)
 			{
 				itemData.Line = m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{

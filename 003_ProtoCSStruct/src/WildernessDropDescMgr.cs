@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using Welritra;
 
 /// <summary>
-/// Loads the drop table and indexes each row by area, then by mainland id. In key-only mode it
-/// records each row's line and reads the rest on first lookup.
+/// Loads the drop table and indexes each row by area, then by mainland id. In key-only binary
+/// mode it records each row's line and reads the rest on first lookup.
 /// </summary>
 public class WildernessDropDescMgr : IConfigManager
 {
@@ -136,7 +136,7 @@ public class WildernessDropDescMgr : IConfigManager
             newItem.Item = new WildernessDropDesc();
 
             WildernessDropDesc item = newItem.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -155,9 +155,10 @@ public class WildernessDropDescMgr : IConfigManager
             m_ItemTable[item.GetKey1()].Add(item.GetKey2(), newItem);
             if (m_readKeyOnly)
             {
-                // GetConfig only re-reads through the binary file. A row left unread after a
-                // key-only text load would hit a null m_tbf there.
+                // GetConfig only re-reads through the binary file, so a key-only text load reads
+                // the row in full and marks it read.
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {

@@ -34,8 +34,8 @@ public class WildernessEmployeeDescMgr : IConfigManager
     TabTextFile m_tf;
 
     /// <summary>
-    /// Filled only while the cache is empty. Once filled it never updates, and in key-only mode it
-    /// exposes items whose fields are still unread.
+    /// Filled only while the cache is empty. Once filled it never updates, and in key-only mode
+    /// unread rows are read through GetConfig first.
     /// </summary>
     public SortedList<int, WildernessEmployeeDesc> ItemTable
     {
@@ -45,6 +45,7 @@ public class WildernessEmployeeDescMgr : IConfigManager
             {
                 foreach( KeyValuePair<int, ItemData> kv in m_ItemTable )
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add( kv.Key, kv.Value.Item );
                 }
             }
@@ -121,7 +122,7 @@ public class WildernessEmployeeDescMgr : IConfigManager
             newItem.Item = new WildernessEmployeeDesc();
 
             WildernessEmployeeDesc item = newItem.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -137,6 +138,7 @@ public class WildernessEmployeeDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     newItem.Line = m_tf.CurrentLine;
+                    newItem.ReadAlready = true;
                 }
                 else
                 {

@@ -34,8 +34,8 @@ public class WildernessEventDescMgr : IConfigManager
     TabTextFile m_tf;
 
     /// <summary>
-    /// Copies items only when the cache is empty, so key-only rows appear before their fields are
-    /// read, and later reloads refill it after Clear.
+    /// Copies items only when the cache is empty, reading key-only rows through GetConfig first,
+    /// and later reloads refill it after Clear.
     /// </summary>
     public SortedList<int, WildernessEventDesc> ItemTable
     {
@@ -45,6 +45,7 @@ public class WildernessEventDescMgr : IConfigManager
             {
                 foreach( KeyValuePair<int, ItemData> kv in m_ItemTable )
                 {
+                    GetConfig(kv.Key);
                     m_ItemDescTable.Add( kv.Key, kv.Value.Item );
                 }
             }
@@ -121,7 +122,7 @@ public class WildernessEventDescMgr : IConfigManager
             newItem.Item = new WildernessEventDesc();
 
             WildernessEventDesc item = newItem.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -137,6 +138,7 @@ public class WildernessEventDescMgr : IConfigManager
                 if (m_readKeyOnly)
                 {
                     newItem.Line = m_tf.CurrentLine;
+                    newItem.ReadAlready = true;
                 }
                 else
                 {

@@ -123,7 +123,7 @@ public class WildernessEventLibDescMgr : IConfigManager
             newItem.Item = new WildernessEventLibDesc();
 
             WildernessEventLibDesc item = newItem.Item;
-            if (!item.ReadItem(m_tf, m_readKeyOnly))
+            if (!item.ReadItem(m_tf, false))
             {
                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                 m_ErrorCount++;
@@ -143,6 +143,7 @@ public class WildernessEventLibDescMgr : IConfigManager
             if (m_readKeyOnly)
             {
                 newItem.Line = m_tf.CurrentLine;
+                newItem.ReadAlready = true;
             }
             else
             {

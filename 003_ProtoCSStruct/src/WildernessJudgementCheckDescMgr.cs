@@ -124,8 +124,7 @@ public class WildernessJudgementCheckDescMgr:  Welritra.IConfigManager
 		return true;
 	}
 	/// <summary>
-	/// Text loads never record a line, so key-only text rows cannot be completed by GetConfig,
-	/// which reads only from the binary file.
+	/// Text loads read every row in full, because GetConfig reads only from the binary file.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent) {
 		this.m_ErrorCount = 0;
@@ -137,7 +136,7 @@ public class WildernessJudgementCheckDescMgr:  Welritra.IConfigManager
 			ItemData itemData = new ItemData();
 			itemData.Item = new WildernessJudgementCheckDesc();
 			WildernessJudgementCheckDesc item = itemData.Item;
-			if(!item.ReadItem(this.m_tf, m_readKeyOnly))
+			if(!item.ReadItem(this.m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),this.m_tf.CurrentLine);
 				this.m_ErrorCount ++;
@@ -157,6 +156,7 @@ public class WildernessJudgementCheckDescMgr:  Welritra.IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemData.Line = this.m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{

@@ -46,10 +46,11 @@ public class WildernessJudgementDescMgr:  Welritra.IConfigManager
 		get 
 		{
 			// Filled only when empty, so it reflects the rows at first access after a load;
-			// pending key-only rows are returned without their remaining fields.
+			// pending key-only rows are read through GetConfig first.
 			if(m_ItemDescTable.Count == 0) {
 				foreach(KeyValuePair<int, ItemData> data in m_ItemTable)
 				{
+					GetConfig(data.Key);
 					m_ItemDescTable.Add(data.Key, data.Value.Item);
 				}
 			}
@@ -112,7 +113,7 @@ public class WildernessJudgementDescMgr:  Welritra.IConfigManager
 			ItemData itemData = new ItemData();
 			itemData.Item = new WildernessJudgementDesc();
 			WildernessJudgementDesc item = itemData.Item;
-			if(!item.ReadItem(this.m_tf, m_readKeyOnly))
+			if(!item.ReadItem(this.m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),this.m_tf.CurrentLine);
 				this.m_ErrorCount ++;
@@ -128,6 +129,7 @@ public class WildernessJudgementDescMgr:  Welritra.IConfigManager
 				if (m_readKeyOnly)
 				{
 					itemData.Line = this.m_tf.CurrentLine;
+					itemData.ReadAlready = true;
 				}
 				else
 				{

@@ -113,7 +113,7 @@ public class WildernessPowerAdditionDescMgr:  Welritra.IConfigManager
 		return true;
 	}
 	/// <summary>
-	/// Text loads never record a line, so GetConfig cannot complete key-only rows loaded from text.
+	/// Text loads read every row in full, because GetConfig reads only from the binary file.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent) {
 		this.m_ErrorCount = 0;
@@ -125,7 +125,7 @@ public class WildernessPowerAdditionDescMgr:  Welritra.IConfigManager
 			ItemData itemData = new ItemData();
 			itemData.Item = new WildernessPowerAdditionDesc();
 			WildernessPowerAdditionDesc item = itemData.Item;
-			if(!item.ReadItem(this.m_tf, m_readKeyOnly))
+			if(!item.ReadItem(this.m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(),this.m_tf.CurrentLine);
 				this.m_ErrorCount ++;
@@ -145,6 +145,7 @@ public class WildernessPowerAdditionDescMgr:  Welritra.IConfigManager
 			if (m_readKeyOnly)
 			{
 				itemData.Line = this.m_tf.CurrentLine;
+				itemData.ReadAlready = true;
 			}
 			else
 			{

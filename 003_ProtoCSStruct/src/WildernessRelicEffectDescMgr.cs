@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using Welritra;
 
 /// <summary>
-/// Singleton that indexes relic-effect rows by reclicType, then by level. In key-only mode it
-/// stores each row's line number and parses the full row on first lookup.
+/// Singleton that indexes relic-effect rows by reclicType, then by level. In key-only binary mode
+/// it stores each row's line number and parses the full row on first lookup.
 /// </summary>
 public class WildernessRelicEffectDescMgr : IConfigManager {
 
@@ -113,8 +113,8 @@ public class WildernessRelicEffectDescMgr : IConfigManager {
 	}
 
 	/// <summary>
-	/// Text loads keep m_tbf from any earlier binary load, so lazy reads in GetConfig go through
-	/// m_tbf, not m_tf.
+	/// Text loads keep m_tbf from any earlier binary load and read every row in full, since lazy
+	/// reads in GetConfig go through m_tbf, not m_tf.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent) {
 		m_ErrorCount = 0;
@@ -127,7 +127,7 @@ public class WildernessRelicEffectDescMgr : IConfigManager {
 			ItemData item = new ItemData();
 			item.Item = new WildernessRelicEffectDesc();
 			var cfgitem = item.Item;
-			if (!cfgitem.ReadItem (m_tf, m_readKeyOnly)) {
+			if (!cfgitem.ReadItem (m_tf, false)) {
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount ++;
 				return false;
@@ -146,6 +146,7 @@ public class WildernessRelicEffectDescMgr : IConfigManager {
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{

@@ -36,8 +36,7 @@ public class WishPoolHeroDescMgr : IConfigManager {
 	protected SortedList<int, WishPoolHeroDesc> m_ItemDescTable = new SortedList<int, WishPoolHeroDesc>();
 
 	/// <summary>
-	/// Fills the cache only when it is empty and does not trigger lazy reads, so in key-only mode
-	/// these items may hold only poolId.
+	/// Fills the cache only when it is empty, reading pending rows through GetConfig first.
 	/// </summary>
 	public SortedList<int, WishPoolHeroDesc> ItemTable {
 		get {
@@ -45,6 +44,7 @@ public class WishPoolHeroDescMgr : IConfigManager {
 			{
 				foreach (var kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -106,7 +106,7 @@ public class WishPoolHeroDescMgr : IConfigManager {
 			ItemData item = new ItemData();
 			item.Item = new WishPoolHeroDesc();
 			var cfgitem = item.Item;
-			if (!cfgitem.ReadItem (m_tf, m_readKeyOnly)) {
+			if (!cfgitem.ReadItem (m_tf, false)) {
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount ++;
 			}
@@ -121,6 +121,7 @@ public class WishPoolHeroDescMgr : IConfigManager {
 				if (m_readKeyOnly)
 				{
 					item.Line = m_tf.CurrentLine;
+					item.ReadAlready = true;
 				}
 				else
 				{

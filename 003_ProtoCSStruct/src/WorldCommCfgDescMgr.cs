@@ -102,8 +102,8 @@ public class WorldCommCfgDescMgr : IConfigManager {
 	}
 
 	/// <summary>
-	/// A text load does not replace m_tbf, so any later lazy read still goes through the binary
-	/// file from an earlier InitBin.
+	/// A text load does not replace m_tbf, so it reads every row in full instead of leaving any
+	/// for a lazy read.
 	/// </summary>
 	public override bool Init(string fileName, string fileContent) {
 		m_ErrorCount = 0;
@@ -116,7 +116,7 @@ public class WorldCommCfgDescMgr : IConfigManager {
 			ItemData item = new ItemData();
 			item.Item = new WorldCommCfgDesc();
 			var cfgitem = item.Item;
-			if (!cfgitem.ReadItem (m_tf, m_readKeyOnly)) {
+			if (!cfgitem.ReadItem (m_tf, false)) {
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount ++;
 				return false;
@@ -135,6 +135,7 @@ public class WorldCommCfgDescMgr : IConfigManager {
 			if (m_readKeyOnly)
 			{
 				item.Line = m_tf.CurrentLine;
+				item.ReadAlready = true;
 			}
 			else
 			{

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Two-key table of world drop rows: key1 is WorldDropID, key2 is SecoundID. With m_readKeyOnly
-/// set, loading keeps only keys and line numbers and each row is parsed in full on first lookup.
+/// set, InitBin keeps only keys and line numbers and each row is parsed in full on first lookup.
 /// </summary>
 public class WorldDropDescMgr : IConfigManager {
         private static WorldDropDescMgr _instance;
@@ -100,9 +100,8 @@ protected SortedList<int, SortedList<int, WorldDropDesc>> m_ItemDescTable = new 
         }
 
         /// <summary>
-        /// Text version of InitBin with the same rules. Lazy parsing in GetConfig only seeks in the
-        /// binary file, so a text load with m_readKeyOnly set leaves unread rows that cannot be
-        /// filled later.
+        /// Text version of InitBin with the same rules, except that rows are always parsed in full:
+        /// lazy parsing in GetConfig only seeks in the binary file.
         /// </summary>
         public override bool Init(string fileName, string fileContent) {
                 m_ErrorCount = 0;
@@ -112,7 +111,7 @@ protected SortedList<int, SortedList<int, WorldDropDesc>> m_ItemDescTable = new 
                 while (m_tf.Next()) {
                         ItemData data = new ItemData() { Item = new WorldDropDesc() };
                         WorldDropDesc item = data.Item;
-                        if (!item.ReadItem(m_tf, m_readKeyOnly)) {
+                        if (!item.ReadItem(m_tf, false)) {
                                 TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                                 m_ErrorCount++;
                                 return false;
@@ -128,6 +127,7 @@ protected SortedList<int, SortedList<int, WorldDropDesc>> m_ItemDescTable = new 
                         m_ItemTable[item.GetKey1()].Add(item.GetKey2(), data);
                         if (m_readKeyOnly) {
                                 data.Line = m_tf.CurrentLine;
+                                data.ReadAlready = true;
                         }
                         else {
                                 data.ReadAlready = true;

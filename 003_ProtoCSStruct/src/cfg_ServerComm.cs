@@ -47,8 +47,8 @@ public class HeroPieceTransferMgr : IConfigManager
 			{
 				foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
 				{
-					// In key-only binary mode these items hold only starId until GetConfig reads
-					// their line, so this view can expose partly read rows.
+					// In key-only binary mode GetConfig first reads the rest of each row from its line.
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item);
 				}
 			}
@@ -123,7 +123,7 @@ public class HeroPieceTransferMgr : IConfigManager
 		{
 			ItemData itemdata = new ItemData();
 			HeroPieceTransfer item = itemdata.Item = new HeroPieceTransfer();
-			if (!item.ReadItem(m_tf,m_readKeyOnly))
+			if (!item.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
 				this.ToString(), m_tf.CurrentLine);
@@ -141,6 +141,7 @@ public class HeroPieceTransferMgr : IConfigManager
 			if(m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

@@ -124,7 +124,7 @@ public class HeroRenownDescMgr : IConfigManager
 		{
 			ItemData itemdata = new ItemData();
 			HeroRenownDesc item = itemdata.Item = new HeroRenownDesc();
-			if (!item.ReadItem(m_tf,m_readKeyOnly))
+			if (!item.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
 				this.ToString(), m_tf.CurrentLine);
@@ -146,6 +146,7 @@ public class HeroRenownDescMgr : IConfigManager
 			if(m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

@@ -36,12 +36,13 @@ public class HeroRenownExActiveCondMgr : IConfigManager
 	{
 		get
 		{
-			// Filled once from the row table when empty. In key-only binary mode the rows here may
-			// hold only heroid until GetConfig reads them.
+			// Filled once from the row table when empty. In key-only binary mode each row is read
+			// through GetConfig first.
 			if (m_ItemDescTable.Count == 0)
 			{
 				foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
 				{
+					GetConfig(pair.Key);
 					m_ItemDescTable.Add(pair.Key, pair.Value.Item);
 				}
 			}
@@ -113,7 +114,7 @@ public class HeroRenownExActiveCondMgr : IConfigManager
 		{
 			ItemData itemdata = new ItemData();
 			HeroRenownExActiveCond item = itemdata.Item = new HeroRenownExActiveCond();
-			if (!item.ReadItem(m_tf,m_readKeyOnly))
+			if (!item.ReadItem(m_tf,false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
 				this.ToString(), m_tf.CurrentLine);
@@ -131,6 +132,7 @@ public class HeroRenownExActiveCondMgr : IConfigManager
 			if(m_readKeyOnly)
 			{
 				itemdata.Line = m_tf.CurrentLine;
+				itemdata.ReadAlready = true;
 			}
 			else
 			{

@@ -183,6 +183,7 @@ public class MainlandDescMgr : Welritra.IConfigManager
 			{
 				foreach (var kv in m_ItemTable)
 				{
+					GetConfig(kv.Key);
 					m_ItemDescTable.Add(kv.Key, kv.Value.Item);
 				}
 			}
@@ -250,7 +251,7 @@ public class MainlandDescMgr : Welritra.IConfigManager
 			ItemData itd = new ItemData();
 			itd.Item = new MainlandDesc();
 			MainlandDesc item = itd.Item;
-			if (!item.ReadItem(m_tf, m_readKeyOnly))
+			if (!item.ReadItem(m_tf, false))
 			{
 				TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
 				m_ErrorCount++;
@@ -268,6 +269,7 @@ public class MainlandDescMgr : Welritra.IConfigManager
 			if (m_readKeyOnly)
 			{
 				itd.Line = m_tf.CurrentLine;
+				itd.ReadAlready = true;
 			}
 			else
 			{

@@ -49,7 +49,7 @@ namespace BELNOLIN
         protected SortedList<int, DungeonShopsDesc> m_ItemDescTable = new SortedList<int, DungeonShopsDesc>();
         /// <summary>
         /// Built from m_ItemTable on the first access after a load, and both load methods clear it
-        /// so it is rebuilt. Rows not yet read lazily appear with only their key filled.
+        /// so it is rebuilt. Rows not yet read lazily are read through GetConfig first.
         /// </summary>
         public SortedList<int, DungeonShopsDesc> ItemTable
         {
@@ -59,6 +59,7 @@ namespace BELNOLIN
                 {
                     foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                     {
+                        GetConfig(kv.Key);
                         m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                     }
                 }

@@ -6,7 +6,7 @@ namespace BELNOLIN
 {
     /// <summary>
     /// Singleton table of DungeonTreasureDesc rows keyed by index. It loads from text or binary
-    /// files, and when m_readKeyOnly is set it reads only the keys at load time.
+    /// files, and when m_readKeyOnly is set a binary load reads only the keys at load time.
     /// </summary>
     public class DungeonTreasureDescMgr : Welritra.IConfigManager
     {
@@ -49,7 +49,7 @@ namespace BELNOLIN
         protected SortedList<int, DungeonTreasureDesc> m_ItemDescTable = new SortedList<int, DungeonTreasureDesc>();
         /// <summary>
         /// Filled from m_ItemTable on the first access after a load, and cleared by both loads so
-        /// it is rebuilt. Rows still pending a lazy read appear with only their key.
+        /// it is rebuilt. Rows still pending a lazy read are read through GetConfig first.
         /// </summary>
         public SortedList<int, DungeonTreasureDesc> ItemTable
         {
@@ -59,6 +59,7 @@ namespace BELNOLIN
                 {
                     foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                     {
+                        GetConfig(kv.Key);
                         m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                     }
                 }
@@ -123,7 +124,7 @@ namespace BELNOLIN
                 ItemData itemData = new ItemData();
                 itemData.Item = new DungeonTreasureDesc();
                 DungeonTreasureDesc item = itemData.Item;
-                if (false == item.ReadItem(m_tf, m_readKeyOnly))
+                if (false == item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -138,8 +139,7 @@ namespace BELNOLIN
                 m_ItemTable.Add(item.GetKey1(), itemData);
                 if (m_readKeyOnly)
                     itemData.Line = m_tf.CurrentLine;
-                else
-                    itemData.ReadAlready = true;
+                itemData.ReadAlready = true;
             }
 
             return true;

@@ -59,6 +59,7 @@ namespace BELNOLIN
                 {
                     foreach (KeyValuePair<int, ItemData> kv in m_ItemTable)
                     {
+                        GetConfig(kv.Key);
                         m_ItemDescTable.Add(kv.Key, kv.Value.Item);
                     }
                 }
@@ -109,7 +110,8 @@ namespace BELNOLIN
         }
 
         /// <summary>
-        /// Text load with the same rules as InitBin; it always returns true.
+        /// Text load with the same rules as InitBin, except that rows are always read in full; it
+        /// always returns true.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -123,7 +125,7 @@ namespace BELNOLIN
                 ItemData itemData = new ItemData();
                 itemData.Item = new EmployeeRuleDesc();
                 EmployeeRuleDesc item = itemData.Item;
-                if (false == item.ReadItem(m_tf, m_readKeyOnly))
+                if (false == item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -138,8 +140,7 @@ namespace BELNOLIN
                 m_ItemTable.Add(item.GetKey1(), itemData);
                 if (m_readKeyOnly)
                     itemData.Line = m_tf.CurrentLine;
-                else
-                    itemData.ReadAlready = true;
+                itemData.ReadAlready = true;
             }
 
             return true;

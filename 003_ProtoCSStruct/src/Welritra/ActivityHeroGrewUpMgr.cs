@@ -52,8 +52,7 @@ namespace Welritra
         private TabTextFile m_tf = null;
         /// <summary>
         /// Built only when the cache is empty, so a table with no rows is rebuilt on every call.
-        /// Rows still unread in key-only mode are added as they stand, with only id set, because
-        /// GetConfig is not called here.
+        /// Rows still unread in key-only mode are completed through GetConfig first.
         /// </summary>
         public SortedList<int, ActivityHeroGrewUp> ItemTable
         {
@@ -62,7 +61,7 @@ namespace Welritra
                 if (m_ItemDescTable.Count == 0)
                 {
                     foreach (var it in m_ItemTable)
-                        m_ItemDescTable.Add(it.Key, it.Value.Item);
+                        m_ItemDescTable.Add(it.Key, GetConfig(it.Key));
                 }
                 return m_ItemDescTable;
             }

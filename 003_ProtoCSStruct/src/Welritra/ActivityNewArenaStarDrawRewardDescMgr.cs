@@ -125,8 +125,8 @@ namespace Welritra
         }
 
         /// <summary>
-        /// Text-file loading with the same abort rule. No binary file is opened here, so key-only
-        /// rows cannot be completed later by GetConfig.
+        /// Text-file loading with the same abort rule. No binary file is opened here, so rows are
+        /// read in full even in key-only mode.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -140,7 +140,7 @@ namespace Welritra
                 ItemData item = new ItemData();
                 item.Item = new ActivityNewArenaStarDrawRewardDesc();
                 ActivityNewArenaStarDrawRewardDesc cfg = item.Item;
-                if (!cfg.ReadItem(m_tf, m_readKeyOnly))
+                if (!cfg.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}"
                         , this.ToString(), m_tf.CurrentLine);
@@ -166,6 +166,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

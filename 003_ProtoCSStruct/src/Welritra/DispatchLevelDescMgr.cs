@@ -3,7 +3,7 @@ namespace Welritra
 {
     /// <summary>
     /// Singleton config manager for the dispatch level table, keyed by level. Rows may be fully
-    /// parsed at load or, in key-only mode, parsed on first GetConfig.
+    /// parsed at load or, in key-only binary mode, parsed on first GetConfig.
     /// </summary>
     public class DispatchLevelDescMgr : IConfigManager
     {
@@ -40,12 +40,12 @@ namespace Welritra
             get
             {
                 // The view is built only while empty, so it is built once per load. In key-only
-                // binary mode it copies Item objects that may still hold only their key, since
-                // GetConfig is not called here.
+                // binary mode each row is read through GetConfig before its Item is copied.
                 if (m_ItemDescTable.Count == 0)
                 {
                     foreach (var item in m_ItemTable)
                     {
+                        GetConfig(item.Key);
                         m_ItemDescTable.Add(item.Key, item.Value.Item);
                     }
                 }
@@ -133,7 +133,7 @@ namespace Welritra
                 oData.Item    =     new DispatchLevelDesc();
                 var desc = oData.Item;
 
-                if (!desc.ReadItem(m_tf, m_readKeyOnly))
+                if (!desc.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -149,6 +149,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     oData.Line = m_tf.CurrentLine;
+                    oData.ReadAlready = true;
                 }
                 else
                 {

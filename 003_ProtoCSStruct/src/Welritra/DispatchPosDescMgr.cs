@@ -135,7 +135,7 @@ namespace Welritra
                 oData.Item    =     new DispatchPosDesc();
                 var desc = oData.Item;
 
-                if (!desc.ReadItem(m_tf, m_readKeyOnly))
+                if (!desc.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -155,6 +155,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     oData.Line = m_tf.CurrentLine;
+                    oData.ReadAlready = true;
                 }
                 else
                 {

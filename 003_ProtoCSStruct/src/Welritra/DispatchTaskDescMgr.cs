@@ -130,7 +130,7 @@ namespace Welritra
                 oData.Item    =     new DispatchTaskDesc();
                 var desc = oData.Item;
 
-                if (!desc.ReadItem(m_tf, m_readKeyOnly))
+                if (!desc.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -150,6 +150,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     oData.Line = m_tf.CurrentLine;
+                    oData.ReadAlready = true;
                 }
                 else
                 {

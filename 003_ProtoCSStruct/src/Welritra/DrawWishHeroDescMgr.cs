@@ -43,7 +43,7 @@ namespace Welritra
         }
         /// <summary>
         /// Builds the plain key-to-desc view once on first access after Init or InitBin cleared it;
-        /// with key-only loading these descs may still hold only their key.
+        /// with key-only loading, pending rows are read through GetConfig first.
         /// </summary>
         public SortedList<int, DrawWishHeroDesc> ItemTable
         {
@@ -53,6 +53,7 @@ namespace Welritra
                 {
                     foreach (var item in m_ItemTable)
                     {
+                        GetConfig(item.Key);
                         m_ItemDescTable.Add(item.Key, item.Value.Item);
                     }
                 }
@@ -111,8 +112,7 @@ namespace Welritra
             return true;
         }
         /// <summary>
-        /// Text loading; m_tbf is never set here, so deferred reads in GetConfig only work after
-        /// InitBin.
+        /// Text loading; m_tbf is never set here, so rows are always read in full.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -127,7 +127,7 @@ namespace Welritra
 
                 DrawWishHeroDesc config = item.Item;
 
-                if (!config.ReadItem(m_tf, m_readKeyOnly))
+                if (!config.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -146,6 +146,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

@@ -39,8 +39,8 @@ namespace Welritra
             public bool ReadAlready;
         }
         /// <summary>
-        /// Filled once from m_ItemTable on first access after a reload; under key-only loading the
-        /// entries may be unread.
+        /// Filled once from m_ItemTable on first access after a reload; under key-only loading,
+        /// unread entries are read through GetConfig first.
         /// </summary>
         public SortedList<int, DropDesc> ItemTable
         {
@@ -50,6 +50,7 @@ namespace Welritra
                 {
                     foreach (var item in m_ItemTable)
                     {
+                        GetConfig(item.Key);
                         m_ItemDescTable.Add(item.Key, item.Value.Item);
                     }
                 }
@@ -106,8 +107,7 @@ namespace Welritra
             return true;
         }
         /// <summary>
-        /// Text loading leaves m_tbf unchanged, so deferred lookups rely on a binary load having
-        /// set it.
+        /// Text loading leaves m_tbf unchanged, so rows are always read in full.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -122,7 +122,7 @@ namespace Welritra
 
                 DropDesc config = item.Item;
 
-                if (!config.ReadItem(m_tf, m_readKeyOnly))
+                if (!config.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
                     m_ErrorCount++;
@@ -141,6 +141,7 @@ namespace Welritra
                 if (m_readKeyOnly)
                 {
                     item.Line = m_tf.CurrentLine;
+                    item.ReadAlready = true;
                 }
                 else
                 {

@@ -138,14 +138,13 @@ namespace Welritra
             m_ItemTable.Clear();
             m_ItemDescTable.Clear();
             m_tf = new TabTextFile(fileName, fileContent);
-            // The text loader keeps no reader for lazy reads, so GetConfig on a row it left unread
-            // would use m_tbf, which is null unless InitBin ran earlier.
+            // The text loader keeps no reader for lazy reads, so it reads every row in full.
             while (m_tf.Next())
             {
                 ItemData itemData = new ItemData();
                 itemData.Item = new EquipRandPropDesc();
                 EquipRandPropDesc item = itemData.Item;
-                if (!item.ReadItem(m_tf, m_readKeyOnly))
+                if (!item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                         ToString(), m_tf.CurrentLine);
@@ -169,6 +168,7 @@ namespace Welritra
                     if (m_readKeyOnly)
                     {
                         itemData.Line = m_tf.CurrentLine;
+                        itemData.ReadAlready = true;
                     }
                     else
                     {

@@ -49,13 +49,13 @@ namespace Welritra
         {
             get
             {
-                // The cache is filled only when empty, so in key-only mode it exposes Item objects
-                // whose fields may still be unread; later GetConfig calls fill those same objects
-                // in place.
+                // The cache is filled only when empty; in key-only mode each row is read through
+                // GetConfig before its Item is added.
                 if (m_ItemDescTable.Count == 0)
                 {
                     foreach (var kvp in m_ItemTable)
                     {
+                        GetConfig(kvp.Key);
                         m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                     }
                 }
@@ -119,7 +119,7 @@ namespace Welritra
                 ItemData itemData = new ItemData();
                 itemData.Item = new EquipRandSkillLevelDesc();
                 EquipRandSkillLevelDesc item = itemData.Item;
-                if (!item.ReadItem(m_tf, m_readKeyOnly))
+                if (!item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                         ToString(), m_tf.CurrentLine);
@@ -137,6 +137,7 @@ namespace Welritra
                     if (m_readKeyOnly)
                     {
                         itemData.Line = m_tf.CurrentLine;
+                        itemData.ReadAlready = true;
                     }
                     else
                     {

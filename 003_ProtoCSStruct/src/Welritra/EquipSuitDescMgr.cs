@@ -56,12 +56,12 @@ namespace Welritra
         {
             get
             {
-                // Built once from whatever Item objects exist; in key-only mode these may stay
-                // unread until GetConfig is called for each key.
+                // Built once; in key-only mode each row is read through GetConfig first.
                 if (m_ItemDescTable.Count == 0)
                 {
                     foreach (var kvp in m_ItemTable)
                     {
+                        GetConfig(kvp.Key);
                         m_ItemDescTable.Add(kvp.Key, kvp.Value.Item);
                     }
                 }
@@ -126,7 +126,7 @@ namespace Welritra
                 ItemData itemData = new ItemData();
                 itemData.Item = new EquipSuitDesc();
                 EquipSuitDesc item = itemData.Item;
-                if (!item.ReadItem(m_tf, m_readKeyOnly))
+                if (!item.ReadItem(m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                         ToString(), m_tf.CurrentLine);
@@ -144,6 +144,7 @@ namespace Welritra
                     if (m_readKeyOnly)
                     {
                         itemData.Line = m_tf.CurrentLine;
+                        itemData.ReadAlready = true;
                     }
                     else
                     {

@@ -4,8 +4,8 @@ using Welritra;
 namespace gysj_logic
 {
     /// <summary>
-    /// Single-key manager for CommParamDesc rows, keyed by ID. In key-only mode it keeps just the
-    /// keys and line numbers and reads full rows from the binary file on first GetConfig.
+    /// Single-key manager for CommParamDesc rows, keyed by ID. In key-only binary mode it keeps
+    /// just the keys and line numbers and reads full rows from the binary file on first GetConfig.
     /// </summary>
     public class CommParamDescMgr : Welritra.IConfigManager
     {
@@ -49,8 +49,8 @@ namespace gysj_logic
 
         /// <summary>
         /// The view is built once, when it is still empty, and holds the same objects as
-        /// m_ItemTable. In key-only mode those objects may not be fully read yet; they are filled
-        /// in place later by GetConfig.
+        /// m_ItemTable. In key-only mode those not yet fully read are first filled in place by
+        /// GetConfig.
         /// </summary>
         public SortedList<int, CommParamDesc> ItemTable
         {
@@ -62,6 +62,7 @@ namespace gysj_logic
                 {
                     foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                     {
+                        GetConfig(pair.Key);
                         this.m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                     }
                 }
@@ -122,9 +123,8 @@ namespace gysj_logic
             return true;
         }
         /// <summary>
-        /// In the text path a key-only load is never followed by a full read: GetConfig reads only
-        /// from m_tbf. Items loaded this way keep ReadAlready false, and GetConfig would seek in a
-        /// binary file that may not exist.
+        /// In the text path rows are always read in full, even in key-only mode: GetConfig reads
+        /// only from m_tbf.
         /// </summary>
         public override bool Init(string fileName, string fileContent)
         {
@@ -137,7 +137,7 @@ namespace gysj_logic
                 var info = new ItemData();
                 info.Item = new CommParamDesc();
                 var Item = info.Item;
-                if (!Item.ReadItem(this.m_tf, this.m_readKeyOnly))
+                if (!Item.ReadItem(this.m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                         this.ToString(), this.m_tf.CurrentLine);
@@ -157,6 +157,7 @@ namespace gysj_logic
                 if(this.m_readKeyOnly)
                 {
                     info.Line = this.m_tf.CurrentLine;
+                    info.ReadAlready = true;
                 }
                 else
                 {

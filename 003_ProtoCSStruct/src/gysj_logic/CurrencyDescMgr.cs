@@ -135,7 +135,7 @@ namespace gysj_logic
                 var info = new ItemData();
                 info.Item = new CurrencyDesc();
                 var Item = info.Item;
-                if (!Item.ReadItem(this.m_tf, this.m_readKeyOnly))
+                if (!Item.ReadItem(this.m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                         this.ToString(), this.m_tf.CurrentLine);
@@ -159,6 +159,7 @@ namespace gysj_logic
                 if (this.m_readKeyOnly)
                 {
                     info.Line = this.m_tf.CurrentLine;
+                    info.ReadAlready = true;
                 }
                 else
                 {
@@ -169,8 +170,8 @@ namespace gysj_logic
         }
 
         /// <summary>
-        /// Returns null if either key is missing. A first access in key-only mode reads the full
-        /// row from the binary file by its saved line.
+        /// Returns null if either key is missing. A first access in key-only binary mode reads the
+        /// full row from the binary file by its saved line.
         /// </summary>
         public CurrencyDesc GetConfig(int key1, int key2)
         {

@@ -49,7 +49,7 @@ namespace gysj_logic
 
         /// <summary>
         /// The view is built once, when it is empty, and holds the same objects as m_ItemTable.
-        /// Rows loaded key-only are filled in place later by GetConfig.
+        /// Rows loaded key-only are filled in place by GetConfig first.
         /// </summary>
         public SortedList<int, DirtyStringDesc> ItemTable
         {
@@ -59,6 +59,7 @@ namespace gysj_logic
                 {
                     foreach (KeyValuePair<int, ItemData> pair in m_ItemTable)
                     {
+                        GetConfig(pair.Key);
                         this.m_ItemDescTable.Add(pair.Key, pair.Value.Item);
                     }
                 }
@@ -122,7 +123,7 @@ namespace gysj_logic
                 var info = new ItemData();
                 info.Item = new DirtyStringDesc();
                 var Item = info.Item;
-                if (!Item.ReadItem(this.m_tf, this.m_readKeyOnly))
+                if (!Item.ReadItem(this.m_tf, false))
                 {
                     TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}",
                         this.ToString(), this.m_tf.CurrentLine);
@@ -142,6 +143,7 @@ namespace gysj_logic
                 if(this.m_readKeyOnly)
                 {
                     info.Line = this.m_tf.CurrentLine;
+                    info.ReadAlready = true;
                 }
                 else
                 {
@@ -151,8 +153,8 @@ namespace gysj_logic
             return true;
         }
         /// <summary>
-        /// Returns null for an unknown id. Lazy reads use only the binary file, so this needs
-        /// InitBin when key-only mode is on.
+        /// Returns null for an unknown id. Lazy reads use only the binary file, so only a key-only
+        /// InitBin leaves rows for them.
         /// </summary>
         public DirtyStringDesc GetConfig(int key)
         {
