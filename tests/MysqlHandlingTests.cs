@@ -30,8 +30,6 @@ namespace GameServer.Tests
             var back = new Role(0, 0, 0, 0);
             Assert.True(op.QueryRole(uid, ref back.m_RoleBase, ref back.m_RoleData, ref back.m_UnimportanceData, out string pushId));
             Assert.Equal("", pushId);
-            // diamond is not written by InsertRole (the column default 0 is read back)
-            role.m_RoleBase.Diamond = 0;
             Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_RoleBase), StructMessageParseUtils.ToByteArray(ref back.m_RoleBase));
             Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_RoleData), StructMessageParseUtils.ToByteArray(ref back.m_RoleData));
             Assert.Equal(StructMessageParseUtils.ToByteArray(ref role.m_UnimportanceData), StructMessageParseUtils.ToByteArray(ref back.m_UnimportanceData));

@@ -210,9 +210,9 @@ namespace GameDB
         {
             String tableName = GameDBServerUtils.GetUserTableName(roleBase.Uid);
             TraceLog.Trace("MysqlGameDBOperator.InsertRole uid {0} to table {1}", roleBase.Uid, tableName);
-            String sql = string.Concat("insert into ", tableName, "(uid,realm,nick,gender,icon,exp,level,vipLevel,vipExp,chip,lastLoginTime," +
+            String sql = string.Concat("insert into ", tableName, "(uid,realm,nick,gender,icon,exp,level,vipLevel,vipExp,chip,diamond,lastLoginTime," +
                "createTime,onlineTime,lang,heroExpPool,roleCreateComplete,power,unionId,gameData,unimportanceData) " +
-               "values(?uid,?realm,?nick,?gender,?icon,?exp,?level,?vipLevel,?vipExp,?chip,?lastLoginTime,?createTime,?onlineTime,?lang,?heroExpPool,?roleCreateComplete,?power,?unionId,?gameData,?unimportanceData)");
+               "values(?uid,?realm,?nick,?gender,?icon,?exp,?level,?vipLevel,?vipExp,?chip,?diamond,?lastLoginTime,?createTime,?onlineTime,?lang,?heroExpPool,?roleCreateComplete,?power,?unionId,?gameData,?unimportanceData)");
             MySqlParameter parameterUid = new MySqlParameter("?uid", MySqlDbType.Int64) { Value = roleBase.Uid };
             MySqlParameter parameterRealm = new MySqlParameter("?realm", MySqlDbType.Int32) { Value = reamId };
             MySqlParameter parameterNick = new MySqlParameter("?nick", MySqlDbType.VarChar, 64) { Value = roleBase.Nick.GetString() };
@@ -223,6 +223,7 @@ namespace GameDB
             MySqlParameter parameterLevel = new MySqlParameter("?level", MySqlDbType.Int32) { Value = roleBase.Level };
             MySqlParameter parameterVipLevel = new MySqlParameter("?vipLevel", MySqlDbType.Int32) { Value = roleBase.VipLevel };
             MySqlParameter parameterChip = new MySqlParameter("?chip", MySqlDbType.Int64) { Value = roleBase.Chip };
+            MySqlParameter parameterDiamond = new MySqlParameter("?diamond", MySqlDbType.Int64) { Value = roleBase.Diamond };
             MySqlParameter parameterLastLoginTime = new MySqlParameter("?lastLoginTime", MySqlDbType.Int64) { Value = roleBase.LastLoginTime };
             MySqlParameter parameterCreateTime = new MySqlParameter("?createTime", MySqlDbType.Int64) { Value = roleBase.CreateTime };
             MySqlParameter parameterOnlineTime = new MySqlParameter("?onlineTime", MySqlDbType.Int64) { Value = roleBase.OnlineTime };
@@ -240,7 +241,7 @@ namespace GameDB
             MySqlParameter parameterUnimportanceData = new MySqlParameter("?unimportanceData", MySqlDbType.MediumBlob) { Value = arrayRoleDataUnimportance };
             TraceLog.Trace("MysqlGameDBOperator.InsertRole exec sql: {0}", sql);
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterUid, parameterRealm, parameterNick, parameterGender, parameterIcon,
-                parameterExp, parameterLevel, parameterVipLevel, parameterVipExp, parameterChip, parameterLastLoginTime, parameterCreateTime, parameterOnlineTime,
+                parameterExp, parameterLevel, parameterVipLevel, parameterVipExp, parameterChip, parameterDiamond, parameterLastLoginTime, parameterCreateTime, parameterOnlineTime,
                 parameterLang, parameterHeroExpPool, parameterRoleCreateComplete, parameterPower, parameterUnionId, parameterData, parameterUnimportanceData);
             if (null == reader)
             {
