@@ -201,8 +201,8 @@ namespace ProtoCSStruct
 				int subBuffrSize1 = HurtBossData.CalculateSize();
 				size += 1 + subBuffrSize1 + WireFormat.ComputeLengthSize(subBuffrSize1);
 			}
-			// The name is skipped when empty, matching the Length check in WriteTo; its size
-			// already counts what UnionName.WriteTo emits after the tag.
+			// The name is skipped when empty, matching the Length check in WriteTo; its size is the
+			// byte count, so the length prefix that UnionName.WriteTo emits is added here.
 			if (UnionName.Length != 0) {
 				int subBuffrSize2 = UnionName.CalculateSize();
 				size += 1 + subBuffrSize2 + WireFormat.ComputeLengthSize(subBuffrSize2);
