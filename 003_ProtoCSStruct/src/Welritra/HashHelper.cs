@@ -41,9 +41,9 @@ namespace Welritra
             {
                 return string.Empty;
             }
-            // Text is hashed as ASCII, so any character above 127 becomes '?' and different
-            // non-ASCII strings can give the same hash.
-            using (MemoryStream ms = new MemoryStream(Encoding.ASCII.GetBytes(str)))
+            // Text is hashed as UTF-8, so ASCII text gives the same bytes as before and
+            // non-ASCII characters keep their identity.
+            using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(str)))
             {
                 byte[] hash = HashData(ms, algName);
                 if (hash != null)
