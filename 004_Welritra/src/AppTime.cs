@@ -249,7 +249,7 @@ namespace Welritra
             // the boundary is iHour local on the 1st.
             DateTime tA = ConvertUnixTimeToDateTime((sec1 - iSecondOfHour) * 1000);
             DateTime tB = ConvertUnixTimeToDateTime((sec2 - iSecondOfHour) * 1000);
-            return tA.Month == tB.Month;
+            return tA.Year == tB.Year && tA.Month == tB.Month;
         }
 
         public static int GetWeekDay127(long tTime)
