@@ -57,7 +57,7 @@ namespace Welritra
                 long version3 = ushort.Parse(strs[2]);
 
                 long resultVersion = 0;
-                if (strs.Length == VersionSegNum)
+                if (verSegNum == VersionSegNum)
                 {
                     resultVersion = (version1 << 32) + (version2 << 16) + version3;
                 }
