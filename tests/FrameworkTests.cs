@@ -22,6 +22,8 @@ namespace GameServer.Tests
         public List<int> Ids { get; set; }
         public List<FwSerializeInner> Items { get; set; }
         public FwSerializeInner One { get; set; }
+        public int[] Codes { get; set; }
+        public byte[] Raw { get; set; }
     }
 
     /// <summary>GameUtils facing math over Fixed64, and the BinSerialize wire round trip.</summary>
@@ -73,6 +75,7 @@ namespace GameServer.Tests
                 Ids = new List<int> { 1, -2, 300 },
                 Items = new List<FwSerializeInner> { new FwSerializeInner { A = 7, S = "x" }, new FwSerializeInner { A = 8, S = "y" } },
                 One = new FwSerializeInner { A = 9, S = "z" },
+                Codes = new[] { 4, -1 }, Raw = new byte[] { 0, 255 },
             };
             FwSerializeOuter r = BinSerialize.Deserialize<FwSerializeOuter>(BinSerialize.Serialize(o));
             Assert.Equal(-5, r.Neg);
@@ -86,6 +89,8 @@ namespace GameServer.Tests
             Assert.Equal(8, r.Items[1].A);
             Assert.Equal("y", r.Items[1].S);
             Assert.Equal("z", r.One.S);
+            Assert.Equal(new[] { 4, -1 }, r.Codes);
+            Assert.Equal(new byte[] { 0, 255 }, r.Raw);
         }
     }
 }

@@ -238,7 +238,8 @@ namespace BinarySerialize
                         // List members are never set per key. Every key with the same tag adds to
                         // one list kept in tag_list_dic, so a list may arrive as several records
                         // and still end up as one collection.
-                        if (property_metadata.Type.IsGenericType && property_metadata.Type.Name.Contains("List`1"))
+                        if ((property_metadata.Type.IsGenericType && property_metadata.Type.Name.Contains("List`1"))
+                            || (property_metadata.Type.IsArray && !Helper.base_importers_table.ContainsKey(property_metadata.Type)))
                         {
                             Type type0 = null;
                             IList list = null;
@@ -311,17 +312,20 @@ namespace BinarySerialize
             {
                 uint tag = iter.Key;
                 PropertyMetadata property_metadata = metadata.tag_type[tag];
+                object list_value = property_metadata.Type.IsArray
+                    ? (object)((ArrayList)iter.Value).ToArray(tag_element_type_dic[tag])
+                    : iter.Value;
                 if (property_metadata.IsField)
                 {
                     var field_property = property_metadata.Info as FieldInfo;
-                    field_property.SetValue(ret, iter.Value);
+                    field_property.SetValue(ret, list_value);
                 }
                 else
                 {
                     PropertyInfo info = property_metadata.Info as PropertyInfo;
                     if (info.CanWrite)
                     {
-                        info.SetValue(ret, iter.Value);
+                        info.SetValue(ret, list_value);
                     }
                 }
 
@@ -354,9 +358,9 @@ namespace BinarySerialize
         private static void DeserializeList(Stream stream, ref IList list, ref Type elem_type) {
             Type type = Helper.GetILRunTimeType(elem_type);
             object elem = Deserialize(stream, type);
-            if (elem_type.BaseType == typeof(System.Enum)) {
-                // Enum elements are added as int, not as the enum type.
-                elem = (int)elem;
+            if (elem_type.BaseType == typeof(System.Enum) && elem != null) {
+                // Enum elements are added as the enum type.
+                elem = Enum.ToObject(elem_type, elem);
             }
             list.Add(elem);
         }
