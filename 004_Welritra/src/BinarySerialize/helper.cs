@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -28,14 +29,14 @@ namespace BinarySerialize
         ///     类型信息
         /// </summary>
         public static IDictionary<Type, IList<PropertyMetadata>> type_properties =
-            new Dictionary<Type, IList<PropertyMetadata>>();
+            new ConcurrentDictionary<Type, IList<PropertyMetadata>>();
 
         private static readonly object type_properties_lock = new object();
 
-        public static IDictionary<Type, ArrayMetadata> array_metadata = new Dictionary<Type, ArrayMetadata>();
+        public static IDictionary<Type, ArrayMetadata> array_metadata = new ConcurrentDictionary<Type, ArrayMetadata>();
         private static readonly object array_metadata_lock = new object();
 
-        public static IDictionary<Type, ObjectMetadata> object_metadata = new Dictionary<Type, ObjectMetadata>();
+        public static IDictionary<Type, ObjectMetadata> object_metadata = new ConcurrentDictionary<Type, ObjectMetadata>();
         private static readonly object object_metadata_lock = new object();
 
         /// <summary>
@@ -242,8 +243,8 @@ namespace BinarySerialize
         /// <param name="type"></param>
         public static void AddTypeProperties(Type type)
         {
-            // This read happens outside the lock. Two threads can both miss the entry, both build
-            // the list, and race to Add.
+            // This read happens outside the lock, which the concurrent table allows. Two threads
+            // can both miss the entry, both build the list, and race to Add.
             if (type_properties.ContainsKey(type))
                 return;
 
