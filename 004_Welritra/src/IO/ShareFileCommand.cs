@@ -49,7 +49,7 @@ namespace Welritra.IO
         {
             try
             {
-                // Creating the file makes it empty; ClearCommand relies on this.
+                // Creating the file makes it empty.
                 using (File.Create(m_filePathName))
                 {
                 }
@@ -75,7 +75,7 @@ namespace Welritra.IO
                 return false;
             }
 
-            return true;
+            return false;
         }
 
         public bool CheckExist()
@@ -93,7 +93,7 @@ namespace Welritra.IO
                 return false;
             }
 
-            return true;
+            return false;
         }
 
         /// <summary>
@@ -187,7 +187,9 @@ namespace Welritra.IO
 
         void ClearCommand()
         {
-            Create();
+            using (File.Create(m_filePathName))
+            {
+            }
         }
     }
 }
