@@ -16,7 +16,7 @@ namespace Welritra
             m_user = user;
             // Pooling means Close hands the physical connection back to the pool. Allow User
             // Variables lets SQL use @variables that are not parameters.
-            m_connectString = string.Format("Database='{0}';Data Source='{1}';User Id='{2}';Password='{3}';charset='utf8';pooling=true;Allow User Variables=True;sslmode=none", db, ip, user, password);
+            m_connectString = string.Format("Database='{0}';Data Source='{1}';User Id='{2}';Password='{3}';charset='utf8';pooling=true;Allow User Variables=True;sslmode=Preferred", db, ip, user, password);
         }
 
         /// <summary>
