@@ -12,8 +12,8 @@ namespace Welritra.Service
     public class DirtyServiceAc : Singleton<DirtyServiceAc>
     {
         /// <summary>
-        /// Root of the trie. It stays null until InitFromFile finds the word file, and Match and
-        /// the public checks use it without a null check.
+        /// Root of the trie. It stays null until InitFromFile finds the word file, and Match
+        /// reports no match while it is null.
         /// </summary>
         AcNode m_root;
 
@@ -158,6 +158,8 @@ namespace Welritra.Service
         bool Match(string text, ref List<KeyValuePair<int, int>> result, bool bOnlyCheck = false)
         {
             result.Clear();
+            if (m_root == null)
+                return false;
             AcNode root = m_root;
             int index = 0;
             while(index < text.Length)
