@@ -15,10 +15,15 @@ namespace Welritra.Service
         public static long GenNextID(uint serverID)
         {
             long maxSeq = ++SessionIDSeq;
+            if (maxSeq > 0xFFFF && nowStamp != 0) // 序号用尽
+            {
+                SessionIDSeq = maxSeq = 1;
+                nowStamp = System.Math.Max(AppTime.GetNowSysSecond(), nowStamp + 1);
+            }
             ulong instanceID = ServerIDUtils.GetInstanceID(serverID);
 
-            // The timestamp is taken once, on the first call, and reused for the life of the
-            // process.
+            // The timestamp is taken on the first call and reused until the 16-bit sequence
+            // runs out, when it moves forward and the sequence restarts.
             if (nowStamp == 0) // 首次
                 nowStamp = AppTime.GetNowSysSecond();
             return (long)instanceID << 48 | nowStamp << 16 | maxSeq;
