@@ -152,6 +152,43 @@ namespace GameServer.Tests
         }
 
         [Fact]
+        public void ClusterChannelSeesPeerCloseAtOnce()
+        {
+            ClusterChannel client = GameToDb("1", SessionNetSelectMode.Synchronous, out Cluster server, out string file, out var apps);
+            TcpListener peer = new TcpListener(apps[DbID].InnerIPPort);
+            peer.Start();
+            client.StartConnect(apps[GameID], apps[DbID]);
+            try
+            {
+                Socket accepted = peer.AcceptSocket();
+                for (int i = 0; i < 1000 && client.ConnectedSession == null; i++)
+                {
+                    client.Update(AppTime.GetNowSysMs());
+                    Thread.Sleep(1);
+                }
+                Assert.NotNull(client.ConnectedSession);
+                // The peer reads the channel's identity and closes: a plain close, not a reset.
+                accepted.ReceiveTimeout = 3000;
+                accepted.Receive(new byte[4096]);
+                accepted.Close();
+                // Seen at the next updates, not at the keep-alive a minute later.
+                for (int i = 0; i < 1000 && client.ConnectedSession != null; i++)
+                {
+                    client.Update(AppTime.GetNowSysMs());
+                    Thread.Sleep(1);
+                }
+            }
+            finally
+            {
+                client.CloseConnect();
+                peer.Stop();
+                File.Delete(file);
+            }
+
+            Assert.Null(client.ConnectedSession);
+        }
+
+        [Fact]
         public void UdpClientMessageReachesUdpListener()
         {
             int port = FreePort();

@@ -169,6 +169,9 @@ namespace Welritra
                     }
 
                     TryReadMessageFromBuffer(false, false);
+                } else if (freeLength > 0) {
+                    // Zero bytes read into free space means the peer closed the connection.
+                    Close ();
                 }
             } catch (SocketException ex) {
                 TraceLog.Debug("TcpSession.RecvReadableSocket socket sessionid {0} receive error HResult {1} message {2}",
@@ -262,6 +265,9 @@ namespace Welritra
         /// the only exit, which also lets StartSendAsync start it again.
         /// </summary>
         private void DoSendAsync () {
+            bool completedSync;
+            do {
+            completedSync = false;
             try{
                 if (m_sendDataLeft == 0) {
                     CopySendBuffer ();
@@ -274,10 +280,12 @@ namespace Welritra
                         SessionID, m_remoteEndPoint, trySendLength);
 
                     m_sendAsyncEventArgs.SetBuffer(m_sendBuffer, m_sendDataPos, trySendLength);
-                    // A synchronous completion calls the callback directly; with many such
-                    // completions in a row, this recursion grows the stack.
+                    // A synchronous completion calls the callback directly and the loop sends the
+                    // next chunk, so many such completions in a row do not grow the stack.
                     if (!m_socket.SendAsync (m_sendAsyncEventArgs)) {
                         OnSendAsyncCallback (null, m_sendAsyncEventArgs);
+                        completedSync = m_sendAsyncEventArgs.SocketError == SocketError.Success
+                            && m_sendAsyncEventArgs.BytesTransferred > 0;
                     }
                 }else if (AppTime.GetNowSysSecond() - LastSendDataTimeSecond >= 60) {
                     TraceLog.Trace("TcpSession.DoSendAsync socket session {0} keep alive, send empty message", SessionID);
@@ -287,6 +295,8 @@ namespace Welritra
 
                     if (!m_socket.SendAsync (m_sendAsyncEventArgs)) {
                         OnSendAsyncCallback (null, m_sendAsyncEventArgs);
+                        completedSync = m_sendAsyncEventArgs.SocketError == SocketError.Success
+                            && m_sendAsyncEventArgs.BytesTransferred > 0;
                     }
                 }else {
                     lock (m_sendAsyncLocker) {
@@ -311,13 +321,14 @@ namespace Welritra
                     m_sendAsyncPending = false;
                 }
             }
+            } while (completedSync);
         }
 
         private void OnSendAsyncCallback (object sender, SocketAsyncEventArgs args) {
             int trySendLength = args.BytesTransferred;
 
-            // A zero-byte completion closes the session, and this includes the completion of the
-            // zero-length keep-alive.
+            // A zero-byte completion closes the session; the keep-alive is an empty message's
+            // 8-byte header, so it completes with 8 bytes.
             if (args.SocketError != SocketError.Success || args.BytesTransferred <= 0
                 || IsSocketClosed) {
 
@@ -351,7 +362,10 @@ namespace Welritra
                     SessionID, this.m_remoteEndPoint, trySendLength, m_sendDataLeft, m_dataLengthInSendQueue);
             }
                
-            DoSendAsync();
+            // A synchronous completion (null sender) is continued by the loop in DoSendAsync.
+            if (sender != null) {
+                DoSendAsync();
+            }
         }
 
         /// <summary>
@@ -376,6 +390,9 @@ namespace Welritra
         }
 
         private void DoRecvAsync(){
+            bool completedSync;
+            do {
+            completedSync = false;
             try
             {
                 // Receives into the free tail of the buffer after any unparsed bytes.
@@ -383,6 +400,8 @@ namespace Welritra
                 if (!m_socket.ReceiveAsync(m_recvAsyncEventArgs))
                 {
                     OnRecvAsyncCallback(null, m_recvAsyncEventArgs);
+                    completedSync = m_recvAsyncEventArgs.SocketError == SocketError.Success
+                        && m_recvAsyncEventArgs.BytesTransferred > 0;
                 }
             }catch (SocketException ex) {
                 TraceLog.Error("TcpSession.DoRecvAsync socket session {0} receive error HResult {1} message {2}",
@@ -401,6 +420,7 @@ namespace Welritra
                     m_recvAsyncPending = false;
                 }
             }
+            } while (completedSync);
         }
 
         private void OnRecvAsyncCallback(object sender, SocketAsyncEventArgs args){
@@ -432,8 +452,11 @@ namespace Welritra
 
             TryReadMessageFromBuffer(false, true);
 
-            // Posts the next receive at once, so reading goes on without waiting for Update.
-            DoRecvAsync();
+            // Posts the next receive at once, so reading goes on without waiting for Update; a
+            // synchronous completion (null sender) is continued by the loop in DoRecvAsync.
+            if (sender != null) {
+                DoRecvAsync();
+            }
         }        
     }
 }
