@@ -198,19 +198,25 @@ namespace GameServer.Tests
             listener.DataReceived += (sender, e) => { lock (received) received.Add(e.Message); };
             listener.StartListen();
             UdpClientSession client = new UdpClientSession(new ClientSessionSettings(65536, new IPEndPoint(IPAddress.Loopback, port), ProtocolType.Udp));
-            bool connected = false;
-            client.Connected += (sender, e) => connected = true;
+            int connects = 0;
+            client.Connected += (sender, e) => connects++;
             client.Connect();
 
             byte[] body = new byte[5000];
             new Random(5).NextBytes(body);
-            bool sent = false;
+            bool reconnected = false, sent = false;
             for (int i = 0; i < 3000 && received.Count == 0; i++)
             {
                 long now = AppTime.GetNowSysMs();
                 listener.Update(now);
                 client.Update(now);
-                if (connected && !sent)
+                // A session that connected once connects again after Reconnect.
+                if (connects == 1 && !reconnected)
+                {
+                    client.Reconnect();
+                    reconnected = true;
+                }
+                if (connects == 2 && !sent)
                 {
                     client.NetSessionObj.SendMessageToQueue(Message(4567, 3, 8, body));
                     sent = true;

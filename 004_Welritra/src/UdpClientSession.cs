@@ -90,6 +90,9 @@ namespace Welritra
 
             AllockSocket();
 
+            udpSession = new UdpSession(m_socketClient);
+            NetSessionObj = udpSession;
+
             Connect();
         }
 
