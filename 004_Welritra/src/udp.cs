@@ -217,12 +217,19 @@ namespace Welritra
 
         private void ReceiveFromAsync()
         {
+            // A synchronous completion is handled here and the loop posts the next receive, so
+            // many such completions in a row do not grow the stack.
+            bool completedSync;
+            do
+            {
+            completedSync = false;
             try
             {
                 recvAsyncArgs.SetBuffer(m_recvBuffer, 0, m_recvBuffer.Length);
                 if (!listenSocket.ReceiveFromAsync(recvAsyncArgs))
                 {
                     OnReceiveFromAsyncCallback(null, recvAsyncArgs);
+                    completedSync = recvAsyncArgs.SocketError == SocketError.Success && recvAsyncArgs.BytesTransferred >= 4;
                 }
             }
             catch (SocketException error)
@@ -237,6 +244,7 @@ namespace Welritra
 
                 System.Threading.Interlocked.Exchange(ref recving, 0);
             }
+            } while (completedSync);
         }
 
         private void OnReceiveFromAsyncCallback(object? sender, System.Net.Sockets.SocketAsyncEventArgs e)
@@ -277,7 +285,11 @@ namespace Welritra
                 OnDataReceive(conv);
             }
 
-            ReceiveFromAsync();
+            // A synchronous completion (null sender) is continued by the loop in ReceiveFromAsync.
+            if (sender != null)
+            {
+                ReceiveFromAsync();
+            }
         }
 
         private void OnDataReceive(UInt32 conv)
@@ -376,6 +388,11 @@ namespace Welritra
 
         private void DoSendToAsync()
         {
+            // A synchronous completion is handled here and the loop sends the next packet.
+            bool completedSync;
+            do
+            {
+            completedSync = false;
             if (sendQueue.Count == 0)
             {
                 System.Threading.Interlocked.Exchange(ref sending, 0);
@@ -417,6 +434,7 @@ namespace Welritra
                 if (!listenSocket.SendToAsync(sendAsyncArgs))
                 {
                     OnSendToAsyncCallback(null, sendAsyncArgs);
+                    completedSync = sendAsyncArgs.SocketError == SocketError.Success && sendAsyncArgs.BytesTransferred > 0;
                 }
             }
             catch(Exception error)
@@ -424,6 +442,7 @@ namespace Welritra
                 TraceLog.Error("UdpListener.DoSendToAsync error {0}", error.Message);
                 System.Threading.Interlocked.Exchange(ref sending, 0);
             }
+            } while (completedSync);
         }
    
         private void OnSendToAsyncCallback(object? sender, System.Net.Sockets.SocketAsyncEventArgs e)
@@ -442,7 +461,11 @@ namespace Welritra
                 TraceLog.Trace("UdpListener.OnSendToAsyncCallback send remote {0} length {1}", e.RemoteEndPoint, e.BytesTransferred);
             }
 
-            DoSendToAsync();
+            // A synchronous completion (null sender) is continued by the loop in DoSendToAsync.
+            if (sender != null)
+            {
+                DoSendToAsync();
+            }
         }
 
         public void Send(NetSession session, MessageData message)
@@ -688,6 +711,11 @@ namespace Welritra
 
         private void DoRecvFromAsync()
         {
+            // A synchronous completion is handled here and the loop posts the next receive.
+            bool completedSync;
+            do
+            {
+            completedSync = false;
             try
             {
                 TraceLog.Trace("UdpSession.DoRecvFromAsync socket session {0} m_alreadyRecvLength {1}", SessionID, m_alreadyRecvLength);
@@ -695,6 +723,7 @@ namespace Welritra
                 if (!m_socket.ReceiveFromAsync(m_recvAsyncEventArgs))
                 {
                     OnRecvFromAsyncCallback(null, m_recvAsyncEventArgs);
+                    completedSync = m_recvAsyncEventArgs.SocketError == SocketError.Success && m_recvAsyncEventArgs.BytesTransferred > 0;
                 }
             }
             catch (System.Net.Sockets.SocketException socketError)
@@ -715,6 +744,7 @@ namespace Welritra
                     m_recvAsyncPending = false;
                 }
             }
+            } while (completedSync);
         }
 
         private void OnRecvFromAsyncCallback(object sender, SocketAsyncEventArgs args)
@@ -737,7 +767,11 @@ namespace Welritra
             }
             OnDataReceive(m_dgramBuffer, m_dgramLen);
 
-            DoRecvFromAsync();
+            // A synchronous completion (null sender) is continued by the loop in DoRecvFromAsync.
+            if (sender != null)
+            {
+                DoRecvFromAsync();
+            }
         }
 
         public void OnDataReceive(byte[] data, int length)
@@ -820,6 +854,11 @@ namespace Welritra
 
         private void DoSendToAsync()
         {
+            // A synchronous completion is handled here and the loop sends the next packet.
+            bool completedSync;
+            do
+            {
+            completedSync = false;
             try
             {
                 byte[] outputPackage;
@@ -845,7 +884,10 @@ namespace Welritra
                     m_sendAsyncEventArgs.RemoteEndPoint = m_remoteEndPoint;
                     m_sendAsyncEventArgs.SetBuffer(outputPackage, 0, outputPackage.Length);
                     if (!m_socket.SendToAsync(m_sendAsyncEventArgs))
+                    {
                         OnSendToAsyncCallback(null, m_sendAsyncEventArgs);
+                        completedSync = m_sendAsyncEventArgs.SocketError == SocketError.Success && m_sendAsyncEventArgs.BytesTransferred > 0;
+                    }
                 }
                 else
                 {
@@ -873,6 +915,7 @@ namespace Welritra
                     m_sendAsyncPending = false;
                 }
             }
+            } while (completedSync);
         }
 
         private void OnSendToAsyncCallback(object sender, System.Net.Sockets.SocketAsyncEventArgs args)
@@ -896,7 +939,11 @@ namespace Welritra
                 TraceLog.Trace("UdpSession.OnSendToAsyncCallback session {0} try send remote {1} length {2} left length {3} dataLengthInSendQueue {4}", SessionID, m_remoteEndPoint, args.BytesTransferred, m_sendDataLeft, m_dataLengthInSendQueue);
             }
 
-            DoSendToAsync();
+            // A synchronous completion (null sender) is continued by the loop in DoSendToAsync.
+            if (sender != null)
+            {
+                DoSendToAsync();
+            }
         }
 
         private void Output(byte[] data, int len)
