@@ -1,267 +1,158 @@
 using System;
-using System.Collections.Generic;
-using System.Collections;
-using System.Net.Sockets;
-using System.Runtime.Serialization.Formatters.Binary;
-using Welritra;
-using Newtonsoft.Json;
 
-// 自动生成，请不要修改 ///
-public class HeroStarTalentMgr : IConfigManager {
+/// <summary>
+/// One row of the hero star talent table, keyed by heroID and code; it holds two talent effects and
+/// up to four star costs.
+/// </summary>
+public class HeroStarTalent
+{
+    public static readonly string _KEY_heroID = "heroID";
+    public static readonly string _KEY_code = "code";
+    public static readonly string _KEY_talentId = "talentId";
+    public static readonly string _KEY_talentLevel = "talentLevel";
+    public static readonly string _KEY_preTanlentId = "preTanlentId";
+    public static readonly string _KEY_preTanlentLv = "preTanlentLv";
+    public static readonly string _KEY_line = "line";
+    public static readonly string _KEY_star = "star";
+    public static readonly string _KEY_talentEffect_0_type = "talentEffect_0_type";
+    public static readonly string _KEY_talentEffect_0_param1 = "talentEffect_0_param1";
+    public static readonly string _KEY_talentEffect_0_param2 = "talentEffect_0_param2";
+    public static readonly string _KEY_talentEffect_1_type = "talentEffect_1_type";
+    public static readonly string _KEY_talentEffect_1_param1 = "talentEffect_1_param1";
+    public static readonly string _KEY_talentEffect_1_param2 = "talentEffect_1_param2";
+    public static readonly string _KEY_starTalentCost_0_Type = "starTalentCost_0_Type";
+    public static readonly string _KEY_starTalentCost_0_Id = "starTalentCost_0_Id";
+    public static readonly string _KEY_starTalentCost_0_Value = "starTalentCost_0_Value";
+    public static readonly string _KEY_starTalentCost_1_Type = "starTalentCost_1_Type";
+    public static readonly string _KEY_starTalentCost_1_Id = "starTalentCost_1_Id";
+    public static readonly string _KEY_starTalentCost_1_Value = "starTalentCost_1_Value";
+    public static readonly string _KEY_starTalentCost_2_Type = "starTalentCost_2_Type";
+    public static readonly string _KEY_starTalentCost_2_Id = "starTalentCost_2_Id";
+    public static readonly string _KEY_starTalentCost_2_Value = "starTalentCost_2_Value";
+    public static readonly string _KEY_starTalentCost_3_Type = "starTalentCost_3_Type";
+    public static readonly string _KEY_starTalentCost_3_Id = "starTalentCost_3_Id";
+    public static readonly string _KEY_starTalentCost_3_Value = "starTalentCost_3_Value";
+
+    public int heroID { get; protected set; }
+    public int code { get; protected set; }
+    public int talentId { get; protected set; }
+    public int talentLevel { get; protected set; }
+    public int preTanlentId { get; protected set; }
+    public int preTanlentLv { get; protected set; }
+    public int line { get; protected set; }
+    public int star { get; protected set; }
+    public TalentEffect[] talentEffect { get; protected set; }
+    public StarTalentCost[] starTalentCost { get; protected set; }
 
     /// <summary>
-    /// One talent row plus the line to reread it from when only keys were loaded.
+    /// Every effect and cost slot is filled at construction so the readers can assign fields
+    /// straight into the arrays without null checks; the sizes 2 and 4 must match the number of
+    /// column groups read below.
     /// </summary>
-    public class ItemData
+    public HeroStarTalent()
+    {  
+        talentEffect = new TalentEffect[2];
+        talentEffect[0] = new TalentEffect();
+        talentEffect[1] = new TalentEffect();
+        starTalentCost = new StarTalentCost[4];
+        starTalentCost[0] = new StarTalentCost();
+        starTalentCost[1] = new StarTalentCost();
+        starTalentCost[2] = new StarTalentCost();
+        starTalentCost[3] = new StarTalentCost();
+    }
+
+    public int GetKey1()
     {
-        public HeroStarTalent Item;
-        public int Line;
-        public bool ReadAlready = false;
+        return heroID;
+    }
+
+    public int GetKey2()
+    {
+        return code;
     }
 
     /// <summary>
-    /// Two-level index: key1 groups rows, key2 identifies a row within the group.
+    /// Reads one row from a text table by column name. When readKeyOnly is set only heroID and code
+    /// are filled, and every other field keeps its default until the row is read again in full.
     /// </summary>
-    protected SortedList<int,SortedList<int, ItemData>> m_ItemTable = new SortedList<int, SortedList<int, ItemData>>();
-    protected SortedList<int, SortedList<int, HeroStarTalent>> m_ItemDescTable = new SortedList<int, SortedList<int, HeroStarTalent>>();
-    public SortedList<int, SortedList<int, HeroStarTalent>> ItemTable
+    public bool ReadItem(Welritra.TabTextFile txf, bool readKeyOnly)
     {
-        get { 
-            // Fills in only the groups not built yet, forcing the full read of their rows through
-            // GetGroup.
-            if (m_ItemDescTable.Count != m_ItemTable.Count)
-            {
-                foreach(var item in m_ItemTable)
-                {
-                    if (!m_ItemDescTable.ContainsKey(item.Key))
-                    {
-                        GetGroup(item.Key);
-                    }
-                }
-            }
-            return m_ItemDescTable; 
-        }
-    }
-
-    static HeroStarTalentMgr _instance = null;  //静态变量
-    private static readonly object syslock = new object(); 
-
-    public static HeroStarTalentMgr Instance     //单体模式公开属性
-    {
-        get {
-            if( _instance == null ) {
-                lock( syslock ) {
-                    if( _instance == null ) {
-                        _instance = new HeroStarTalentMgr();
-                    }
-                }
-            }
-            return _instance;
-        }
-    }
-
-    private TabBinFile m_tbf = null;
-    /// <summary>
-    /// Unlike the single-key tables, a bad row or a repeated key1/key2 pair stops the load and
-    /// returns false, leaving the rows read so far in place.
-    /// </summary>
-    public override bool InitBin(string fileName, byte[] fileContent)
-    {
-        m_ErrorCount = 0;
-        m_ItemTable.Clear();
-        m_ItemDescTable.Clear();
-
-        m_tbf = new TabBinFile(fileName, fileContent);
-        while (m_tbf.Next())
+        heroID = txf.Get<int>(_KEY_heroID);
+        code = txf.Get<int>(_KEY_code);
+        // Stopping here leaves the key-only row usable for indexing; a later full read has to
+        // start again from the first column.
+        if (readKeyOnly)
         {
-            ItemData itemData = new ItemData()
-            {
-                Item = new HeroStarTalent()
-            };
-
-            HeroStarTalent item = itemData.Item;
-            if (m_readKeyOnly)
-            {
-                m_tbf.SetCurrentCol(0);
-            }
-            if (!item.ReadItemBin(m_tbf, m_readKeyOnly))
-            {
-                TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
-                ++m_ErrorCount;
-                return false;
-            }
-            //主键不能相同
-            if (!m_ItemTable.ContainsKey(item.GetKey1()))
-            {
-                // The first row of a key1 creates its group, so no duplicate check is needed for
-                // that row.
-                m_ItemTable.Add(item.GetKey1(), new SortedList<int, ItemData>());
-            }
-            else if (m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2()))
-            {
-                TraceLog.Error("Failed to init TabManager:{0}, multi key1:{1}, key2: {2}, line: {3}", this.ToString(), item.GetKey1(), item.GetKey2(), m_tbf.CurrentLine);
-                ++m_ErrorCount;
-                return false;
-            }
-            m_ItemTable[item.GetKey1()].Add(item.GetKey2(), itemData);
-            if (m_readKeyOnly)
-            {
-                itemData.Line = m_tbf.CurrentLine;
-            }
-            else
-            {
-                itemData.ReadAlready = true;
-            }
+            return true;
         }
-
+        talentId = txf.Get<int>(_KEY_talentId);
+        talentLevel = txf.Get<int>(_KEY_talentLevel);
+        preTanlentId = txf.Get<int>(_KEY_preTanlentId);
+        preTanlentLv = txf.Get<int>(_KEY_preTanlentLv);
+        line = txf.Get<int>(_KEY_line);
+        star = txf.Get<int>(_KEY_star);
+        talentEffect[0].type = txf.Get<int>(_KEY_talentEffect_0_type);
+        talentEffect[0].param1 = txf.Get<int>(_KEY_talentEffect_0_param1);
+        talentEffect[0].param2 = txf.Get<int>(_KEY_talentEffect_0_param2);
+        talentEffect[1].type = txf.Get<int>(_KEY_talentEffect_1_type);
+        talentEffect[1].param1 = txf.Get<int>(_KEY_talentEffect_1_param1);
+        talentEffect[1].param2 = txf.Get<int>(_KEY_talentEffect_1_param2);
+        starTalentCost[0].Type = txf.Get<int>(_KEY_starTalentCost_0_Type);
+        starTalentCost[0].Id = txf.Get<int>(_KEY_starTalentCost_0_Id);
+        starTalentCost[0].Value = txf.Get<int>(_KEY_starTalentCost_0_Value);
+        starTalentCost[1].Type = txf.Get<int>(_KEY_starTalentCost_1_Type);
+        starTalentCost[1].Id = txf.Get<int>(_KEY_starTalentCost_1_Id);
+        starTalentCost[1].Value = txf.Get<int>(_KEY_starTalentCost_1_Value);
+        starTalentCost[2].Type = txf.Get<int>(_KEY_starTalentCost_2_Type);
+        starTalentCost[2].Id = txf.Get<int>(_KEY_starTalentCost_2_Id);
+        starTalentCost[2].Value = txf.Get<int>(_KEY_starTalentCost_2_Value);
+        starTalentCost[3].Type = txf.Get<int>(_KEY_starTalentCost_3_Type);
+        starTalentCost[3].Id = txf.Get<int>(_KEY_starTalentCost_3_Id);
+        starTalentCost[3].Value = txf.Get<int>(_KEY_starTalentCost_3_Value);
         return true;
     }
 
-    private TabTextFile m_tf = null;
-    public override bool Init(string fileName, string fileContent)
+     /// <summary>
+     /// Positional counterpart of ReadItem; with readKeyOnly it consumes only the first two
+     /// columns.
+     /// </summary>
+     public bool ReadItemBin(Welritra.TabBinFile txf, bool readKeyOnly)
     {
-        m_ErrorCount = 0;
-        m_ItemTable.Clear();
-        m_ItemDescTable.Clear();
-
-        m_tf = new TabTextFile(fileName, fileContent);
-        while (m_tf.Next())
+        // Binary rows carry no column names, so each read takes the next column in order; this
+        // sequence must match the column order of the binary file exactly, with the two keys
+        // first.
+        heroID = txf.GetintByIndex();
+        code = txf.GetintByIndex();
+        // The caller has to reset the column cursor to 0 before reading the full row, or the reads
+        // would begin at the third column.
+        if (readKeyOnly)
         {
-            ItemData itemData = new ItemData()
-            {
-                Item = new HeroStarTalent()
-            };
-
-            HeroStarTalent item = itemData.Item;
-            if (!item.ReadItem(m_tf, false))
-            {
-                TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tf.CurrentLine);
-                ++m_ErrorCount;
-                return false;
-            }
-            //主键不能相同
-            if (!m_ItemTable.ContainsKey(item.GetKey1()))
-            {
-                m_ItemTable.Add(item.GetKey1(), new SortedList<int, ItemData>());
-            }
-            else if (m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2()))
-            {
-                TraceLog.Error("Failed to init TabManager:{0}, multi key1:{1}, key2: {2}, line: {3}", this.ToString(), item.GetKey1(), item.GetKey2(), m_tf.CurrentLine);
-                ++m_ErrorCount;
-                return false;
-            }
-            m_ItemTable[item.GetKey1()].Add(item.GetKey2(), itemData);
-            if (m_readKeyOnly)
-            {
-                itemData.Line = m_tf.CurrentLine;
-                itemData.ReadAlready = true;
-            }
-            else
-            {
-                itemData.ReadAlready = true;
-            }
+            return true;
         }
-
+        talentId = txf.GetintByIndex();
+        talentLevel = txf.GetintByIndex();
+        preTanlentId = txf.GetintByIndex();
+        preTanlentLv = txf.GetintByIndex();
+        line = txf.GetintByIndex();
+        star = txf.GetintByIndex();
+        talentEffect[0].type = txf.GetintByIndex();
+        talentEffect[0].param1 = txf.GetintByIndex();
+        talentEffect[0].param2 = txf.GetintByIndex();
+        talentEffect[1].type = txf.GetintByIndex();
+        talentEffect[1].param1 = txf.GetintByIndex();
+        talentEffect[1].param2 = txf.GetintByIndex();
+        starTalentCost[0].Type = txf.GetintByIndex();
+        starTalentCost[0].Id = txf.GetintByIndex();
+        starTalentCost[0].Value = txf.GetintByIndex();
+        starTalentCost[1].Type = txf.GetintByIndex();
+        starTalentCost[1].Id = txf.GetintByIndex();
+        starTalentCost[1].Value = txf.GetintByIndex();
+        starTalentCost[2].Type = txf.GetintByIndex();
+        starTalentCost[2].Id = txf.GetintByIndex();
+        starTalentCost[2].Value = txf.GetintByIndex();
+        starTalentCost[3].Type = txf.GetintByIndex();
+        starTalentCost[3].Id = txf.GetintByIndex();
+        starTalentCost[3].Value = txf.GetintByIndex();
         return true;
     }
-
-    /// <summary>
-    /// Returns null when either key is missing or when a deferred read fails.
-    /// </summary>
-    public HeroStarTalent GetConfig(int key1,int key2)
-    {
-        SortedList<int, ItemData> lst;
-        m_ItemTable.TryGetValue(key1, out lst);
-        if (lst == null)
-        {
-            return null;
-        }
-        ItemData itemData;
-        lst.TryGetValue(key2, out itemData);
-        if (itemData == null)
-        {
-            return null;
-        }
-        //读过直接返回
-        if (itemData.ReadAlready)
-        {
-            return itemData.Item;
-        }
-
-        m_tbf.SetCurrentLine(itemData.Line);
-        m_tbf.SetCurrentCol(0);//重置count
-        // Marked read first; a failed read is not retried.
-        itemData.ReadAlready = true;
-        if (!itemData.Item.ReadItemBin(m_tbf, false))
-        {
-            TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", this.ToString(), m_tbf.CurrentLine);
-            return null;
-        }
-        return itemData.Item;
-    }
-
-    public int GetCountKey1(int key1)
-    {
-        int count = 0;
-        var group = GetGroup(key1);
-        if (group != null)
-        {
-            count = group.Count;
-        }
-        return count;
-    }
-
-    /// <summary>
-    /// Builds and caches the group's row list, reading any deferred rows first. An unknown key1
-    /// gives null and nothing is cached.
-    /// </summary>
-    public SortedList<int,HeroStarTalent> GetGroup(int key1)
-    {
-        SortedList<int, ItemData> lst;
-        m_ItemTable.TryGetValue(key1, out lst);
-        if (lst == null)
-        {
-            return null;
-        }
-
-        if (m_ItemDescTable.ContainsKey(key1))
-        {
-            return m_ItemDescTable[key1];
-        }
-        SortedList<int, HeroStarTalent> target = new SortedList<int, HeroStarTalent>();
-        foreach(var item in lst)
-        {
-            if (!item.Value.ReadAlready)
-            {
-                // The result is not checked, so a row whose deferred read fails is still added in
-                // its partly read state.
-                GetConfig(key1, item.Key);
-            }
-            target.Add(item.Key, item.Value.Item);
-        }
-        m_ItemDescTable.Add(key1, target);
-        return target;
-    }
-
-    /// <summary>
-    /// Checks the keys only and never triggers a deferred read.
-    /// </summary>
-    public bool Has(int key1,int key2)
-    {
-        return m_ItemTable.ContainsKey(key1) && m_ItemTable[key1].ContainsKey(key2);
-    }
-}
-
-public class TalentEffect
-{
-    public int type { get; set; }
-    public int param1 { get; set; }
-    public int param2 { get; set; }
-}
-
-public class StarTalentCost
-{
-    public int Type { get; set; } // 类型
-    public int Id { get; set; } // id
-    public int Value { get; set; } // 数量
 }
