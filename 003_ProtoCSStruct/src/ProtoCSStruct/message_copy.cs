@@ -347,8 +347,7 @@ namespace ProtoCSStruct
 			uint num;
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 != 10u)
+				if (num != 10u)
 				{
 					input.SkipLastField();
 				}

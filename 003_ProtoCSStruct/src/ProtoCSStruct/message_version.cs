@@ -52,8 +52,7 @@ namespace ProtoCSStruct
 			uint num;
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 != 10u)
+				if (num != 10u)
 				{
 					input.SkipLastField();
 				}
@@ -141,12 +140,11 @@ namespace ProtoCSStruct
 			uint num;
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
 				// Nested ifs act as a two-case switch. Any other tag is skipped, and an absent
 				// field keeps its prior value.
-				if (num2 != 8u)
+				if (num != 8u)
 				{
-					if (num2 != 16u)
+					if (num != 16u)
 					{
 						input.SkipLastField();
 					}
@@ -236,10 +234,9 @@ namespace ProtoCSStruct
 			uint num;
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 != 8u)
+				if (num != 8u)
 				{
-					if (num2 != 16u)
+					if (num != 16u)
 					{
 						input.SkipLastField();
 					}
@@ -333,10 +330,9 @@ namespace ProtoCSStruct
 			uint num;
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 != 8u)
+				if (num != 8u)
 				{
-					if (num2 != 16u)
+					if (num != 16u)
 					{
 						input.SkipLastField();
 					}
@@ -426,10 +422,9 @@ namespace ProtoCSStruct
 			uint num;
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 != 8u)
+				if (num != 8u)
 				{
-					if (num2 != 16u)
+					if (num != 16u)
 					{
 						input.SkipLastField();
 					}
