@@ -30,27 +30,27 @@ namespace ProtoCSStruct {
     /// varint, so Chip = -1 costs 11 bytes including the tag.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.TargetUid != 0) {
-        num += 1 + WireFormat.ComputeInt64Size(this.TargetUid);
+        size += 1 + WireFormat.ComputeInt64Size(this.TargetUid);
       }
       if (this.Chip != 0) {
-        num += 1 + WireFormat.ComputeInt64Size(this.Chip);
+        size += 1 + WireFormat.ComputeInt64Size(this.Chip);
       }
       // A string costs tag + length prefix + payload bytes. For example, a title of 20 encoded
       // bytes costs 1 + 1 + 20 = 22. An empty string is not sent.
       if (this.Title.Length != 0) {
-        int num2 = this.Title.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Title.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.Content.Length != 0) {
-        int num2 = this.Content.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Content.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.ShopItemId != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.ShopItemId);
+        size += 1 + WireFormat.ComputeInt32Size(this.ShopItemId);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -103,9 +103,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.TargetUid = input.ReadInt64();
             break;
@@ -125,8 +125,8 @@ namespace ProtoCSStruct {
           case 34u:
             try {
               this.Content.ReadFrom(input);
-            } catch (Exception ex2) {
-              throw new InvalidProtocolBufferException("proto message string field [CSMailSendToPlayerReq.Content] parse error, " + ex2.Message);
+            } catch (Exception ex) {
+              throw new InvalidProtocolBufferException("proto message string field [CSMailSendToPlayerReq.Content] parse error, " + ex.Message);
             }
             break;
           case 40u:
@@ -183,28 +183,28 @@ namespace ProtoCSStruct {
     /// Same accounting as the request, plus Ret. An all-default reply encodes to 0 bytes.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.Ret != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+        size += 1 + WireFormat.ComputeInt32Size(this.Ret);
       }
       if (this.TargetUid != 0) {
-        num += 1 + WireFormat.ComputeInt64Size(this.TargetUid);
+        size += 1 + WireFormat.ComputeInt64Size(this.TargetUid);
       }
       if (this.Chip != 0) {
-        num += 1 + WireFormat.ComputeInt64Size(this.Chip);
+        size += 1 + WireFormat.ComputeInt64Size(this.Chip);
       }
       if (this.Title.Length != 0) {
-        int num2 = this.Title.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Title.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.Content.Length != 0) {
-        int num2 = this.Content.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Content.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.ShopItemId != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.ShopItemId);
+        size += 1 + WireFormat.ComputeInt32Size(this.ShopItemId);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -265,9 +265,9 @@ namespace ProtoCSStruct {
     /// into the wrong fields.
     /// </summary>
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.Ret = input.ReadInt32();
             break;
@@ -287,8 +287,8 @@ namespace ProtoCSStruct {
           case 42u:
             try {
               this.Content.ReadFrom(input);
-            } catch (Exception ex2) {
-              throw new InvalidProtocolBufferException("proto message string field [CSMailSendToPlayerRes.Content] parse error, " + ex2.Message);
+            } catch (Exception ex) {
+              throw new InvalidProtocolBufferException("proto message string field [CSMailSendToPlayerRes.Content] parse error, " + ex.Message);
             }
             break;
           case 48u:

@@ -20,8 +20,8 @@ namespace ProtoCSStruct {
     }
 
     public int CalculateSize() {
-      int num = 0;
-      return num;
+      int size = 0;
+      return size;
     }
 
     public void Clear() {
@@ -82,28 +82,28 @@ namespace ProtoCSStruct {
     /// content costs 1 + 2 + 200 = 203, because lengths from 128 to 16383 need a 2-byte varint.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.Title.Length != 0) {
-        int num2 = this.Title.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Title.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.Content.Length != 0) {
-        int num2 = this.Content.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Content.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.StartTime.Length != 0) {
-        int num2 = this.StartTime.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.StartTime.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.EndTime.Length != 0) {
-        int num2 = this.EndTime.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.EndTime.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
       if (this.Pic.Length != 0) {
-        int num2 = this.Pic.CalculateSize();
-        num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+        int subSize = this.Pic.CalculateSize();
+        size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -154,9 +154,9 @@ namespace ProtoCSStruct {
     /// be traced to the field that failed.
     /// </summary>
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 10u:
             try {
               this.Title.ReadFrom(input);
@@ -239,11 +239,11 @@ namespace ProtoCSStruct {
     /// empty list costs nothing.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.Notices.GetCount() != 0) {
-        num += this.Notices.CalculateSize(10);
+        size += this.Notices.CalculateSize(10);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -261,9 +261,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 10u:
             this.Notices.ReadFrom(input, 10);
             break;

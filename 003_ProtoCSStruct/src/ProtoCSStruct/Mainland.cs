@@ -56,70 +56,70 @@ namespace ProtoCSStruct
 			// The sum must match WriteTo byte for byte. A tag byte is counted as 1 because every
 			// field number here is at most 15, so each tag fits in a single varint byte. Adding a
 			// field numbered 16 or higher needs 2 here.
-			int num = 0;
+			int size = 0;
 			if (MainlandId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(MainlandId);
+				size += 1 + WireFormat.ComputeInt32Size(MainlandId);
 			}
 			if (Heros.GetCount() != 0)
 			{
 				// The repeated type counts its own tag and length bytes, so no extra 1 is added
 				// for it here.
-				num += Heros.CalculateSize(18u);
+				size += Heros.CalculateSize(18u);
 			}
 			if (BattleId != 0L)
 			{
-				num += 1 + WireFormat.ComputeUInt64Size(BattleId);
+				size += 1 + WireFormat.ComputeUInt64Size(BattleId);
 			}
 			// An enum is sized as a signed varint. A negative value costs 10 bytes, the same as a
 			// negative Int32.
 			if (this.MainlandType != 0)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)this.MainlandType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.MainlandType);
 			}
 			if (this.MainlandSubType != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.MainlandSubType);
+				size += 1 + WireFormat.ComputeInt32Size(this.MainlandSubType);
 			}
 			if (IsGMCommand != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(IsGMCommand);
+				size += 1 + WireFormat.ComputeInt32Size(IsGMCommand);
 			}
 			// An empty nested message is left out entirely rather than written as a zero-length
 			// field. The receiver then sees DungeonParam in its default state, which parses the
 			// same way.
 			if (DungeonParam.CalculateSize() != 0)
 			{
-				int num2 = DungeonParam.CalculateSize();
+				int subSize = DungeonParam.CalculateSize();
 				// Tag byte, plus the varint length prefix, plus the body. For example, a 200-byte
 				// body gives 1 + 2 + 200 = 203.
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (EnterSeq != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(EnterSeq);
+				size += 1 + WireFormat.ComputeInt32Size(EnterSeq);
 			}
 			if (IsTest != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(IsTest);
+				size += 1 + WireFormat.ComputeInt32Size(IsTest);
 			}
 			if (BossUseRewardTimes != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(BossUseRewardTimes);
+				size += 1 + WireFormat.ComputeInt32Size(BossUseRewardTimes);
 			}
 			if (CommanderId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(CommanderId);
+				size += 1 + WireFormat.ComputeInt32Size(CommanderId);
 			}
 			if (MainlandScene != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(MainlandScene);
+				size += 1 + WireFormat.ComputeInt32Size(MainlandScene);
 			}
 			if (TreasureList.GetCount() != 0)
 			{
-				num += TreasureList.CalculateSize(114u);
+				size += TreasureList.CalculateSize(114u);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -235,8 +235,8 @@ namespace ProtoCSStruct
 				// 66 is field 8 length-delimited. CalculateSize is called twice here, so its cost
 				// is paid twice per write.
 				output.WriteTag(66u);
-				int num = DungeonParam.CalculateSize();
-				output.WriteLength(num);
+				int size = DungeonParam.CalculateSize();
+				output.WriteLength(size);
 				DungeonParam.WriteTo(output);
 			}
 			if (EnterSeq != 0)
@@ -272,11 +272,11 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// A tag of 0 marks the end of the input or of the current pushed limit.
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					// Unknown fields are skipped rather than rejected, so messages from a peer
@@ -308,11 +308,11 @@ namespace ProtoCSStruct
 					break;
 				case 66u:
 				{
-					int num2 = input.ReadLength();
+					int length = input.ReadLength();
 					// The limit confines the nested parse to its declared length, so the inner
 					// ReadFrom stops at the boundary instead of consuming the parent's later
 					// fields.
-					int limit = input.PushLimit(num2);
+					int limit = input.PushLimit(length);
 					DungeonParam.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					// If the nested parse stopped before using its whole declared length, the data
@@ -404,25 +404,25 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			if (BattleInfo.CalculateSize() != 0)
 			{
-				int num2 = BattleInfo.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = BattleInfo.CalculateSize();
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (EnterSeq != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(EnterSeq);
+				size += 1 + WireFormat.ComputeInt32Size(EnterSeq);
 			}
 			if (AutoChallenge != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(AutoChallenge);
+				size += 1 + WireFormat.ComputeInt32Size(AutoChallenge);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -464,8 +464,8 @@ namespace ProtoCSStruct
 			if (BattleInfo.CalculateSize() != 0)
 			{
 				output.WriteTag(18u);
-				int num = BattleInfo.CalculateSize();
-				output.WriteLength(num);
+				int size = BattleInfo.CalculateSize();
+				output.WriteLength(size);
 				BattleInfo.WriteTo(output);
 			}
 			if (EnterSeq != 0)
@@ -484,12 +484,12 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// Nested fields are merged into existing state. Call Clear first when reusing an
 			// instance.
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -499,8 +499,8 @@ namespace ProtoCSStruct
 					break;
 				case 18u:
 				{
-					int num2 = input.ReadLength();
-					int limit = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int limit = input.PushLimit(length);
 					BattleInfo.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					if (!input.ReachedLimit)
@@ -557,12 +557,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Seq != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Seq);
+				size += 1 + WireFormat.ComputeInt32Size(Seq);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -589,12 +589,12 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
 				// With a single known field, an if replaces the switch. Any tag other than 8 is
 				// skipped.
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -643,24 +643,24 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// Each nested message is serialized only when it has content, so a default-valued
 			// DBMainland does not appear on the wire.
 			if (Mainland.CalculateSize() != 0)
 			{
-				int num2 = Mainland.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = Mainland.CalculateSize();
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (ChapterAward.CalculateSize() != 0)
 			{
-				int num3 = ChapterAward.CalculateSize();
-				num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+				int subSize = ChapterAward.CalculateSize();
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (HeroIds.GetCount() != 0)
 			{
-				num += HeroIds.CalculateSize(34u);
+				size += HeroIds.CalculateSize(34u);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -682,15 +682,15 @@ namespace ProtoCSStruct
 			if (Mainland.CalculateSize() != 0)
 			{
 				output.WriteTag(10u);
-				int num = Mainland.CalculateSize();
-				output.WriteLength(num);
+				int size = Mainland.CalculateSize();
+				output.WriteLength(size);
 				Mainland.WriteTo(output);
 			}
 			if (ChapterAward.CalculateSize() != 0)
 			{
 				output.WriteTag(26u);
-				int num2 = ChapterAward.CalculateSize();
-				output.WriteLength(num2);
+				int size = ChapterAward.CalculateSize();
+				output.WriteLength(size);
 				ChapterAward.WriteTo(output);
 			}
 			if (HeroIds.GetCount() != 0)
@@ -701,16 +701,16 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				// The case order here does not matter; dispatch is by tag value.
 				case 10u:
 				{
-					int num2 = input.ReadLength();
-					int limit = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int limit = input.PushLimit(length);
 					Mainland.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					if (!input.ReachedLimit)
@@ -722,8 +722,8 @@ namespace ProtoCSStruct
 				}
 				case 26u:
 				{
-					int num2 = input.ReadLength();
-					int limit = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int limit = input.PushLimit(length);
 					ChapterAward.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					if (!input.ReachedLimit)
@@ -783,20 +783,20 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (ChapterID != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ChapterID);
+				size += 1 + WireFormat.ComputeInt32Size(ChapterID);
 			}
 			if (ChapterType != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ChapterType);
+				size += 1 + WireFormat.ComputeInt32Size(ChapterType);
 			}
 			if (RewardID != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RewardID);
+				size += 1 + WireFormat.ComputeInt32Size(RewardID);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -843,10 +843,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -908,30 +908,30 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			if (ChapterID != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ChapterID);
+				size += 1 + WireFormat.ComputeInt32Size(ChapterID);
 			}
 			if (ChapterType != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ChapterType);
+				size += 1 + WireFormat.ComputeInt32Size(ChapterType);
 			}
 			if (RewardID != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RewardID);
+				size += 1 + WireFormat.ComputeInt32Size(RewardID);
 			}
 			// Rewards is written only when non-empty. An empty list and an absent field parse
 			// identically.
 			if (Rewards.GetCount() != 0)
 			{
-				num += Rewards.CalculateSize(42u);
+				size += Rewards.CalculateSize(42u);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -994,10 +994,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -1059,12 +1059,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Index != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Index);
+				size += 1 + WireFormat.ComputeInt32Size(Index);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1091,10 +1091,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -1139,12 +1139,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)Ret);
+				size += 1 + WireFormat.ComputeEnumSize((int)Ret);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1171,10 +1171,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -1221,13 +1221,13 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (MaxPassed.CalculateSize() != 0)
 			{
-				int num2 = MaxPassed.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = MaxPassed.CalculateSize();
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1245,26 +1245,26 @@ namespace ProtoCSStruct
 			if (MaxPassed.CalculateSize() != 0)
 			{
 				output.WriteTag(26u);
-				int num = MaxPassed.CalculateSize();
-				output.WriteLength(num);
+				int size = MaxPassed.CalculateSize();
+				output.WriteLength(size);
 				MaxPassed.WriteTo(output);
 			}
 		}
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 26)
+				if (tag != 26)
 				{
 					input.SkipLastField();
 					// Skipped fields go straight to the next tag, leaving the limit handling below
 					// only for the known field.
 					continue;
 				}
-				int num2 = input.ReadLength();
-				int limit = input.PushLimit(num2);
+				int length = input.ReadLength();
+				int limit = input.PushLimit(length);
 				MaxPassed.ReadFrom(input);
 				input.CheckReadEndOfStreamTag();
 				if (!input.ReachedLimit)

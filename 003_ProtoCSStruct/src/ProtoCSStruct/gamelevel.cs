@@ -31,24 +31,24 @@ namespace ProtoCSStruct {
     /// encodes to 0 bytes.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       // RoleLevel is treated as the default, so it is never sent; a reader that sees no tag 8
       // keeps RoleLevel.
       if (this.LevelType != LevelType.RoleLevel) {
-        num += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
+        size += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
       }
       if (this.Level != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Level);
+        size += 1 + WireFormat.ComputeInt32Size(this.Level);
       }
       // 26 is field 3 with wire type 2 (length-delimited), and 34 is field 4. Each list element is
       // framed with this tag, so the value passed here must match the one in WriteTo and ReadFrom.
       if (this.AwardList.GetCount() != 0) {
-        num += this.AwardList.CalculateSize(26);
+        size += this.AwardList.CalculateSize(26);
       }
       if (this.VipShopData.GetCount() != 0) {
-        num += this.VipShopData.CalculateSize(34);
+        size += this.VipShopData.CalculateSize(34);
       }
-      return num;
+      return size;
     }
 
     /// <summary>
@@ -105,9 +105,9 @@ namespace ProtoCSStruct {
     /// a repeated list tag hands each occurrence to the list's ReadFrom.
     /// </summary>
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.LevelType = (LevelType)input.ReadEnum();
             break;
@@ -172,14 +172,14 @@ namespace ProtoCSStruct {
     /// encodes to an empty message.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.LevelType != LevelType.RoleLevel) {
-        num += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
+        size += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
       }
       if (this.Level != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Level);
+        size += 1 + WireFormat.ComputeInt32Size(this.Level);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -208,9 +208,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.LevelType = (LevelType)input.ReadEnum();
             break;
@@ -263,21 +263,21 @@ namespace ProtoCSStruct {
     /// Ret 0 is not sent, so a success reply with nothing else set is empty on the wire.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.Ret != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+        size += 1 + WireFormat.ComputeInt32Size(this.Ret);
       }
       if (this.LevelType != LevelType.RoleLevel) {
-        num += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
+        size += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
       }
       if (this.Level != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Level);
+        size += 1 + WireFormat.ComputeInt32Size(this.Level);
       }
       // Tag 34 is field 4 here, whereas in CSAddLevelNotify the award list is field 3 (tag 26).
       if (this.AwardList.GetCount() != 0) {
-        num += this.AwardList.CalculateSize(34);
+        size += this.AwardList.CalculateSize(34);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -322,9 +322,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.Ret = input.ReadInt32();
             break;
@@ -379,15 +379,15 @@ namespace ProtoCSStruct {
     }
 
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       // AchievementType.None is the default and is never sent.
       if (this.Type != AchievementType.None) {
-        num += 1 + WireFormat.ComputeEnumSize((int)this.Type);
+        size += 1 + WireFormat.ComputeEnumSize((int)this.Type);
       }
       if (this.Target != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Target);
+        size += 1 + WireFormat.ComputeInt32Size(this.Target);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -416,9 +416,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.Type = (AchievementType)input.ReadEnum();
             break;
@@ -470,17 +470,17 @@ namespace ProtoCSStruct {
     /// = 1 alone costs 2.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.Ret != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+        size += 1 + WireFormat.ComputeInt32Size(this.Ret);
       }
       if (this.Type != AchievementType.None) {
-        num += 1 + WireFormat.ComputeEnumSize((int)this.Type);
+        size += 1 + WireFormat.ComputeEnumSize((int)this.Type);
       }
       if (this.CurTarget != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.CurTarget);
+        size += 1 + WireFormat.ComputeInt32Size(this.CurTarget);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -517,9 +517,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.Ret = input.ReadInt32();
             break;
@@ -575,17 +575,17 @@ namespace ProtoCSStruct {
     /// with 0 either way.
     /// </summary>
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (this.LevelType != LevelType.RoleLevel) {
-        num += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
+        size += 1 + WireFormat.ComputeEnumSize((int)this.LevelType);
       }
       if (this.Level != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Level);
+        size += 1 + WireFormat.ComputeInt32Size(this.Level);
       }
       if (this.Exp != 0) {
-        num += 1 + WireFormat.ComputeInt32Size(this.Exp);
+        size += 1 + WireFormat.ComputeInt32Size(this.Exp);
       }
-      return num;
+      return size;
     }
 
     public void Clear() {
@@ -622,9 +622,9 @@ namespace ProtoCSStruct {
     }
 
     public void ReadFrom(CodedInputStream input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0u) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0u) {
+        switch (tag) {
           case 8u:
             this.LevelType = (LevelType)input.ReadEnum();
             break;

@@ -27,26 +27,26 @@ namespace ProtoCSStruct
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Uid != 0L)
 			{
 				// Uid is a signed 64-bit varint. Small positive ids cost a few bytes, a negative
 				// one costs 10.
-				num += 1 + WireFormat.ComputeInt64Size(this.Uid);
+				size += 1 + WireFormat.ComputeInt64Size(this.Uid);
 			}
 			if (this.ActivityId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.ActivityId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ActivityId);
 			}
 			if (this.CoinCount != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.CoinCount);
+				size += 1 + WireFormat.ComputeInt32Size(this.CoinCount);
 			}
 			if (this.CoinItemId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.CoinItemId);
+				size += 1 + WireFormat.ComputeInt32Size(this.CoinItemId);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -105,10 +105,10 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8u:
 						this.Uid = input.ReadInt64();
@@ -163,32 +163,32 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+				size += 1 + WireFormat.ComputeInt32Size(this.Ret);
 			}
 			if (this.ActivityId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.ActivityId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ActivityId);
 			}
 			if (this.IsLast != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.IsLast);
+				size += 1 + WireFormat.ComputeInt32Size(this.IsLast);
 			}
 			// An empty list adds nothing. The list computes its own tag-and-length bytes, given
 			// tag 34 (field 4, wire type 2, length-delimited).
 			if (this.RewardList.GetCount() != 0)
 			{
-				num += this.RewardList.CalculateSize(34u);
+				size += this.RewardList.CalculateSize(34u);
 			}
 			if (this.ExtarRewardList.GetCount() != 0)
 			{
 				// Tag 42 is field 5, wire type 2. It must match the tag used in WriteTo and
 				// ReadFrom.
-				num += this.ExtarRewardList.CalculateSize(42u);
+				size += this.ExtarRewardList.CalculateSize(42u);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -249,10 +249,10 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8u:
 						this.Ret = input.ReadInt32();
@@ -309,17 +309,17 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// The nested size is computed twice, once for the test and once for the value. A
 			// turntable whose every field is zero or empty is left out entirely.
 			if (this.ActivityTurnTable.CalculateSize() != 0)
 			{
-				int num2 = this.ActivityTurnTable.CalculateSize();
+				int subSize = this.ActivityTurnTable.CalculateSize();
 				// Tag byte, then the length prefix, then the body. A 200-byte table costs 1 + 2 +
 				// 200 = 203 bytes, since 200 needs a 2-byte varint.
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -337,17 +337,17 @@ namespace ProtoCSStruct
 			{
 				// Tag 10 is field 1, wire type 2 (length-delimited).
 				output.WriteTag(10u);
-				int num = this.ActivityTurnTable.CalculateSize();
-				output.WriteLength(num);
+				int size = this.ActivityTurnTable.CalculateSize();
+				output.WriteLength(size);
 				this.ActivityTurnTable.WriteTo(output);
 			}
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				if (num != 10u)
+				if (tag != 10u)
 				{
 					input.SkipLastField();
 				}
@@ -406,38 +406,38 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Id != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Id);
+				size += 1 + WireFormat.ComputeInt32Size(this.Id);
 			}
 			if (this.StartTime != 0L)
 			{
 				// The times are 64-bit varints. A value around 1.7e9 needs a 5-byte varint, so a
 				// set StartTime typically costs 6 bytes.
-				num += 1 + WireFormat.ComputeInt64Size(this.StartTime);
+				size += 1 + WireFormat.ComputeInt64Size(this.StartTime);
 			}
 			if (this.EndTime != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(this.EndTime);
+				size += 1 + WireFormat.ComputeInt64Size(this.EndTime);
 			}
 			if (this.DrawCount != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.DrawCount);
+				size += 1 + WireFormat.ComputeInt32Size(this.DrawCount);
 			}
 			if (this.CoinItemId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.CoinItemId);
+				size += 1 + WireFormat.ComputeInt32Size(this.CoinItemId);
 			}
 			if (this.CommonRewardList.GetCount() != 0)
 			{
-				num += this.CommonRewardList.CalculateSize(50u);
+				size += this.CommonRewardList.CalculateSize(50u);
 			}
 			if (this.CoreRewardList.GetCount() != 0)
 			{
-				num += this.CoreRewardList.CalculateSize(58u);
+				size += this.CoreRewardList.CalculateSize(58u);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -516,10 +516,10 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8u:
 						this.Id = input.ReadInt32();
@@ -586,27 +586,27 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// Reword counts as absent when all six of its fields are zero, and then no tag or
 			// length is written for it.
 			if (this.Reword.CalculateSize() != 0)
 			{
-				int num2 = this.Reword.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = this.Reword.CalculateSize();
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (this.RewordId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.RewordId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RewordId);
 			}
 			if (this.Count != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Count);
+				size += 1 + WireFormat.ComputeInt32Size(this.Count);
 			}
 			if (this.Probabitily != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Probabitily);
+				size += 1 + WireFormat.ComputeInt32Size(this.Probabitily);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -640,8 +640,8 @@ namespace ProtoCSStruct
 				// Tag 10, then the length, then the body. The length comes from a fresh
 				// CalculateSize, so it must equal what Reword.WriteTo emits.
 				output.WriteTag(10u);
-				int num = this.Reword.CalculateSize();
-				output.WriteLength(num);
+				int size = this.Reword.CalculateSize();
+				output.WriteLength(size);
 				this.Reword.WriteTo(output);
 			}
 			if (this.RewordId != 0)
@@ -662,10 +662,10 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 10u:
 					{
@@ -734,32 +734,32 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.ActivityId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.ActivityId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ActivityId);
 			}
 			if (this.RewordId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.RewordId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RewordId);
 			}
 			if (this.RewordItemId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.RewordItemId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RewordItemId);
 			}
 			if (this.RewordType != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.RewordType);
+				size += 1 + WireFormat.ComputeInt32Size(this.RewordType);
 			}
 			if (this.RewordItemType != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.RewordItemType);
+				size += 1 + WireFormat.ComputeInt32Size(this.RewordItemType);
 			}
 			if (this.RewordItemValue != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.RewordItemValue);
+				size += 1 + WireFormat.ComputeInt32Size(this.RewordItemValue);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -832,10 +832,10 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				switch (num)
+				switch (tag)
 				{
 					case 8u:
 						this.ActivityId = input.ReadInt32();

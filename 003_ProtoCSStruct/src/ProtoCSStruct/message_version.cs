@@ -23,14 +23,14 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// An empty list contributes nothing. With entries, the list alone decides between
 			// packed and per-element encoding for tag 10.
 			if (this.Data.GetCount() != 0)
 			{
-				num += this.Data.CalculateSize(10u);
+				size += this.Data.CalculateSize(10u);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -49,10 +49,10 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				if (num != 10u)
+				if (tag != 10u)
 				{
 					input.SkipLastField();
 				}
@@ -94,17 +94,17 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Id != 0)
 			{
 				// Ids from 0 to 127 cost one byte after the tag, e.g. Id 5 gives 2 bytes total.
-				num += 1 + WireFormat.ComputeInt32Size(this.Id);
+				size += 1 + WireFormat.ComputeInt32Size(this.Id);
 			}
 			if (this.Value != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Value);
+				size += 1 + WireFormat.ComputeInt32Size(this.Value);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -137,14 +137,14 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
 				// Nested ifs act as a two-case switch. Any other tag is skipped, and an absent
 				// field keeps its prior value.
-				if (num != 8u)
+				if (tag != 8u)
 				{
-					if (num != 16u)
+					if (tag != 16u)
 					{
 						input.SkipLastField();
 					}
@@ -189,16 +189,16 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Id != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Id);
+				size += 1 + WireFormat.ComputeInt32Size(this.Id);
 			}
 			if (this.Value != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(this.Value);
+				size += 1 + WireFormat.ComputeInt32Size(this.Value);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -231,12 +231,12 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				if (num != 8u)
+				if (tag != 8u)
 				{
-					if (num != 16u)
+					if (tag != 16u)
 					{
 						input.SkipLastField();
 					}
@@ -282,16 +282,16 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Id != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(this.Id);
+				size += 1 + WireFormat.ComputeInt64Size(this.Id);
 			}
 			if (this.Value != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(this.Value);
+				size += 1 + WireFormat.ComputeInt64Size(this.Value);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -327,12 +327,12 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				if (num != 8u)
+				if (tag != 8u)
 				{
-					if (num != 16u)
+					if (tag != 16u)
 					{
 						input.SkipLastField();
 					}
@@ -377,16 +377,16 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.Id != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(this.Id);
+				size += 1 + WireFormat.ComputeInt64Size(this.Id);
 			}
 			if (this.Value != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(this.Value);
+				size += 1 + WireFormat.ComputeInt64Size(this.Value);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{
@@ -419,12 +419,12 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0u)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				if (num != 8u)
+				if (tag != 8u)
 				{
-					if (num != 16u)
+					if (tag != 16u)
 					{
 						input.SkipLastField();
 					}
