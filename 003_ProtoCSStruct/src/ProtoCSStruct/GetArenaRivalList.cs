@@ -68,19 +68,19 @@ public struct SSArenaGetRivalListReq : IStructMessage<SSArenaGetRivalListReq>, I
 	{
 		if(Uid != 0L) 
 		{
-			Uid = (long)0L;
+			Uid = 0L;
 		}
 		if(RankIndex != 0L) 
 		{
-			RankIndex = (long)0L;
+			RankIndex = 0L;
 		}
 		if(RealmId != 0) 
 		{
-			RealmId = (int)0;
+			RealmId = 0;
 		}
 		if(ArenaGroupId != 0) 
 		{
-			ArenaGroupId = (int)0;
+			ArenaGroupId = 0;
 		}
 		if(ArenaType != ArenaType.None) 
 		{
@@ -88,15 +88,15 @@ public struct SSArenaGetRivalListReq : IStructMessage<SSArenaGetRivalListReq>, I
 		}
 		if(MaxTopPower != 0L) 
 		{
-			MaxTopPower = (long)0L;
+			MaxTopPower = 0L;
 		}
 		if(Integral != 0) 
 		{
-			Integral = (int)0;
+			Integral = 0;
 		}
 		if(WinningStreak != 0) 
 		{
-			WinningStreak = (int)0;
+			WinningStreak = 0;
 		}
 	}
 	public void CopyFrom(ref SSArenaGetRivalListReq other)
@@ -288,15 +288,15 @@ public struct SSArenaGetRivalListRes : IStructMessage<SSArenaGetRivalListRes>, I
 	{
 		if(Ret != 0) 
 		{
-			Ret = (int)0;
+			Ret = 0;
 		}
 		if(Uid != 0L) 
 		{
-			Uid = (long)0L;
+			Uid = 0L;
 		}
 		if(RankIndex != 0L) 
 		{
-			RankIndex = (long)0L;
+			RankIndex = 0L;
 		}
 		Groups.Clear();
 		RivalData.Clear();

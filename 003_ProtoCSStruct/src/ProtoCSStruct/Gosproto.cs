@@ -117,7 +117,7 @@ public struct CSMapEnterMapReq:IStructMessage<CSMapEnterMapReq> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.MapdescId = (int)input.ReadInt32();
+				this.MapdescId = input.ReadInt32();
 				break;
 			case 18u: {
 				var length__ = input.ReadLength();
@@ -137,7 +137,7 @@ public struct CSMapEnterMapReq:IStructMessage<CSMapEnterMapReq> {
 				break;
 			}
 			case 24u:
-				this.UseServer = (bool)input.ReadBool();
+				this.UseServer = input.ReadBool();
 				break;
 			case 34u: {
 				var length__ = input.ReadLength();
@@ -263,7 +263,7 @@ public struct CSMapEnterMapRes:IStructMessage<CSMapEnterMapRes> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.MapdescId = (int)input.ReadInt32();
+				this.MapdescId = input.ReadInt32();
 				break;
 			case 18u: {
 				var length__ = input.ReadLength();
@@ -278,7 +278,7 @@ public struct CSMapEnterMapRes:IStructMessage<CSMapEnterMapRes> {
 				break;
 			}
 			case 24u:
-				this.Ret = (int)input.ReadInt32();
+				this.Ret = input.ReadInt32();
 				break;
 			case 34u: {
 				var length__ = input.ReadLength();
@@ -407,7 +407,7 @@ public struct CSMapLeaveMapRes:IStructMessage<CSMapLeaveMapRes> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.Ret = (int)input.ReadInt32();
+				this.Ret = input.ReadInt32();
 				break;
 			default:
 				input.SkipLastField();
@@ -566,16 +566,16 @@ public struct CSMapEnterViewNotify:IStructMessage<CSMapEnterViewNotify> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.ActorId = (long)input.ReadInt64();
+				this.ActorId = input.ReadInt64();
 				break;
 			case 16u:
-				this.ActorType = (int)input.ReadInt32();
+				this.ActorType = input.ReadInt32();
 				break;
 			case 24u:
-				this.DescId = (int)input.ReadInt32();
+				this.DescId = input.ReadInt32();
 				break;
 			case 32u:
-				this.Uid = (long)input.ReadInt64();
+				this.Uid = input.ReadInt64();
 				break;
 			case 42u: {
 				// Any failure while decoding the string is rethrown as a protocol error naming
@@ -605,7 +605,7 @@ public struct CSMapEnterViewNotify:IStructMessage<CSMapEnterViewNotify> {
 				this.Props.ReadFrom(input, 58u);
 				break;
 			case 64u:
-				this.NewStateBits = (int)input.ReadInt32();
+				this.NewStateBits = input.ReadInt32();
 				break;
 			default:
 				input.SkipLastField();
@@ -678,7 +678,7 @@ public struct CSMapLeaveViewNotify:IStructMessage<CSMapLeaveViewNotify> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.ActorId = (long)input.ReadInt64();
+				this.ActorId = input.ReadInt64();
 				break;
 			default:
 				input.SkipLastField();
@@ -772,13 +772,13 @@ public struct MapActorOnePropChange:IStructMessage<MapActorOnePropChange> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.Id = (int)input.ReadInt32();
+				this.Id = input.ReadInt32();
 				break;
 			case 16u:
-				this.OldValue = (int)input.ReadInt32();
+				this.OldValue = input.ReadInt32();
 				break;
 			case 24u:
-				this.Newvalue = (int)input.ReadInt32();
+				this.Newvalue = input.ReadInt32();
 				break;
 			default:
 				input.SkipLastField();
@@ -884,16 +884,16 @@ public struct CSMapActorPropChangeNotify:IStructMessage<CSMapActorPropChangeNoti
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.ActorId = (long)input.ReadInt64();
+				this.ActorId = input.ReadInt64();
 				break;
 			case 18u:
 				this.Changes.ReadFrom(input, 18u);
 				break;
 			case 24u:
-				this.StateUpdate = (bool)input.ReadBool();
+				this.StateUpdate = input.ReadBool();
 				break;
 			case 32u:
-				this.NewStateBits = (int)input.ReadInt32();
+				this.NewStateBits = input.ReadInt32();
 				break;
 			default:
 				input.SkipLastField();
@@ -979,7 +979,7 @@ public struct CSMapActorActionNotify:IStructMessage<CSMapActorActionNotify> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.ActorId = (long)input.ReadInt64();
+				this.ActorId = input.ReadInt64();
 				break;
 			case 16u:
 				// The value read is cast without a range check, so numbers the enum does not
@@ -1096,16 +1096,16 @@ public struct RoomLimit:IStructMessage<RoomLimit> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.Diffculty = (int)input.ReadInt32();
+				this.Diffculty = input.ReadInt32();
 				break;
 			case 16u:
-				this.LvMin = (int)input.ReadInt32();
+				this.LvMin = input.ReadInt32();
 				break;
 			case 24u:
-				this.LvMax = (int)input.ReadInt32();
+				this.LvMax = input.ReadInt32();
 				break;
 			case 32u:
-				this.OpenType = (int)input.ReadInt32();
+				this.OpenType = input.ReadInt32();
 				break;
 			default:
 				input.SkipLastField();
@@ -1205,7 +1205,7 @@ public struct CSMapCreateRoomReq:IStructMessage<CSMapCreateRoomReq> {
 		while ((tag__ = input.ReadTag()) != 0) {
 			switch (tag__) {
 			case 8u:
-				this.InstanceDescId = (int)input.ReadInt32();
+				this.InstanceDescId = input.ReadInt32();
 				break;
 			// RoomName reads its own length prefix, mirroring RoomName.WriteTo, which writes
 			// without a WriteLength call here.

@@ -44,19 +44,19 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.Campaign != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Campaign);
+                size += 1 + WireFormat.ComputeInt32Size(this.Campaign);
             }
             if (this.Elite != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Elite);
+                size += 1 + WireFormat.ComputeInt32Size(this.Elite);
             }
             if (this.Active != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Active);
+                size += 1 + WireFormat.ComputeInt32Size(this.Active);
             }
             if (this.CampaignOnetime != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.CampaignOnetime);
+                size += 1 + WireFormat.ComputeInt32Size(this.CampaignOnetime);
             }
             if (this.Mainline != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Mainline);
+                size += 1 + WireFormat.ComputeInt32Size(this.Mainline);
             }
             if (this.Abyss.GetCount() != 0) {
                 // Lists are passed their full tag value (field 7, wire type 2 gives 58) rather
@@ -70,7 +70,7 @@ namespace ProtoCSStruct
                 size += BossNest.CalculateSize(82u);
             }
             if (MemoryCorridor != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.MemoryCorridor);
+                size += 1 + WireFormat.ComputeInt32Size(this.MemoryCorridor);
             }
             if (AbyssRewardComm.GetCount() != 0) {
                 size += AbyssRewardComm.CalculateSize(98u);
@@ -154,23 +154,23 @@ namespace ProtoCSStruct
         {
             if (this.Campaign != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.Campaign);
+                output.WriteInt32(this.Campaign);
             }
             if (this.Elite != 0) {
                 output.WriteTag(16);
-                output.WriteInt32((int)this.Elite);
+                output.WriteInt32(this.Elite);
             }
             if (this.Active != 0) {
                 output.WriteTag(24);
-                output.WriteInt32((int)this.Active);
+                output.WriteInt32(this.Active);
             }
             if (this.CampaignOnetime != 0) {
                 output.WriteTag(32);
-                output.WriteInt32((int)this.CampaignOnetime);
+                output.WriteInt32(this.CampaignOnetime);
             }
             if (this.Mainline != 0) {
                 output.WriteTag(40);
-                output.WriteInt32((int)this.Mainline);
+                output.WriteInt32(this.Mainline);
             }
             if (this.Abyss.GetCount() != 0) {
                 Abyss.WriteTo(output, 58u);
@@ -183,7 +183,7 @@ namespace ProtoCSStruct
             }
             if (this.MemoryCorridor != 0) {
                 output.WriteTag(88);
-                output.WriteInt32((int)this.MemoryCorridor);
+                output.WriteInt32(this.MemoryCorridor);
             }
             if (this.AbyssRewardComm.GetCount() != 0) {
                 AbyssRewardComm.WriteTo(output, 98u);
