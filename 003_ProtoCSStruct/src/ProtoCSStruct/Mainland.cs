@@ -43,7 +43,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 176;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -394,7 +394,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 15800;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -547,7 +547,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -633,7 +633,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 4392;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -773,7 +773,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 16;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -898,7 +898,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 216;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -1049,7 +1049,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -1129,7 +1129,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -1211,7 +1211,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 672;
+			return SizeOf;
 		}
 
 		public string GetName()
