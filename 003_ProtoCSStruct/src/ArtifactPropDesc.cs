@@ -99,9 +99,8 @@ public class ArtifactPropDesc
     {
         this.artifactId = txf.Get<int>(ArtifactPropDesc._KEY_artifactId);
         this.level = txf.Get<int>(ArtifactPropDesc._KEY_level);
-        bool flag = readKeyOnly;
         bool result;
-        if (flag)
+        if (readKeyOnly)
         {
             result = true;
         }
@@ -151,9 +150,8 @@ public class ArtifactPropDesc
         // the column cursor to 0 before a full re-read.
         this.artifactId = txf.GetintByIndex();
         this.level = txf.GetintByIndex();
-        bool flag = readKeyOnly;
         bool result;
-        if (flag)
+        if (readKeyOnly)
         {
             result = true;
         }

@@ -90,8 +90,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
                 // to start at the key.
                 this.m_tbf.SetCurrentCol(0);
             }
-            bool flag = !item.ReadItemBin(this.m_tbf, this.m_readKeyOnly);
-            if (flag)
+            if (!item.ReadItemBin(this.m_tbf, this.m_readKeyOnly))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", new object[]
                 {
@@ -104,15 +103,13 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
             }
             // The first row for an artifactId creates its group. Later rows must differ in level,
             // or the whole load fails.
-            bool flag2 = !this.m_ItemTable.ContainsKey(item.GetKey1());
-            if (flag2)
+            if (!this.m_ItemTable.ContainsKey(item.GetKey1()))
             {
                 this.m_ItemTable.Add(item.GetKey1(), new SortedList<int, ArtifactPropDescMgr.ItemData>());
             }
             else
             {
-                bool flag3 = this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2());
-                if (flag3)
+                if (this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2()))
                 {
                     Welritra.TraceLog.Error("Failed to init TabManager:{0}, multi key1:{1}, key2: {2}, line: {3}", new object[]
                     {
@@ -160,8 +157,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
                 Item = new ArtifactPropDesc()
             };
             ArtifactPropDesc item = data.Item;
-            bool flag = !item.ReadItem(this.m_tf, false);
-            if (flag)
+            if (!item.ReadItem(this.m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", new object[]
                 {
@@ -172,15 +168,13 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
                 result = false;
                 return result;
             }
-            bool flag2 = !this.m_ItemTable.ContainsKey(item.GetKey1());
-            if (flag2)
+            if (!this.m_ItemTable.ContainsKey(item.GetKey1()))
             {
                 this.m_ItemTable.Add(item.GetKey1(), new SortedList<int, ArtifactPropDescMgr.ItemData>());
             }
             else
             {
-                bool flag3 = this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2());
-                if (flag3)
+                if (this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2()))
                 {
                     Welritra.TraceLog.Error("Failed to init TabManager:{0}, multi key1:{1}, key2: {2}, line: {3}", new object[]
                     {
@@ -216,9 +210,8 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
     {
         SortedList<int, ArtifactPropDescMgr.ItemData> sortedList = null;
         this.m_ItemTable.TryGetValue(key1, out sortedList);
-        bool flag = sortedList == null;
         ArtifactPropDesc result;
-        if (flag)
+        if (sortedList == null)
         {
             result = null;
         }
@@ -226,15 +219,13 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
         {
             ArtifactPropDescMgr.ItemData itemData = null;
             sortedList.TryGetValue(key2, out itemData);
-            bool flag2 = itemData == null;
-            if (flag2)
+            if (itemData == null)
             {
                 result = null;
             }
             else
             {
-                bool readAlready = itemData.ReadAlready;
-                if (readAlready)
+                if (itemData.ReadAlready)
                 {
                     result = itemData.Item;
                 }
@@ -245,8 +236,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
                     // The flag is set before parsing, so a row that fails once is not retried and
                     // later calls return its partly filled item.
                     itemData.ReadAlready = true;
-                    bool flag3 = !itemData.Item.ReadItemBin(this.m_tbf, false);
-                    if (flag3)
+                    if (!itemData.Item.ReadItemBin(this.m_tbf, false))
                     {
                         Welritra.TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", new object[]
                         {
@@ -269,8 +259,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
     {
         int result = 0;
         SortedList<int, ArtifactPropDesc> group = this.GetGroup(key1);
-        bool flag = group != null;
-        if (flag)
+        if (group != null)
         {
             result = group.Count;
         }
@@ -285,16 +274,14 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
     {
         SortedList<int, ItemData> value;
         m_ItemTable.TryGetValue(key1, out value);
-        bool flag = value == null;
         SortedList<int, ArtifactPropDesc> result;
-        if (flag)
+        if (value == null)
         {
             result = null;
         }
         else
         {
-            bool flag2 = this.m_ItemDescTable.ContainsKey(key1);
-            if (flag2)
+            if (this.m_ItemDescTable.ContainsKey(key1))
             {
                 result = this.m_ItemDescTable[key1];
             }
@@ -303,8 +290,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
                 SortedList<int, ArtifactPropDesc> sortedList = new SortedList<int, ArtifactPropDesc>();
                 foreach (KeyValuePair<int, ArtifactPropDescMgr.ItemData> keyValuePair in value)
                 {
-                    bool readAlready = keyValuePair.Value.ReadAlready;
-                    if (!readAlready)
+                    if (!keyValuePair.Value.ReadAlready)
                     {
                         // Fills the deferred item in place; the cached group then holds that same
                         // object.

@@ -46,9 +46,8 @@ public class BaseActivityDesc
     {
         this.activityId = txf.Get<int>(BaseActivityDesc._KEY_activityId);
         this.taskIdx = txf.Get<int>(BaseActivityDesc._KEY_taskIdx);
-        bool flag = readKeyOnly;
         bool result;
-        if (flag)
+        if (readKeyOnly)
         {
             result = true;
         }
@@ -73,9 +72,8 @@ public class BaseActivityDesc
     {
         this.activityId = txf.GetintByIndex();
         this.taskIdx = txf.GetintByIndex();
-        bool flag = readKeyOnly;
         bool result;
-        if (flag)
+        if (readKeyOnly)
         {
             result = true;
         }

@@ -86,8 +86,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                 // each row.
                 this.m_tbf.SetCurrentCol(0);
             }
-            bool flag = !item.ReadItemBin(this.m_tbf, this.m_readKeyOnly);
-            if (flag)
+            if (!item.ReadItemBin(this.m_tbf, this.m_readKeyOnly))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", new object[]
                 {
@@ -99,15 +98,13 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                 return result;
             }
             // A new activityId starts a group; within a group taskIdx must be unique.
-            bool flag2 = !this.m_ItemTable.ContainsKey(item.GetKey1());
-            if (flag2)
+            if (!this.m_ItemTable.ContainsKey(item.GetKey1()))
             {
                 this.m_ItemTable.Add(item.GetKey1(), new SortedList<int, BaseActivityDescMgr.ItemData>());
             }
             else
             {
-                bool flag3 = this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2());
-                if (flag3)
+                if (this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2()))
                 {
                     Welritra.TraceLog.Error("Failed to init TabManager:{0}, multi key1:{1}, key2: {2}, line: {3}", new object[]
                     {
@@ -156,8 +153,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                 Item = new BaseActivityDesc()
             };
             BaseActivityDesc item = data.Item;
-            bool flag = !item.ReadItem(this.m_tf, false);
-            if (flag)
+            if (!item.ReadItem(this.m_tf, false))
             {
                 Welritra.TraceLog.Error("Failed to init TabManager:{0}, read line error, line: {1}", new object[]
                 {
@@ -168,15 +164,13 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                 result = false;
                 return result;
             }
-            bool flag2 = !this.m_ItemTable.ContainsKey(item.GetKey1());
-            if (flag2)
+            if (!this.m_ItemTable.ContainsKey(item.GetKey1()))
             {
                 this.m_ItemTable.Add(item.GetKey1(), new SortedList<int, BaseActivityDescMgr.ItemData>());
             }
             else
             {
-                bool flag3 = this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2());
-                if (flag3)
+                if (this.m_ItemTable[item.GetKey1()].ContainsKey(item.GetKey2()))
                 {
                     Welritra.TraceLog.Error("Failed to init TabManager:{0}, multi key1:{1}, key2: {2}, line: {3}", new object[]
                     {
@@ -212,9 +206,8 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
     {
         SortedList<int, BaseActivityDescMgr.ItemData> sortedList = null;
         this.m_ItemTable.TryGetValue(key1, out sortedList);
-        bool flag = sortedList == null;
         BaseActivityDesc result;
-        if (flag)
+        if (sortedList == null)
         {
             result = null;
         }
@@ -222,15 +215,13 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
         {
             BaseActivityDescMgr.ItemData itemData = null;
             sortedList.TryGetValue(key2, out itemData);
-            bool flag2 = itemData == null;
-            if (flag2)
+            if (itemData == null)
             {
                 result = null;
             }
             else
             {
-                bool readAlready = itemData.ReadAlready;
-                if (readAlready)
+                if (itemData.ReadAlready)
                 {
                     result = itemData.Item;
                 }
@@ -241,8 +232,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                     // Marked before parsing, so a failed row is never re-read and later lookups
                     // return the partial item.
                     itemData.ReadAlready = true;
-                    bool flag3 = !itemData.Item.ReadItemBin(this.m_tbf, false);
-                    if (flag3)
+                    if (!itemData.Item.ReadItemBin(this.m_tbf, false))
                     {
                         Welritra.TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", new object[]
                         {
@@ -265,8 +255,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
     {
         int result = 0;
         SortedList<int, BaseActivityDesc> group = this.GetGroup(key1);
-        bool flag = group != null;
-        if (flag)
+        if (group != null)
         {
             result = group.Count;
         }
@@ -281,16 +270,14 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
     {
         SortedList<int, BaseActivityDescMgr.ItemData> value = null;
         this.m_ItemTable.TryGetValue(key1, out value);
-        bool flag = value == null;
         SortedList<int, BaseActivityDesc> result;
-        if (flag)
+        if (value == null)
         {
             result = null;
         }
         else
         {
-            bool flag2 = this.m_ItemDescTable.ContainsKey(key1);
-            if (flag2)
+            if (this.m_ItemDescTable.ContainsKey(key1))
             {
                 result = this.m_ItemDescTable[key1];
             }
@@ -299,8 +286,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
                 SortedList<int, BaseActivityDesc> sortedList = new SortedList<int, BaseActivityDesc>();
                 foreach (KeyValuePair<int, BaseActivityDescMgr.ItemData> keyValuePair in value)
                 {
-                    bool readAlready = keyValuePair.Value.ReadAlready;
-                    if (!readAlready)
+                    if (!keyValuePair.Value.ReadAlready)
                     {
                         // The return value is ignored because the parse fills the shared item
                         // object in place.
