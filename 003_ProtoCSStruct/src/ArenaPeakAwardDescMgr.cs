@@ -183,13 +183,13 @@ public class ArenaPeakAwardDescMgr : Welritra.IConfigManager
 	
 	public int GetCountKey1(int key1)
 	{
-		int num = 0;
+		int count = 0;
 		var list = GetGroup(key1);
 		if (list != null)
 		{
-			num = list.Count;
+			count = list.Count;
 		}
-		return num;
+		return count;
 	}
 	
 	/// <summary>

@@ -208,17 +208,17 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
     /// </summary>
     public ArtifactPropDesc GetConfig(int key1, int key2)
     {
-        SortedList<int, ArtifactPropDescMgr.ItemData> sortedList = null;
-        this.m_ItemTable.TryGetValue(key1, out sortedList);
+        SortedList<int, ArtifactPropDescMgr.ItemData> group = null;
+        this.m_ItemTable.TryGetValue(key1, out group);
         ArtifactPropDesc result;
-        if (sortedList == null)
+        if (group == null)
         {
             result = null;
         }
         else
         {
             ArtifactPropDescMgr.ItemData itemData = null;
-            sortedList.TryGetValue(key2, out itemData);
+            group.TryGetValue(key2, out itemData);
             if (itemData == null)
             {
                 result = null;
@@ -272,10 +272,10 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
     /// </summary>
     public SortedList<int, ArtifactPropDesc> GetGroup(int key1)
     {
-        SortedList<int, ItemData> value;
-        m_ItemTable.TryGetValue(key1, out value);
+        SortedList<int, ItemData> group;
+        m_ItemTable.TryGetValue(key1, out group);
         SortedList<int, ArtifactPropDesc> result;
-        if (value == null)
+        if (group == null)
         {
             result = null;
         }
@@ -288,7 +288,7 @@ public class ArtifactPropDescMgr : Welritra.IConfigManager
             else
             {
                 SortedList<int, ArtifactPropDesc> sortedList = new SortedList<int, ArtifactPropDesc>();
-                foreach (KeyValuePair<int, ArtifactPropDescMgr.ItemData> keyValuePair in value)
+                foreach (KeyValuePair<int, ArtifactPropDescMgr.ItemData> keyValuePair in group)
                 {
                     if (!keyValuePair.Value.ReadAlready)
                     {

@@ -204,17 +204,17 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
     /// </summary>
     public BaseActivityDesc GetConfig(int key1, int key2)
     {
-        SortedList<int, BaseActivityDescMgr.ItemData> sortedList = null;
-        this.m_ItemTable.TryGetValue(key1, out sortedList);
+        SortedList<int, BaseActivityDescMgr.ItemData> group = null;
+        this.m_ItemTable.TryGetValue(key1, out group);
         BaseActivityDesc result;
-        if (sortedList == null)
+        if (group == null)
         {
             result = null;
         }
         else
         {
             BaseActivityDescMgr.ItemData itemData = null;
-            sortedList.TryGetValue(key2, out itemData);
+            group.TryGetValue(key2, out itemData);
             if (itemData == null)
             {
                 result = null;
@@ -268,10 +268,10 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
     /// </summary>
     public SortedList<int, BaseActivityDesc> GetGroup(int key1)
     {
-        SortedList<int, BaseActivityDescMgr.ItemData> value = null;
-        this.m_ItemTable.TryGetValue(key1, out value);
+        SortedList<int, BaseActivityDescMgr.ItemData> group = null;
+        this.m_ItemTable.TryGetValue(key1, out group);
         SortedList<int, BaseActivityDesc> result;
-        if (value == null)
+        if (group == null)
         {
             result = null;
         }
@@ -284,7 +284,7 @@ public class BaseActivityDescMgr : Welritra.IConfigManager
             else
             {
                 SortedList<int, BaseActivityDesc> sortedList = new SortedList<int, BaseActivityDesc>();
-                foreach (KeyValuePair<int, BaseActivityDescMgr.ItemData> keyValuePair in value)
+                foreach (KeyValuePair<int, BaseActivityDescMgr.ItemData> keyValuePair in group)
                 {
                     if (!keyValuePair.Value.ReadAlready)
                     {

@@ -233,13 +233,13 @@ using Welritra;
 
         public int GetCountKey1(int key1)
         {
-            int num = 0;
+            int count = 0;
             SortedList<int, HeroTalentAwake> group = GetGroup(key1);
             if (group != null)
             {
-                num = group.Count;
+                count = group.Count;
             }
-            return num;
+            return count;
         }
 
         /// <summary>
