@@ -107,35 +107,35 @@ public class  CommanderHeroCardDesc
 	/// </summary>
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
 	{
-		cardId = (int)txf.GetintByIndex();
+		cardId = txf.GetintByIndex();
 		// Returning after the key leaves the column cursor just past cardId; a later full read has
 		// to reset the column to zero first.
 		if (readKeyOnly) { return true; }
-		condType = (int)txf.GetintByIndex();
-		condParams = (int)txf.GetintByIndex();
-		heroId = (int)txf.GetintByIndex();
-		type = (int)txf.GetintByIndex();
-		idx = (int)txf.GetintByIndex();
+		condType = txf.GetintByIndex();
+		condParams = txf.GetintByIndex();
+		heroId = txf.GetintByIndex();
+		type = txf.GetintByIndex();
+		idx = txf.GetintByIndex();
 		// Each effect takes three consecutive columns: type, param1, param2, for slots 0 through 5
 		// (18 columns after idx).
-		effect[0].type = (int)txf.GetintByIndex();
-		effect[0].param1 = (int)txf.GetintByIndex();
-		effect[0].param2 = (int)txf.GetintByIndex();
-		effect[1].type = (int)txf.GetintByIndex();
-		effect[1].param1 = (int)txf.GetintByIndex();
-		effect[1].param2 = (int)txf.GetintByIndex();
-		effect[2].type = (int)txf.GetintByIndex();
-		effect[2].param1 = (int)txf.GetintByIndex();
-		effect[2].param2 = (int)txf.GetintByIndex();
-		effect[3].type = (int)txf.GetintByIndex();
-		effect[3].param1 = (int)txf.GetintByIndex();
-		effect[3].param2 = (int)txf.GetintByIndex();
-		effect[4].type = (int)txf.GetintByIndex();
-		effect[4].param1 = (int)txf.GetintByIndex();
-		effect[4].param2 = (int)txf.GetintByIndex();
-		effect[5].type = (int)txf.GetintByIndex();
-		effect[5].param1 = (int)txf.GetintByIndex();
-		effect[5].param2 = (int)txf.GetintByIndex();
+		effect[0].type = txf.GetintByIndex();
+		effect[0].param1 = txf.GetintByIndex();
+		effect[0].param2 = txf.GetintByIndex();
+		effect[1].type = txf.GetintByIndex();
+		effect[1].param1 = txf.GetintByIndex();
+		effect[1].param2 = txf.GetintByIndex();
+		effect[2].type = txf.GetintByIndex();
+		effect[2].param1 = txf.GetintByIndex();
+		effect[2].param2 = txf.GetintByIndex();
+		effect[3].type = txf.GetintByIndex();
+		effect[3].param1 = txf.GetintByIndex();
+		effect[3].param2 = txf.GetintByIndex();
+		effect[4].type = txf.GetintByIndex();
+		effect[4].param1 = txf.GetintByIndex();
+		effect[4].param2 = txf.GetintByIndex();
+		effect[5].type = txf.GetintByIndex();
+		effect[5].param1 = txf.GetintByIndex();
+		effect[5].param2 = txf.GetintByIndex();
 
 		return true;
 	}

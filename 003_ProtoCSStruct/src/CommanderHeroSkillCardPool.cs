@@ -44,10 +44,10 @@ public class  CommanderHeroSkillCardPool
 	/// </summary>
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
 	{
-		poolId = (int)txf.GetintByIndex();
-		cardId = (int)txf.GetintByIndex();
+		poolId = txf.GetintByIndex();
+		cardId = txf.GetintByIndex();
 		if (readKeyOnly) { return true; }
-		weight = (int)txf.GetintByIndex();
+		weight = txf.GetintByIndex();
 
 		return true;
 	}

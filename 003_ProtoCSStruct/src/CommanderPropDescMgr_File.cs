@@ -80,17 +80,17 @@ public class  CommanderPropDesc
 	/// </summary>
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
 	{
-		commanderId = (int)txf.GetintByIndex();
-		level = (int)txf.GetintByIndex();
+		commanderId = txf.GetintByIndex();
+		level = txf.GetintByIndex();
 		if (readKeyOnly) { return true; }
-		addProps[0].id = (int)txf.GetintByIndex();
-		addProps[0].value = (int)txf.GetintByIndex();
-		addProps[1].id = (int)txf.GetintByIndex();
-		addProps[1].value = (int)txf.GetintByIndex();
-		addProps[2].id = (int)txf.GetintByIndex();
-		addProps[2].value = (int)txf.GetintByIndex();
-		addProps[3].id = (int)txf.GetintByIndex();
-		addProps[3].value = (int)txf.GetintByIndex();
+		addProps[0].id = txf.GetintByIndex();
+		addProps[0].value = txf.GetintByIndex();
+		addProps[1].id = txf.GetintByIndex();
+		addProps[1].value = txf.GetintByIndex();
+		addProps[2].id = txf.GetintByIndex();
+		addProps[2].value = txf.GetintByIndex();
+		addProps[3].id = txf.GetintByIndex();
+		addProps[3].value = txf.GetintByIndex();
 		
 
 		return true;

@@ -82,38 +82,38 @@ public class ItemDesc
 	/// </summary>
 	public bool ReadItem(TabTextFile txf, bool readKeyOnly)
 	{
-		itemID = (uint)txf.Get<uint>(_KEY_itemID);
+		itemID = txf.Get<uint>(_KEY_itemID);
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		name = (string)txf.Get<string>(_KEY_name);
-		itemGroup = (int)txf.Get<int>(_KEY_itemGroup);
-		dropValue = (int)txf.Get<int>(_KEY_dropValue);
-		noMerge = (int)txf.Get<int>(_KEY_noMerge);
-		itemType = (uint)txf.Get<uint>(_KEY_itemType);
-		useType = (uint)txf.Get<uint>(_KEY_useType);
-		param1 = (int)txf.Get<int>(_KEY_param1);
-		param2 = (int)txf.Get<int>(_KEY_param2);
-		param3 = (int)txf.Get<int>(_KEY_param3);
-		maxNum = (uint)txf.Get<uint>(_KEY_maxNum);
-		actEndDelete = (int)txf.Get<int>(_KEY_actEndDelete);
-		validTimeSecond = (int)txf.Get<int>(_KEY_validTimeSecond);
-		sellGetMoneyType = (int)txf.Get<int>(_KEY_sellGetMoneyType);
-		sellGetMoney = (int)txf.Get<int>(_KEY_sellGetMoney);
-		rewardChip = (int)txf.Get<int>(_KEY_rewardChip);
-		rewardDiamond = (int)txf.Get<int>(_KEY_rewardDiamond);
-		rewardItemNum = (int)txf.Get<int>(_KEY_rewardItemNum);
-		reward_itemid[0] = (int)txf.Get<int>(_KEY_reward_itemid_5_0);
-		reward_itemcount[0] = (int)txf.Get<int>(_KEY_reward_itemcount_5_0);
-		reward_itemid[1] = (int)txf.Get<int>(_KEY_reward_itemid_5_1);
-		reward_itemcount[1] = (int)txf.Get<int>(_KEY_reward_itemcount_5_1);
-		reward_itemid[2] = (int)txf.Get<int>(_KEY_reward_itemid_5_2);
-		reward_itemcount[2] = (int)txf.Get<int>(_KEY_reward_itemcount_5_2);
-		reward_itemid[3] = (int)txf.Get<int>(_KEY_reward_itemid_5_3);
-		reward_itemcount[3] = (int)txf.Get<int>(_KEY_reward_itemcount_5_3);
-		reward_itemid[4] = (int)txf.Get<int>(_KEY_reward_itemid_5_4);
-		reward_itemcount[4] = (int)txf.Get<int>(_KEY_reward_itemcount_5_4);
+		name = txf.Get<string>(_KEY_name);
+		itemGroup = txf.Get<int>(_KEY_itemGroup);
+		dropValue = txf.Get<int>(_KEY_dropValue);
+		noMerge = txf.Get<int>(_KEY_noMerge);
+		itemType = txf.Get<uint>(_KEY_itemType);
+		useType = txf.Get<uint>(_KEY_useType);
+		param1 = txf.Get<int>(_KEY_param1);
+		param2 = txf.Get<int>(_KEY_param2);
+		param3 = txf.Get<int>(_KEY_param3);
+		maxNum = txf.Get<uint>(_KEY_maxNum);
+		actEndDelete = txf.Get<int>(_KEY_actEndDelete);
+		validTimeSecond = txf.Get<int>(_KEY_validTimeSecond);
+		sellGetMoneyType = txf.Get<int>(_KEY_sellGetMoneyType);
+		sellGetMoney = txf.Get<int>(_KEY_sellGetMoney);
+		rewardChip = txf.Get<int>(_KEY_rewardChip);
+		rewardDiamond = txf.Get<int>(_KEY_rewardDiamond);
+		rewardItemNum = txf.Get<int>(_KEY_rewardItemNum);
+		reward_itemid[0] = txf.Get<int>(_KEY_reward_itemid_5_0);
+		reward_itemcount[0] = txf.Get<int>(_KEY_reward_itemcount_5_0);
+		reward_itemid[1] = txf.Get<int>(_KEY_reward_itemid_5_1);
+		reward_itemcount[1] = txf.Get<int>(_KEY_reward_itemcount_5_1);
+		reward_itemid[2] = txf.Get<int>(_KEY_reward_itemid_5_2);
+		reward_itemcount[2] = txf.Get<int>(_KEY_reward_itemcount_5_2);
+		reward_itemid[3] = txf.Get<int>(_KEY_reward_itemid_5_3);
+		reward_itemcount[3] = txf.Get<int>(_KEY_reward_itemcount_5_3);
+		reward_itemid[4] = txf.Get<int>(_KEY_reward_itemid_5_4);
+		reward_itemcount[4] = txf.Get<int>(_KEY_reward_itemcount_5_4);
 		return true;
 	}
 
@@ -126,38 +126,38 @@ public class ItemDesc
 	{
 		// The key must be the first column, since a key-only read stops right after it and the
 		// lazy reread restarts at column 0.
-		itemID = (uint)txf.GetuintByIndex();
+		itemID = txf.GetuintByIndex();
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		name = (string)txf.GetstringByIndex();
-		itemGroup = (int)txf.GetintByIndex();
-		dropValue = (int)txf.GetintByIndex();
-		noMerge = (int)txf.GetintByIndex();
-		itemType = (uint)txf.GetuintByIndex();
-		useType = (uint)txf.GetuintByIndex();
-		param1 = (int)txf.GetintByIndex();
-		param2 = (int)txf.GetintByIndex();
-		param3 = (int)txf.GetintByIndex();
-		maxNum = (uint)txf.GetuintByIndex();
-		actEndDelete = (int)txf.GetintByIndex();
-		validTimeSecond = (int)txf.GetintByIndex();
-		sellGetMoneyType = (int)txf.GetintByIndex();
-		sellGetMoney = (int)txf.GetintByIndex();
-		rewardChip = (int)txf.GetintByIndex();
-		rewardDiamond = (int)txf.GetintByIndex();
-		rewardItemNum = (int)txf.GetintByIndex();
-		reward_itemid[0] = (int)txf.GetintByIndex();
-		reward_itemcount[0] = (int)txf.GetintByIndex();
-		reward_itemid[1] = (int)txf.GetintByIndex();
-		reward_itemcount[1] = (int)txf.GetintByIndex();
-		reward_itemid[2] = (int)txf.GetintByIndex();
-		reward_itemcount[2] = (int)txf.GetintByIndex();
-		reward_itemid[3] = (int)txf.GetintByIndex();
-		reward_itemcount[3] = (int)txf.GetintByIndex();
-		reward_itemid[4] = (int)txf.GetintByIndex();
-		reward_itemcount[4] = (int)txf.GetintByIndex();
+		name = txf.GetstringByIndex();
+		itemGroup = txf.GetintByIndex();
+		dropValue = txf.GetintByIndex();
+		noMerge = txf.GetintByIndex();
+		itemType = txf.GetuintByIndex();
+		useType = txf.GetuintByIndex();
+		param1 = txf.GetintByIndex();
+		param2 = txf.GetintByIndex();
+		param3 = txf.GetintByIndex();
+		maxNum = txf.GetuintByIndex();
+		actEndDelete = txf.GetintByIndex();
+		validTimeSecond = txf.GetintByIndex();
+		sellGetMoneyType = txf.GetintByIndex();
+		sellGetMoney = txf.GetintByIndex();
+		rewardChip = txf.GetintByIndex();
+		rewardDiamond = txf.GetintByIndex();
+		rewardItemNum = txf.GetintByIndex();
+		reward_itemid[0] = txf.GetintByIndex();
+		reward_itemcount[0] = txf.GetintByIndex();
+		reward_itemid[1] = txf.GetintByIndex();
+		reward_itemcount[1] = txf.GetintByIndex();
+		reward_itemid[2] = txf.GetintByIndex();
+		reward_itemcount[2] = txf.GetintByIndex();
+		reward_itemid[3] = txf.GetintByIndex();
+		reward_itemcount[3] = txf.GetintByIndex();
+		reward_itemid[4] = txf.GetintByIndex();
+		reward_itemcount[4] = txf.GetintByIndex();
 		return true;
 	}
 }

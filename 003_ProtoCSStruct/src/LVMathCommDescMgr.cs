@@ -73,7 +73,7 @@ public class LVMathCommDescMgr : Welritra.IConfigManager
 			var newLineItem = new ItemData();
 			var newItem = newLineItem.Item = new LVMathCommDesc();
 			//移动游标，跳到主键所在列
-			if(m_readKeyOnly) m_tbf.SetCurrentCol((int)0);
+			if(m_readKeyOnly) m_tbf.SetCurrentCol(0);
 			if(!newItem.ReadItemBin (m_tbf, m_readKeyOnly))
 			{
 				Welritra.TraceLog.Error("Failed to InitBin TabManager:{0}, read line error, line: {1}", ToString(), m_tbf.CurrentLine);
@@ -145,7 +145,7 @@ public class LVMathCommDescMgr : Welritra.IConfigManager
 		if(newLineItem.ReadAlready) return newLineItem.Item;
 		//go read line
 		m_tbf.SetCurrentLine(newLineItem.Line);
-		m_tbf.SetCurrentCol((int)(0));
+		m_tbf.SetCurrentCol(0);
 		// The flag is set before the read, so a failed row is never read again.
 		newLineItem.ReadAlready = true;
 		if(!newLineItem.Item.ReadItemBin (m_tbf, false))

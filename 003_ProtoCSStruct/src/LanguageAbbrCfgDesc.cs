@@ -23,13 +23,13 @@ public class LanguageAbbrCfgDesc
 
 	public bool ReadItem(TabTextFile txf, bool readKeyOnly)
 	{
-		id = (int)txf.Get<int>(_KEY_id);
+		id = txf.Get<int>(_KEY_id);
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		language = (string)txf.Get<string>(_KEY_language);
-		lang_abbr = (string)txf.Get<string>(_KEY_lang_abbr);
+		language = txf.Get<string>(_KEY_language);
+		lang_abbr = txf.Get<string>(_KEY_lang_abbr);
 		return true;
 	}
 
@@ -38,13 +38,13 @@ public class LanguageAbbrCfgDesc
 	/// </summary>
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
 	{
-		id = (int)txf.GetintByIndex();
+		id = txf.GetintByIndex();
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		language = (string)txf.GetstringByIndex();
-		lang_abbr = (string)txf.GetstringByIndex();
+		language = txf.GetstringByIndex();
+		lang_abbr = txf.GetstringByIndex();
 		return true;
 	}
 }

@@ -32,17 +32,17 @@ public class LanguageDesc
 
 	public bool ReadItem(TabTextFile txf, bool readKeyOnly)
 	{
-		keyword = (string)txf.Get<string>(_KEY_keyword);
+		keyword = txf.Get<string>(_KEY_keyword);
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		ZH = (string)txf.Get<string>(_KEY_ZH);
-		EN = (string)txf.Get<string>(_KEY_EN);
-		TH = (string)txf.Get<string>(_KEY_TH);
-		ID = (string)txf.Get<string>(_KEY_ID);
-		DE = (string)txf.Get<string>(_KEY_DE);
-		FR = (string)txf.Get<string>(_KEY_FR);
+		ZH = txf.Get<string>(_KEY_ZH);
+		EN = txf.Get<string>(_KEY_EN);
+		TH = txf.Get<string>(_KEY_TH);
+		ID = txf.Get<string>(_KEY_ID);
+		DE = txf.Get<string>(_KEY_DE);
+		FR = txf.Get<string>(_KEY_FR);
 		return true;
 	}
 
@@ -52,17 +52,17 @@ public class LanguageDesc
 	/// </summary>
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
 	{
-		keyword = (string)txf.GetstringByIndex();
+		keyword = txf.GetstringByIndex();
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		ZH = (string)txf.GetstringByIndex();
-		EN = (string)txf.GetstringByIndex();
-		TH = (string)txf.GetstringByIndex();
-		ID = (string)txf.GetstringByIndex();
-		DE = (string)txf.GetstringByIndex();
-		FR = (string)txf.GetstringByIndex();
+		ZH = txf.GetstringByIndex();
+		EN = txf.GetstringByIndex();
+		TH = txf.GetstringByIndex();
+		ID = txf.GetstringByIndex();
+		DE = txf.GetstringByIndex();
+		FR = txf.GetstringByIndex();
 		return true;
 	}
 }

@@ -31,17 +31,17 @@ public class LevelAwardDesc
 
 	public bool ReadItem(TabTextFile txf, bool readKeyOnly)
 	{
-		level = (int)txf.Get<int>(_KEY_level);
+		level = txf.Get<int>(_KEY_level);
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		money = (int)txf.Get<int>(_KEY_money);
-		diamond = (int)txf.Get<int>(_KEY_diamond);
-		vipExp = (int)txf.Get<int>(_KEY_vipExp);
-		ItemId = (int)txf.Get<int>(_KEY_ItemId);
-		ItemCount = (int)txf.Get<int>(_KEY_ItemCount);
-		awardEnergy = (int)txf.Get<int>(_KEY_awardEnergy);
+		money = txf.Get<int>(_KEY_money);
+		diamond = txf.Get<int>(_KEY_diamond);
+		vipExp = txf.Get<int>(_KEY_vipExp);
+		ItemId = txf.Get<int>(_KEY_ItemId);
+		ItemCount = txf.Get<int>(_KEY_ItemCount);
+		awardEnergy = txf.Get<int>(_KEY_awardEnergy);
 		return true;
 	}
 
@@ -51,17 +51,17 @@ public class LevelAwardDesc
 	/// </summary>
 	public bool ReadItemBin(TabBinFile txf, bool readKeyOnly)
 	{
-		level = (int)txf.GetintByIndex();
+		level = txf.GetintByIndex();
 		if (readKeyOnly)
 		{
 			return true;
 		}
-		money = (int)txf.GetintByIndex();
-		diamond = (int)txf.GetintByIndex();
-		vipExp = (int)txf.GetintByIndex();
-		ItemId = (int)txf.GetintByIndex();
-		ItemCount = (int)txf.GetintByIndex();
-		awardEnergy = (int)txf.GetintByIndex();
+		money = txf.GetintByIndex();
+		diamond = txf.GetintByIndex();
+		vipExp = txf.GetintByIndex();
+		ItemId = txf.GetintByIndex();
+		ItemCount = txf.GetintByIndex();
+		awardEnergy = txf.GetintByIndex();
 		return true;
 	}
 }

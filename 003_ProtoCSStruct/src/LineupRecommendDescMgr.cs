@@ -74,7 +74,7 @@ public class LineupRecommendDescMgr : Welritra.IConfigManager
 			var newLineItem = new ItemData();
 			var newItem = newLineItem.Item = new LineupRecommendDesc();
 			//移动游标，跳到主键所在列
-			if(m_readKeyOnly) m_tbf.SetCurrentCol((int)0);
+			if(m_readKeyOnly) m_tbf.SetCurrentCol(0);
 			if(!newItem.ReadItemBin (m_tbf, m_readKeyOnly))
 			{
 				Welritra.TraceLog.Error("Failed to InitBin TabManager:{0}, read line error, line: {1}", ToString(), m_tbf.CurrentLine);
@@ -147,7 +147,7 @@ public class LineupRecommendDescMgr : Welritra.IConfigManager
 		if(newLineItem.ReadAlready) return newLineItem.Item;
 		//go read line
 		m_tbf.SetCurrentLine(newLineItem.Line);
-		m_tbf.SetCurrentCol((int)(0));
+		m_tbf.SetCurrentCol(0);
 		// The flag is set before the read, so a row that fails to read is not tried again; later
 		// calls return the partly filled item.
 		newLineItem.ReadAlready = true;
