@@ -11,7 +11,7 @@ using System.Collections.Generic; namespace ProtoCSStruct {
 
         public int StructSizeof()
         {
-            return 8;
+            return SizeOf;
         }
 
         public string GetName() {
