@@ -154,32 +154,32 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 	public MainCityBaseDesc GetConfig(int key1, int key2 )
 
 	{
-		SortedList<int,ItemData> line;
-		line = null;
-		m_ItemTable.TryGetValue(key1, out line);
-		if(line == null)
+		SortedList<int,ItemData> group;
+		group = null;
+		m_ItemTable.TryGetValue(key1, out group);
+		if(group == null)
 		{
 			return null;
 		}
 		
-		ItemData newLineItem;
-		line.TryGetValue (key2, out newLineItem);
-		if(newLineItem == null)
+		ItemData itemData;
+		group.TryGetValue (key2, out itemData);
+		if(itemData == null)
 		{
 			return null;
 		}
 		
-		if(newLineItem.ReadAlready) return newLineItem.Item;
+		if(itemData.ReadAlready) return itemData.Item;
 		//go read line
-		m_tbf.SetCurrentLine(newLineItem.Line);
+		m_tbf.SetCurrentLine(itemData.Line);
 		m_tbf.SetCurrentCol((int)(0));
-		newLineItem.ReadAlready = true;
-		if(!newLineItem.Item.ReadItemBin (m_tbf, false))
+		itemData.ReadAlready = true;
+		if(!itemData.Item.ReadItemBin (m_tbf, false))
 		{
 			Welritra.TraceLog.Error("Cfg1KeyMgrTemplate.GetConfig Failed to init TabManager:{0}, read line error, line: {1}", ToString(), m_tbf.CurrentLine);
 			return null;
 		}
-		return newLineItem.Item;
+		return itemData.Item;
 	}
 
 
@@ -189,13 +189,13 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 	/// </summary>
 	public int GetCountKey1(int key1)
 	{
-		int k = 0;
-		SortedList<int,MainCityBaseDesc> TabItem = GetGroup (key1);
-		if(TabItem != null)
+		int count = 0;
+		SortedList<int,MainCityBaseDesc> group = GetGroup (key1);
+		if(group != null)
 		{
-			k = TabItem.Count;
+			count = group.Count;
 		}
-		return k;
+		return count;
 	}
 	
 	/// <summary>
@@ -204,10 +204,10 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 	/// </summary>
 	public SortedList<int,MainCityBaseDesc> GetGroup(int key1 )
 	{
-		SortedList<int, ItemData> line;
-		line = null;
-		m_ItemTable.TryGetValue(key1, out line);
-		if(line == null)
+		SortedList<int, ItemData> group;
+		group = null;
+		m_ItemTable.TryGetValue(key1, out group);
+		if(group == null)
 		{
 			return null;
 		}
@@ -216,17 +216,17 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 		{
 			return m_ItemDescTable[key1];
 		}
-		SortedList<int,MainCityBaseDesc> keyValuePairs = new SortedList<int,MainCityBaseDesc>();
-		foreach(var kvp in line)
+		SortedList<int,MainCityBaseDesc> retGroup = new SortedList<int,MainCityBaseDesc>();
+		foreach(var kvp in group)
 		{
 			if(!kvp.Value.ReadAlready)
 			{
 				GetConfig(key1, kvp.Key);
 			}
-			keyValuePairs.Add(kvp.Key, kvp.Value.Item);
+			retGroup.Add(kvp.Key, kvp.Value.Item);
 		}
-		m_ItemDescTable.Add(key1, keyValuePairs);
-		return keyValuePairs;
+		m_ItemDescTable.Add(key1, retGroup);
+		return retGroup;
 	}
 
 	/// <summary>

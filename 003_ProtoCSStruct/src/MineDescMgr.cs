@@ -186,15 +186,15 @@ public class MineDescMgr : IConfigManager
 	/// </summary>
 	public MineDesc GetConfig(int key1, int key2)
     {
-        SortedList<int, ItemData> item1 = null;
-        m_ItemTable.TryGetValue(key1, out item1);
-        if (item1 == null)
+        SortedList<int, ItemData> group = null;
+        m_ItemTable.TryGetValue(key1, out group);
+        if (group == null)
         { 
             return null;
         }
 
         ItemData item = null;
-        item1.TryGetValue(key2, out item);
+        group.TryGetValue(key2, out item);
         if (item == null)
         {
             return null;
@@ -253,13 +253,13 @@ public class MineDescMgr : IConfigManager
         SortedList<int, MineDesc> table = new SortedList<int, MineDesc>();
 
      
-        foreach (var item2 in dic)
+        foreach (var kv in dic)
         {
-            if (!item2.Value.ReadAlready)
+            if (!kv.Value.ReadAlready)
             {
-                GetConfig(key1, item2.Key);
+                GetConfig(key1, kv.Key);
             }
-            table.Add(item2.Key, item2.Value.Item);
+            table.Add(kv.Key, kv.Value.Item);
         }
 
         m_ItemDescTable.Add(key1, table);

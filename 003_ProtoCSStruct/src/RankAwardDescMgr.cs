@@ -147,12 +147,12 @@ public class RankAwardDescMgr : IConfigManager
     /// stored line.
     /// </summary>
     public RankAwardDesc GetConfig(int key1, int key2) {
-        SortedList<int, ItemData> union1;
-        m_ItemTable.TryGetValue(key1, out union1);
-        if (union1 == null)
+        SortedList<int, ItemData> group;
+        m_ItemTable.TryGetValue(key1, out group);
+        if (group == null)
             return null;
         ItemData itemData;
-        union1.TryGetValue(key2, out itemData);
+        group.TryGetValue(key2, out itemData);
         if (itemData == null)
             return null;
         if (itemData.ReadAlready)
@@ -187,14 +187,14 @@ public class RankAwardDescMgr : IConfigManager
     /// through GetConfig. Later calls return the same cached list.
     /// </summary>
     public SortedList<int, RankAwardDesc> GetGroup(int key1) {
-        SortedList<int, ItemData> union1;
-        m_ItemTable.TryGetValue(key1, out union1);
-        if (union1 == null)
+        SortedList<int, ItemData> group;
+        m_ItemTable.TryGetValue(key1, out group);
+        if (group == null)
             return null;
         if (m_ItemDescTable.ContainsKey(key1))
             return m_ItemDescTable[key1];
         SortedList<int, RankAwardDesc> list = new SortedList<int, RankAwardDesc>();
-        foreach (KeyValuePair<int, ItemData> pair in union1) {
+        foreach (KeyValuePair<int, ItemData> pair in group) {
             if (!pair.Value.ReadAlready)
                 GetConfig(key1, pair.Key);
             list.Add(pair.Key, pair.Value.Item);
