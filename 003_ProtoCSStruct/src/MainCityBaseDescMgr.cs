@@ -80,7 +80,7 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 			var newLineItem = new ItemData();
 			var newItem = newLineItem.Item = new MainCityBaseDesc();
 			//移动游标，跳到主键所在列
-			if(m_readKeyOnly) m_tbf.SetCurrentCol((int)0);
+			if(m_readKeyOnly) m_tbf.SetCurrentCol(0);
 
 			
 			if(!newItem.ReadItemBin (m_tbf, m_readKeyOnly))
@@ -172,7 +172,7 @@ public class MainCityBaseDescMgr : Welritra.IConfigManager
 		if(itemData.ReadAlready) return itemData.Item;
 		//go read line
 		m_tbf.SetCurrentLine(itemData.Line);
-		m_tbf.SetCurrentCol((int)(0));
+		m_tbf.SetCurrentCol(0);
 		itemData.ReadAlready = true;
 		if(!itemData.Item.ReadItemBin (m_tbf, false))
 		{

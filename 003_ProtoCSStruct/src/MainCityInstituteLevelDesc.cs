@@ -67,7 +67,7 @@ public class MainCityInstituteLevelDesc
     /// </summary>
     public int GetKey2()
     {
-        return (((int)skillId << 12) | (int)instituteId);
+        return ((skillId << 12) | instituteId);
     }
     /// <summary>
     /// Reads columns by header name. The addProp headers are built from the prefix, for example

@@ -48,10 +48,10 @@ public class PlayerIconDescMgr : IConfigManager
         {
             // Double-checked lock: the outer test skips the lock once the instance exists, and the
             // inner test stops two threads that both passed the outer test from each creating one.
-            if ((object)_instance == null)
+            if (_instance == null)
                 lock (syslock)
                 {
-                    if ((object)_instance == null)
+                    if (_instance == null)
                         _instance = new PlayerIconDescMgr();
                 }
             return _instance;

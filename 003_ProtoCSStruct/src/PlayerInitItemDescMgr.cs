@@ -48,10 +48,10 @@ public class PlayerInitItemDescMgr : IConfigManager
         {
             // Double-checked lock, so at most one instance is ever created even when first use is
             // concurrent.
-            if ((object)_instance == null)
+            if (_instance == null)
                 lock (syslock)
                 {
-                    if ((object)_instance == null)
+                    if (_instance == null)
                         _instance = new PlayerInitItemDescMgr();
                 }
             return _instance;

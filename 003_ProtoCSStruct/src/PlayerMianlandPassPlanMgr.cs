@@ -24,10 +24,10 @@ public class PlayerMianlandPassPlanMgr : IConfigManager
     {
         get
         {
-            if ((object)_instance == null)
+            if (_instance == null)
                 lock (syslock)
                 {
-                    if ((object)_instance == null)
+                    if (_instance == null)
                         _instance = new PlayerMianlandPassPlanMgr();
                 }
             return _instance;

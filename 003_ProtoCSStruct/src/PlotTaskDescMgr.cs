@@ -47,10 +47,10 @@ public class PlotTaskDescMgr : IConfigManager
         {
             // Double-checked lock, so at most one instance is created under concurrent first
             // access.
-            if ((object)_instance == null)
+            if (_instance == null)
                 lock (syslock)
                 {
-                    if ((object)_instance == null)
+                    if (_instance == null)
                         _instance = new PlotTaskDescMgr();
                 }
             return _instance;
