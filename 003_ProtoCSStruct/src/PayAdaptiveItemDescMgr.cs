@@ -36,7 +36,7 @@ public class PayAdaptiveItemDescMgr : Welritra.IConfigManager
     /// </summary>
     bool IsValidAdapType(int adapType)
     {
-        return ((0 < adapType) && (adapType < 7));
+        return ((0 < adapType) && (adapType < (int)ProtoCSStruct.PayAdaptiveType.Max));
     }
     /// <summary>
     /// Returns a new list of one condition's rows in ascending grade order, so callers may change
@@ -62,9 +62,9 @@ public class PayAdaptiveItemDescMgr : Welritra.IConfigManager
     /// </summary>
     public override void ReadComplete()
     {
-        cond2desc = new SortedList<int, SortedList<int, PayAdaptiveItemDesc>>[7];
-        adapId2desc = new SortedList<int, PayAdaptiveItemDesc>[7];
-        for (int i = 0; i < 7; ++i)
+        cond2desc = new SortedList<int, SortedList<int, PayAdaptiveItemDesc>>[(int)ProtoCSStruct.PayAdaptiveType.Max];
+        adapId2desc = new SortedList<int, PayAdaptiveItemDesc>[(int)ProtoCSStruct.PayAdaptiveType.Max];
+        for (int i = 0; i < (int)ProtoCSStruct.PayAdaptiveType.Max; ++i)
         {
             cond2desc[i] = new SortedList<int, SortedList<int, PayAdaptiveItemDesc>>();
             adapId2desc[i] = new SortedList<int, PayAdaptiveItemDesc>();
