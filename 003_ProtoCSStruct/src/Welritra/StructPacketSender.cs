@@ -19,45 +19,45 @@ namespace Welritra
 			m_cluster = cluster;
 			m_serverID = serverID;
 			//直接连接的lev0的serverid
-			m_realmlistServerID = ServerIDUtils.GetLevel0ServerIDByType(17, 1);
-			m_nameServerID = ServerIDUtils.GetLevel0ServerIDByType(19, 1);
-			m_versionServerID = ServerIDUtils.GetLevel0ServerIDByType(15, 1);
-			m_httpProxyPayServerID = ServerIDUtils.GetLevel0ServerIDByType(22, 1);
-			m_OperationServerID = ServerIDUtils.GetLevel0ServerIDByType(24, 1);
+			m_realmlistServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.RealmsList, 1);
+			m_nameServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.Name, 1);
+			m_versionServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.Version, 1);
+			m_httpProxyPayServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.HttpProxyPay, 1);
+			m_OperationServerID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.Operation, 1);
 
 			//app如果是连接到lev1的服务器，那么需要张台生成出来actorid，而不是直接使用
-			m_worldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 202, 1);
-			m_chatServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 207, 1);
-			m_rankServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 209, 1);
-			m_unionServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 214, 1);
-			m_arenaServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 215, 1);
-			m_mailServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 218, 1);
+			m_worldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.World, 1);
+			m_chatServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Chat, 1);
+			m_rankServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Rank, 1);
+			m_unionServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Union, 1);
+			m_arenaServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Arena, 1);
+			m_mailServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Mail, 1);
 
 			// The cluster's channel count does not include this server, so a friend server adds
 			// itself to keep the modulo range matching every peer's.
-			if (ServerIDUtils.GetServerType(serverID) == 216) //如果是好友服，多加一个自己
+			if (ServerIDUtils.GetServerType(serverID) == (int)ServerType.Friend) //如果是好友服，多加一个自己
 			{
-				m_friendSvrNum = cluster.GetChannelCount(216) + 1; 
+				m_friendSvrNum = cluster.GetChannelCount((int)ServerType.Friend) + 1; 
 			}
 			else
 			{
-				m_friendSvrNum = cluster.GetChannelCount(216);
+				m_friendSvrNum = cluster.GetChannelCount((int)ServerType.Friend);
 			}
 			// Instance 0 is a base only; real friend servers are base+1 to base+N.
-			m_friendSvrBaseID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 216, 0);
+			m_friendSvrBaseID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Friend, 0);
 
-			m_httpProxyWorldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 206, 1);
+			m_httpProxyWorldServerID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.HttpProxyWorld, 1);
 
-			m_battleSvrBaseID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, 204, 0); //只在CS计算vs功能的时候使用，假设都是一个world里的
+			m_battleSvrBaseID = ServerIDUtils.GetLevel1ServerIDByType(m_serverID, (int)ServerType.Battle, 0); //只在CS计算vs功能的时候使用，假设都是一个world里的
 			// Same self-count rule as the friend servers; other roles count only battle servers in
 			// their own world.
-			if (ServerIDUtils.GetServerType(serverID) == 204) //如果是vs战斗服，多加一个自己
+			if (ServerIDUtils.GetServerType(serverID) == (int)ServerType.Battle) //如果是vs战斗服，多加一个自己
 			{
-				m_battleSvrNum = cluster.GetChannelCount(204) + 1;
+				m_battleSvrNum = cluster.GetChannelCount((int)ServerType.Battle) + 1;
 			}
 			else
 			{
-				m_battleSvrNum = cluster.GetChannelCountInWorld(ServerIDUtils.GetWorldID(m_serverID), 204);
+				m_battleSvrNum = cluster.GetChannelCountInWorld(ServerIDUtils.GetWorldID(m_serverID), (int)ServerType.Battle);
 			}
 		}
 		public uint GetBattleServerBaseID()
@@ -145,7 +145,7 @@ namespace Welritra
 		{
 			foreach (int wid in WorldIds)
 			{
-				var serverid = ServerIDUtils.MakeServerID(wid, 202, 1);
+				var serverid = ServerIDUtils.MakeServerID(wid, (int)ServerType.World, 1);
 				SendToServerByID(serverid, iMsgID, ref structMessage, iObjectID, headserverID);
 			}
 		}
@@ -154,7 +154,7 @@ namespace Welritra
 		{
 			foreach (int wid in WorldIds)
 			{
-				var serverid = ServerIDUtils.MakeServerID(wid, 218, 1);
+				var serverid = ServerIDUtils.MakeServerID(wid, (int)ServerType.Mail, 1);
 				SendToServerByID(serverid, iMsgID, ref structMessage, iObjectID, headserverID);
 			}
 		}

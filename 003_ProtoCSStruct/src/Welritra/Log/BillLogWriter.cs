@@ -13,11 +13,11 @@ namespace Welritra.Log
 		{
 			if (ServerIDUtils.GetWorldID(serverID) == 0)
 			{
-				m_billLogSvrID = ServerIDUtils.GetLevel0ServerIDByType(23, 1);
+				m_billLogSvrID = ServerIDUtils.GetLevel0ServerIDByType((int)ServerType.AccountBillLog, 1);
 			}
 			else
 			{
-				m_billLogSvrID = ServerIDUtils.GetLevel1ServerIDByType(serverID, 210, 1);
+				m_billLogSvrID = ServerIDUtils.GetLevel1ServerIDByType(serverID, (int)ServerType.BillLog, 1);
 			}
 
 			m_structPacketSender = packetSender;
