@@ -18,7 +18,7 @@ namespace Welritra.Log
 		{
 			// 1030 is the start-of-operation event id. The matching result record from
 			// LogMailOpRet uses 1031.
-			BillLogHelper helper = new BillLogHelper(1030);
+			BillLogHelper helper = new BillLogHelper((int)BillLogType.MailOpBegin);
 
 			helper.Append("opUid", opuid);  //设为0则通过mail.Uid进行sharding
 			helper.Append("opType", opType);
@@ -41,11 +41,11 @@ namespace Welritra.Log
 			long diamond = 0;
 			for (int i = 0; i < mail.AddCurrency.Count; i++)
 			{
-				if (mail.AddCurrency[i].Id == 1)
+				if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Chip)
 				{
 					chip += mail.AddCurrency[i].Value;
 				}
-				else if (mail.AddCurrency[i].Id == 2)
+				else if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Diamond)
 				{
 					diamond += mail.AddCurrency[i].Value;
 				}
@@ -78,7 +78,7 @@ namespace Welritra.Log
 		/// </summary>
 		public static void LogMailOpRet(long opuid, ProtoCSStruct.DBMail mail, int opType, int ret)
 		{
-			BillLogHelper helper = new BillLogHelper(1031);
+			BillLogHelper helper = new BillLogHelper((int)BillLogType.MailOpRet);
 
 			helper.Append("opUid", opuid);  //设为0则通过mail.Uid进行sharding
 			helper.Append("opType", opType);
@@ -98,11 +98,11 @@ namespace Welritra.Log
 			long diamond = 0;
 			for (int i = 0; i < mail.AddCurrency.Count; i++)
 			{
-				if (mail.AddCurrency[i].Id == 1)
+				if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Chip)
 				{
 					chip += mail.AddCurrency[i].Value;
 				}
-				else if (mail.AddCurrency[i].Id == 2)
+				else if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Diamond)
 				{
 					diamond += mail.AddCurrency[i].Value;
 				}
@@ -135,7 +135,7 @@ namespace Welritra.Log
 		/// </summary>
 		public static void LogMailOpBegin(long opuid, ref ProtoCSStruct.DBMail mail, int opType)
 		{
-			BillLogHelper helper = new BillLogHelper(1030);
+			BillLogHelper helper = new BillLogHelper((int)BillLogType.MailOpBegin);
 
 			helper.Append("opUid", opuid);  //设为0则通过mail.Uid进行sharding
 			helper.Append("opType", opType);
@@ -154,11 +154,11 @@ namespace Welritra.Log
 			long diamond = 0;
 			for (int i = 0; i < mail.AddCurrency.Count; i++)
 			{
-				if (mail.AddCurrency[i].Id == 1)
+				if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Chip)
 				{
 					chip += mail.AddCurrency[i].Value;
 				}
-				else if (mail.AddCurrency[i].Id == 2)
+				else if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Diamond)
 				{
 					diamond += mail.AddCurrency[i].Value;
 				}
@@ -193,7 +193,7 @@ namespace Welritra.Log
 		/// </summary>
 		public static void LogMailOpRet(long opuid, ref ProtoCSStruct.DBMail mail, int opType, int ret)
 		{
-			BillLogHelper helper = new BillLogHelper(1031);
+			BillLogHelper helper = new BillLogHelper((int)BillLogType.MailOpRet);
 
 			helper.Append("opUid", opuid);  //设为0则通过mail.Uid进行sharding
 			helper.Append("opType", opType);
@@ -213,11 +213,11 @@ namespace Welritra.Log
 			long diamond = 0;
 			for (int i = 0; i < mail.AddCurrency.Count; i++)
 			{
-				if (mail.AddCurrency[i].Id == 1)
+				if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Chip)
 				{
 					chip += mail.AddCurrency[i].Value;
 				}
-				else if (mail.AddCurrency[i].Id == 2)
+				else if (mail.AddCurrency[i].Id == (int)ProtoCSStruct.CurrencyType.Diamond)
 				{
 					diamond += mail.AddCurrency[i].Value;
 				}
