@@ -30,7 +30,7 @@ namespace World
         /// </summary>
         public virtual int GetDataType()
         {
-            return 2;
+            return WorldDataObjType.PlayerTable;
         }
     }
 
@@ -47,7 +47,7 @@ namespace World
         }
         public int GetDataType()
         {
-            return 4;
+            return WorldDataObjType.WaitInLinePlayerTableData;
         }
     }
 
@@ -61,7 +61,7 @@ namespace World
         {
             m_selfIDMap = new Dictionary<long, long>();
             // Keep this 10000 in step with the limit checked in RoleCacheIsFull.
-            m_RoleCacheStructList = new StructMemoryCache<OneRoleCacheStruct>(10000);
+            m_RoleCacheStructList = new StructMemoryCache<OneRoleCacheStruct>((int)RoleCacheDef.MaxRoleCacheCount);
         }
 
         public bool RemoveOneRoleCacheByUid(long playerUid)
@@ -94,14 +94,14 @@ namespace World
         {
             // Reports full 11 entries early: with a limit of 10000, this is true once 9989 uids
             // are mapped.
-            if (m_selfIDMap.Count + 11 >= 10000)
+            if (m_selfIDMap.Count + 11 >= (int)RoleCacheDef.MaxRoleCacheCount)
                 return true;
             return false;
         }
 
         public virtual int GetDataType()
         {
-            return 5;
+            return WorldDataObjType.RoleCacheInfo;
         }
     }
 
@@ -213,7 +213,7 @@ namespace World
 
         public virtual int GetDataType()
         {
-            return 6;
+            return WorldDataObjType.MainlandRecord;
         }
       
     }
@@ -247,7 +247,7 @@ namespace World
 
         public virtual int GetDataType()
         {
-            return 7;
+            return WorldDataObjType.BattleReplayData;
         }
 
     }
