@@ -74,7 +74,7 @@ namespace Account
         }
         virtual public int GetDataType()
         {
-            return (int)AccountDataObjType.AccountServerData;
+            return AccountDataObjType.AccountServerData;
         }        
     }
 
@@ -87,7 +87,7 @@ namespace Account
         }
         virtual public int GetDataType()
         {
-            return (int)AccountDataObjType.AccountTable;
+            return AccountDataObjType.AccountTable;
         }
     }   
 
@@ -130,7 +130,7 @@ namespace Account
 
         virtual public int GetDataType()
         {
-            return (int)AccountDataObjType.PlayerTable;
+            return AccountDataObjType.PlayerTable;
         }
     }
 
@@ -144,7 +144,7 @@ namespace Account
 
         virtual public int GetDataType()
         {
-            return (int)AccountDataObjType.SnsFriendInfoCache;
+            return AccountDataObjType.SnsFriendInfoCache;
         }
     }
 

@@ -28,7 +28,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.ArenaInfoCache;
+			return ArenaDataObjType.ArenaInfoCache;
 		}
 	}
 
@@ -74,7 +74,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.ArenaDetailInfoCacheData;
+			return ArenaDataObjType.ArenaDetailInfoCacheData;
 		}
 	}
 	/// <summary>
@@ -278,7 +278,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.CommonArenaData;
+			return ArenaDataObjType.CommonArenaData;
 		}
 	}
 	#endregion
@@ -317,7 +317,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.StarArenaData;
+			return ArenaDataObjType.StarArenaData;
 		}
 	}
 	#endregion
@@ -341,7 +341,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.PeakArenaData;
+			return ArenaDataObjType.PeakArenaData;
 		}
 	}
 	#endregion
@@ -470,7 +470,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.ArenaServerData;
+			return ArenaDataObjType.ArenaServerData;
 		}
 	}
 	public class ArenaVideoCacheData : IServerDataObj
@@ -483,7 +483,7 @@ namespace Arena
 
 		public int GetDataType()
 		{
-			return (int)ArenaDataObjType.ArenaVideoCacheData;
+			return ArenaDataObjType.ArenaVideoCacheData;
 		}
 	}
 	#endregion

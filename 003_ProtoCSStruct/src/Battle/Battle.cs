@@ -53,7 +53,7 @@ namespace Battle
 
 		public int GetDataType()
 		{
-			return (int)BattleDataObjType.BattleServerData;
+			return BattleDataObjType.BattleServerData;
 		}
 	}
 	public class MainlandBattleInfo
@@ -81,7 +81,7 @@ namespace Battle
 
 		public int GetDataType()
 		{
-			return (int)BattleDataObjType.BattleTable;
+			return BattleDataObjType.BattleTable;
 		}
 	}
 
@@ -126,7 +126,7 @@ namespace Battle
 
 		public int GetDataType()
 		{
-			return (int)BattleDataObjType.PlayerTable;
+			return BattleDataObjType.PlayerTable;
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace BillLog
 
 		public int GetDataType()
 		{
-			return (int)BillLogDataObjType.BillLogServerData;
+			return BillLogDataObjType.BillLogServerData;
 		}
 	}
 }

@@ -128,7 +128,7 @@ namespace Chat
 
 		public int GetDataType()
 		{
-			return (int)ChatDataObjType.ChatServerData;
+			return ChatDataObjType.ChatServerData;
 		}
 
 	}
@@ -204,7 +204,7 @@ namespace Chat
 
 		public int GetDataType()
 		{
-			return (int)ChatDataObjType.PlayerTable;
+			return ChatDataObjType.PlayerTable;
 		}	
 
     }

@@ -19,7 +19,7 @@ namespace DB
 
 		public int GetDataType()
 		{
-			return (int)DBDataObjType.DBServerData;
+			return DBDataObjType.DBServerData;
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace Friend
 
 		public int GetDataType()
 		{
-			return (int)FriendDataObjType.FriendServerData;
+			return FriendDataObjType.FriendServerData;
 		}
 	}
 	/// <summary>
@@ -75,7 +75,7 @@ namespace Friend
 
 		public int GetDataType()
 		{
-			return (int)FriendDataObjType.PlayerTable;
+			return FriendDataObjType.PlayerTable;
 		}
 	}
 
@@ -153,7 +153,7 @@ namespace Friend
 
 		public int GetDataType()
 		{
-			return (int)FriendDataObjType.FriendRecommendTable;
+			return FriendDataObjType.FriendRecommendTable;
 		}
 	}
 }

@@ -176,7 +176,7 @@ namespace Friend
 
         public int GetDataType()
         {
-            return (int)FriendDataObjType.FriendInfoCache;
+            return FriendDataObjType.FriendInfoCache;
         }
     };
 }

@@ -21,7 +21,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)GameDataObjType.battleServerVersionData;
+            return GameDataObjType.battleServerVersionData;
         }
     }
 }

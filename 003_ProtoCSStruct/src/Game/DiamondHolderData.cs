@@ -35,7 +35,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)GameDataObjType.DiamondHolderData;
+            return GameDataObjType.DiamondHolderData;
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)GameDataObjType.ExchangeCodeCache;
+            return GameDataObjType.ExchangeCodeCache;
         }
     }
 }

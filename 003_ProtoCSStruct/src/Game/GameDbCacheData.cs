@@ -21,7 +21,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)GameDataObjType.AbyssData;
+            return GameDataObjType.AbyssData;
         }
     }
 

@@ -178,7 +178,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)GameDataObjType.GameServerData;
+            return GameDataObjType.GameServerData;
         }
     }
 
@@ -461,7 +461,7 @@ namespace Game
 
         public int GetDataType()
         {
-            return (int)GameDataObjType.PlayerTable;
+            return GameDataObjType.PlayerTable;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace GameDB
 
         public int GetDataType()
         {
-            return (int)GameDBDataObjType.GameDBServerData;
+            return GameDBDataObjType.GameDBServerData;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Gate
 
         public int GetDataType()
         {
-            return (int)GateDataObjType.GateServerData;
+            return GateDataObjType.GateServerData;
         }
     }
 }

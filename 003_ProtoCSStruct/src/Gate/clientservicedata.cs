@@ -33,7 +33,7 @@ namespace Gate
 
         public virtual int GetDataType()
         {
-            return (int)GateDataObjType.ClientServiceData;
+            return GateDataObjType.ClientServiceData;
         }
 
     }

@@ -54,7 +54,7 @@ namespace HttpProxy
 
         public virtual int GetDataType()
         {
-            return (int)HttpProxyDataObjType.HttpProxyServerData;
+            return HttpProxyDataObjType.HttpProxyServerData;
         }
     }
 }

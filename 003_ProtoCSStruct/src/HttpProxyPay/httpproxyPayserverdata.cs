@@ -21,7 +21,7 @@ namespace HttpProxyPay
 
         public virtual int GetDataType()
         {
-            return (int)HttpProxyPayDataObjType.HttpProxyPayServerData;
+            return HttpProxyPayDataObjType.HttpProxyPayServerData;
         }
     }
 
@@ -49,7 +49,7 @@ namespace HttpProxyPay
 
         public virtual int GetDataType()
         {
-            return (int)HttpProxyPayDataObjType.PlayerTable;
+            return HttpProxyPayDataObjType.PlayerTable;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace HttpProxyWorld
 
         public virtual int GetDataType()
         {
-            return (int)HttpProxyWorldDataObjType.HttpProxyWorldServerData;
+            return HttpProxyWorldDataObjType.HttpProxyWorldServerData;
         }
     }
 }

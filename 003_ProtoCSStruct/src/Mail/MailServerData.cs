@@ -43,7 +43,7 @@ namespace Mail
         }
         public virtual int GetDataType()
         {
-            return (int)MailDataObjType.MailServerData;
+            return MailDataObjType.MailServerData;
         }
     }
 

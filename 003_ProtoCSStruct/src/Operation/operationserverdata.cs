@@ -85,7 +85,7 @@ namespace Operation
         }
         public virtual int GetDataType()
         {
-            return (int)OperationDataObjType.ExchangeCodeCache;
+            return OperationDataObjType.ExchangeCodeCache;
         }
     }
 
@@ -148,7 +148,7 @@ namespace Operation
         /// </summary>
         public static OperationServerData GetOperationData()
         {
-            return ServerDataObjMgr.GetDataObj<OperationServerData>((int)OperationDataObjType.OperationServerData);
+            return ServerDataObjMgr.GetDataObj<OperationServerData>(OperationDataObjType.OperationServerData);
         }
 
         /// <summary>
@@ -156,12 +156,12 @@ namespace Operation
         /// </summary>
         public static ExchangeCodeCache GetExchangeCodeCache()
         {
-            return ServerDataObjMgr.GetDataObj<ExchangeCodeCache>((int)OperationDataObjType.ExchangeCodeCache);
+            return ServerDataObjMgr.GetDataObj<ExchangeCodeCache>(OperationDataObjType.ExchangeCodeCache);
         }
 
         public virtual int GetDataType()
         {
-            return (int)OperationDataObjType.OperationServerData;
+            return OperationDataObjType.OperationServerData;
         }
     }
 }

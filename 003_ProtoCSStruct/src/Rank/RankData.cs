@@ -161,7 +161,7 @@ namespace Rank
     {
         public virtual int GetDataType()
         {
-            return (int)RankDataObjType.WorldRankData;
+            return RankDataObjType.WorldRankData;
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Rank
         }
         public virtual int GetDataType()
         {
-            return (int)RankDataObjType.RankInfoCache;
+            return RankDataObjType.RankInfoCache;
         }
     }
 
@@ -308,7 +308,7 @@ namespace Rank
 
         public virtual int GetDataType()
         {
-            return (int)RankDataObjType.PlayerTable;
+            return RankDataObjType.PlayerTable;
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Rank
         }
         public virtual int GetDataType()
         {
-            return (int)RankDataObjType.RankServerData;
+            return RankDataObjType.RankServerData;
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Realmlist
         }
         public virtual int GetDataType()
         {
-            return (int)RealmlistServerDataObjType.RealmlistServerData;
+            return RealmlistServerDataObjType.RealmlistServerData;
         }
     }
 }

@@ -121,7 +121,7 @@ namespace Union
 
         public virtual int GetDataType()
         {
-            return (int)UnionDataObjType.UnionRoleTable;
+            return UnionDataObjType.UnionRoleTable;
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace Union
 
         public virtual int GetDataType()
         {
-            return (int)UnionDataObjType.UnionServerData;
+            return UnionDataObjType.UnionServerData;
         }
     }
 }

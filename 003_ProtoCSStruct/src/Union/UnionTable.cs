@@ -107,7 +107,7 @@ namespace Union
         /// </summary>
         public virtual int GetDataType()
         {
-            return (int)UnionDataObjType.UnionTable;
+            return UnionDataObjType.UnionTable;
         }
 
         /// <summary>

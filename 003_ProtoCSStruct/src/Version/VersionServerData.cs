@@ -80,7 +80,7 @@ namespace Version
 
         public virtual int GetDataType()
         {
-            return (int)VersionDataObjType.VersionServerData;
+            return VersionDataObjType.VersionServerData;
         }
 
     }

@@ -43,7 +43,7 @@ namespace World
 
         public virtual int GetDataType()
         {
-            return (int)WorldDataObjType.WorldRankData;
+            return WorldDataObjType.WorldRankData;
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace World
 
         public virtual int GetDataType()
         {
-            return (int)WorldDataObjType.WorldServerData;
+            return WorldDataObjType.WorldServerData;
         }
 
         public AlertData m_alertData = new AlertData();
