@@ -12,8 +12,8 @@ namespace GameServer.Tests
     /// <summary>Cluster configuration and inter-server TCP channels on 127.0.0.1.</summary>
     public class NetworkTests
     {
-        static readonly uint GameID = ServerIDUtils.MakeServerID(1, 200, 1);
-        static readonly uint DbID = ServerIDUtils.MakeServerID(1, 203, 1);
+        static readonly uint GameID = ServerIDUtils.MakeServerID(1, (int)ServerType.Game, 1);
+        static readonly uint DbID = ServerIDUtils.MakeServerID(1, (int)ServerType.GameDb, 1);
 
         static int FreePort()
         {
