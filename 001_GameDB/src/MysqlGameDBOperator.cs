@@ -333,10 +333,10 @@ namespace GameDB
             String tableName = GameDBServerUtils.GetUserTableName(uid);
             TraceLog.Trace("MysqlGameDBOperator.UpdateRoleFirebasePushId uid {0} to table {1} firebasePushId {2}", uid, tableName, firebasePushId);
             String sql = "update " + tableName + " set firebasePushId=?firebasePushId where uid=?uid";
-            MySqlParameter parameter1 = new MySqlParameter("?firebasePushId", MySqlDbType.VarChar, 256) { Value = firebasePushId };
+            MySqlParameter parameterFirebasePushId = new MySqlParameter("?firebasePushId", MySqlDbType.VarChar, 256) { Value = firebasePushId };
             MySqlParameter parameterUid = new MySqlParameter("?uid", MySqlDbType.Int64) { Value = uid };
             TraceLog.Trace("MysqlGameDBOperator.UpdateRoleFirebasePushId exec sql: {0}", sql);
-            MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterUid, parameter1);
+            MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterUid, parameterFirebasePushId);
             if (null == reader)
             {
                 TraceLog.Error("MysqlGameDBOperator.UpdateRoleFirebasePushId no record in table {0} uid {1}, return reader is null!", tableName, uid);
@@ -603,9 +603,9 @@ namespace GameDB
             String sql = String.Format("replace into {0} set mainlandId=?mainlandId,saveIndex=?saveIndex,recording=?recording", tableName); 
             MySqlParameter parameterMainlandId = new MySqlParameter("?mainlandId", MySqlDbType.Int32) { Value = mainlandId };
             MySqlParameter parameterSaveIndex = new MySqlParameter("?saveIndex", MySqlDbType.Int32) { Value = tableIndex };
-            byte[] array = StructMessageParseUtils.ToByteArray(ref record);
-            array = ZipData(array);
-            MySqlParameter parameterData = new MySqlParameter("?recording", MySqlDbType.MediumBlob) { Value = array };
+            byte[] arrayData = StructMessageParseUtils.ToByteArray(ref record);
+            arrayData = ZipData(arrayData);
+            MySqlParameter parameterData = new MySqlParameter("?recording", MySqlDbType.MediumBlob) { Value = arrayData };
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterMainlandId, parameterSaveIndex, parameterData);
             if (null == reader)
             {
@@ -633,9 +633,9 @@ namespace GameDB
             MySqlParameter parameterBattleId = new MySqlParameter("?battleId", MySqlDbType.Int64) { Value = (Int64)battleId };
             MySqlParameter parameterMainlandId = new MySqlParameter("?mainlandId", MySqlDbType.Int32) { Value = replay.BattleInfoAll.MainlandId };
             MySqlParameter parameterBattleVersion = new MySqlParameter("?battleVersion", MySqlDbType.Int64) { Value = replay.BattleVersion };
-            byte[] array = StructMessageParseUtils.ToByteArray(ref replay);
-            array = ZipData(array);
-            MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = array };
+            byte[] arrayData = StructMessageParseUtils.ToByteArray(ref replay);
+            arrayData = ZipData(arrayData);
+            MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = arrayData };
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterBattleId, parameterMainlandId, parameterBattleVersion, parameterData);
             if (null == reader)
             {
@@ -703,9 +703,9 @@ namespace GameDB
             MySqlParameter parameterArenaGroupId = new MySqlParameter("?arenaGroupId", MySqlDbType.Int64) { Value = arenaGroupId };
             MySqlParameter parameterGroupId = new MySqlParameter("?groupId", MySqlDbType.Int64) { Value = groupId };
             MySqlParameter parameterBeginTime = new MySqlParameter("?beginTime", MySqlDbType.Int64) { Value = beginTime };
-            byte[] array = StructMessageParseUtils.ToByteArray(ref rankData);
-            array = ZipData(array);
-            MySqlParameter parameterData = new MySqlParameter("?rankData", MySqlDbType.Blob) { Value = array };
+            byte[] arrayData = StructMessageParseUtils.ToByteArray(ref rankData);
+            arrayData = ZipData(arrayData);
+            MySqlParameter parameterData = new MySqlParameter("?rankData", MySqlDbType.Blob) { Value = arrayData };
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterRankId, parameterRealmId, parameterArenaGroupId, parameterGroupId, parameterBeginTime, parameterData);
             if (null == reader)
             {
@@ -736,9 +736,9 @@ namespace GameDB
             MySqlParameter parameterArenaType = new MySqlParameter("?arenaType", MySqlDbType.Int32) { Value = (Int32)req.Type };
             MySqlParameter parameterRealmId = new MySqlParameter("?realmId", MySqlDbType.Int32) { Value = req.RealmId };
             DBArenaDefenceDataDB dataDefence = new DBArenaDefenceDataDB() { Data = req.Data };
-            byte[] array = StructMessageParseUtils.ToByteArray(ref dataDefence);
-            array = ZipData(array);
-            MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = array };
+            byte[] arrayData = StructMessageParseUtils.ToByteArray(ref dataDefence);
+            arrayData = ZipData(arrayData);
+            MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = arrayData };
 
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterUid, parameterArenaType, parameterRealmId, parameterData);
             if (null == reader)
@@ -810,9 +810,9 @@ namespace GameDB
             MySqlParameter parameterRealmId = new MySqlParameter("?realmId", MySqlDbType.Int32) { Value = realmId };
             MySqlParameter parameterGroupId = new MySqlParameter("?groupId", MySqlDbType.Int32) { Value = groupId };
             MySqlParameter parameterBeginTime = new MySqlParameter("?beginTime", MySqlDbType.Int32) { Value = beginTime };
-            byte[] array = StructMessageParseUtils.ToByteArray(ref rankData);
-            array = ZipData(array);
-            MySqlParameter parameterData = new MySqlParameter("?rankData", MySqlDbType.MediumBlob) { Value = array };
+            byte[] arrayData = StructMessageParseUtils.ToByteArray(ref rankData);
+            arrayData = ZipData(arrayData);
+            MySqlParameter parameterData = new MySqlParameter("?rankData", MySqlDbType.MediumBlob) { Value = arrayData };
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterRankId, parameterRealmId, parameterGroupId, parameterBeginTime, parameterData);
             if (null == reader)
             {
@@ -994,14 +994,14 @@ namespace GameDB
             String tableName = GameDBServerUtils.GetUnionTableName(req.RealmId);
             TraceLog.Trace("MysqlGameDBOperator.UpdateUnionInfo unionid:{0} to realmId:{1}", req.Data.BaseData.UnionId, req.RealmId);
             String sql = string.Concat("replace into ", tableName, " set unionId=?unionId,realmId=?realmId,level=?level,leaderUid=?leaderUid,data=?data");
-            MySqlParameter parameterData0 = new MySqlParameter("?unionId", MySqlDbType.Int64) { Value = req.Data.BaseData.UnionId };
+            MySqlParameter parameterUnionId = new MySqlParameter("?unionId", MySqlDbType.Int64) { Value = req.Data.BaseData.UnionId };
             MySqlParameter parameterRealmId = new MySqlParameter("?realmId", MySqlDbType.Int32) { Value = req.RealmId };
             MySqlParameter parameterLevel = new MySqlParameter("?level", MySqlDbType.Int32) { Value = req.Data.BaseData.Level };
             MySqlParameter parameterLeaderUid = new MySqlParameter("?leaderUid", MySqlDbType.Int64) { Value = req.Data.BaseData.LeaderUid };
             byte[] arrayData = StructMessageParseUtils.ToByteArray(ref req.Data);
             arrayData = ZipData(arrayData);
             MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = arrayData };
-            MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterData0, parameterRealmId, parameterLevel, parameterLeaderUid, parameterData);
+            MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterUnionId, parameterRealmId, parameterLevel, parameterLeaderUid, parameterData);
             if (null == reader)
             {
                 TraceLog.Error("MysqlGameDBOperator.UpdateUnionInfo failed, return reader is null!");
@@ -1017,13 +1017,13 @@ namespace GameDB
             String tableName = GameDBServerUtils.GetUnionRoleTableName(req.BaseData.RealmId);
             TraceLog.Trace("MysqlGameDBOperator.UpdateUnionRole uid {0} to realmid {1}", req.BaseData.Uid, req.BaseData.RealmId);
             String sql = string.Concat("replace into ", tableName, " set uid=?uid,unionId=?unionId,realmId=?realmId,data=?data");
-            MySqlParameter parameterData0 = new MySqlParameter("?uid", MySqlDbType.Int64) { Value = req.BaseData.Uid };
-            MySqlParameter parameterData1 = new MySqlParameter("?unionId", MySqlDbType.Int64) { Value = req.BaseData.UnionId };
+            MySqlParameter parameterUid = new MySqlParameter("?uid", MySqlDbType.Int64) { Value = req.BaseData.Uid };
+            MySqlParameter parameterUnionId = new MySqlParameter("?unionId", MySqlDbType.Int64) { Value = req.BaseData.UnionId };
             MySqlParameter parameterRealmId = new MySqlParameter("?realmId", MySqlDbType.Int32) { Value = req.BaseData.RealmId };
             byte[] arrayData = StructMessageParseUtils.ToByteArray(ref req.BaseData);
             arrayData = ZipData(arrayData);
             MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.Blob) { Value = arrayData };
-            MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterData0, parameterData1, parameterRealmId, parameterData);
+            MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterUid, parameterUnionId, parameterRealmId, parameterData);
             if (null == reader)
             {
                 TraceLog.Error("MysqlGameDBOperator.UpdateUnionRole failed, return reader is null!");
@@ -1268,9 +1268,9 @@ namespace GameDB
             String sql = "REPLACE INTO tb_arena_season SET arenaType=?arenaType, arenaRealmId=?arenaRealmId, data=?data";
             MySqlParameter parameterArenaType = new MySqlParameter("?arenaType", MySqlDbType.UInt64) { Value = seasonInfo.ArenaType };
             MySqlParameter parameterArenaRealmId = new MySqlParameter("?arenaRealmId", MySqlDbType.Int32) { Value = seasonInfo.ArenaRealmId };
-            byte[] array = StructMessageParseUtils.ToByteArray(ref seasonInfo);
-            array = ZipData(array);
-            MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = array };
+            byte[] arrayData = StructMessageParseUtils.ToByteArray(ref seasonInfo);
+            arrayData = ZipData(arrayData);
+            MySqlParameter parameterData = new MySqlParameter("?data", MySqlDbType.MediumBlob) { Value = arrayData };
             MySqlDataReader reader = m_mySqlDb.ExecReader(sql, parameterArenaType, parameterArenaRealmId, parameterData);
             if (null == reader)
             {
