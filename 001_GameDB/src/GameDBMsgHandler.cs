@@ -46,7 +46,7 @@ namespace GameDB {
                 {
                     // These saves always use queue 1, whatever the uid, so they all run one after
                     // another on a single worker.
-                    taskSeq = (int)(1 % 10);
+                    taskSeq = 1 % 10;
                     // Keeps the queue index below the dispatcher's task count; if the count were 1
                     // or less, queue 1 would not exist and these saves fall back to queue 0.
                     if (taskSeq >= (int)ESignitureTaskDispatcherTaskID.ETDTT_MAX)

@@ -29,14 +29,14 @@ namespace GameDB
             {
                 ack.Ret = -1;
                 TraceLog.Error("RankOp.OnQueryArenaRankReq failed, rankId {0} realmId {1}", qry.RankId, qry.RealmId);
-                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSQueryArenaRankRes, ref ack, 0L, 0u);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSQueryArenaRankRes, ref ack, 0L, 0u);
                 return;
             }
 
             TraceLog.Trace("RankOp.OnQueryArenaRankReq success, rankId {0} realmId {1}", qry.RankId, qry.RealmId);
             // ObjectID and ServerID are left at zero, so this reply is addressed only by
             // remoteAppID.
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSQueryArenaRankRes, ref ack, 0L, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSQueryArenaRankRes, ref ack, 0L, 0u);
         }
 
         public static void OnQueryArenaReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -63,7 +63,7 @@ namespace GameDB
             }
 
             TraceLog.Trace("RankOp.OnQueryArenaReq success, rankId {0} realmId {1} groupId {2}", qry.RankId, qry.RealmId, qry.GroupId);
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSQueryArenaDbRes, ref ack, 0L, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSQueryArenaDbRes, ref ack, 0L, 0u);
 
         }
 
@@ -88,14 +88,14 @@ namespace GameDB
             {
                 ack.Ret = -1;
                 TraceLog.Error("RankOp.OnArenaRivalDetailInfoReq failed, Uid {0} ArenaType {1}", qry.Uid, qry.ArenaType);
-                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQueryDefenceRes, ref ack, packet.ObjectID, packet.ServerID);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaQueryDefenceRes, ref ack, packet.ObjectID, packet.ServerID);
                 return;
             }
 
             TraceLog.Trace("RankOp.OnArenaRivalDetailInfoReq success, Uid {0} ArenaType {1}", qry.Uid, qry.ArenaType);
             // Routed with the ObjectID and ServerID of the incoming packet, so the reply reaches
             // the original requester.
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQueryDefenceRes, ref ack, packet.ObjectID, packet.ServerID);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaQueryDefenceRes, ref ack, packet.ObjectID, packet.ServerID);
         }
 
         public static void OnSaveArenaReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -124,7 +124,7 @@ namespace GameDB
 
             TraceLog.Trace("RankOp.OnSaveArenaReq succ, rankId {0} realmId {1} groupId {2}", req.RankId, req.RealmId, req.GroupId);
 
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSSaveArenaDbRes, ref res, 0L, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSSaveArenaDbRes, ref res, 0L, 0u);
         }
 
         public static void OnSaveArenaDefenceReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -151,7 +151,7 @@ namespace GameDB
             TraceLog.Trace("RankOp.OnSaveArenaDefenceReq succ, renaType {0}, uid {1}", req.Type, req.Uid);
 
             // The reply uses req.Uid as its object ID, so it is addressed to that player.
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaSaveDefenceRes, ref res, req.Uid, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaSaveDefenceRes, ref res, req.Uid, 0u);
         }
 
         public static void OnQueryRankReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -175,7 +175,7 @@ namespace GameDB
             }
 
             TraceLog.Trace("RankOp.OnQueryRankReq succ, rankId {0} realmId {1} groupId {2}", qry.RankId, qry.RealmId, qry.GroupId);
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSQueryRankDbRes, ref ack, 0L, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSQueryRankDbRes, ref ack, 0L, 0u);
         }
 
         public static void OnSaveRankReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -204,7 +204,7 @@ namespace GameDB
             }
 
             TraceLog.Trace("RankOp.OnSaveRankReq succ, rankId {0} realmId {1} groupId {2}", req.RankId, req.RealmId, req.GroupId);
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSSaveRankDbRes, ref res, 0L, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSSaveRankDbRes, ref res, 0L, 0u);
         }
 
         public static void OnArenaSaveVideoReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -240,7 +240,7 @@ namespace GameDB
             if (!db)
             {
                 TraceLog.Error("RankOp.OnArenaSaveVideoReq failed, battleId {0} attackUid {1} defenceUid {2}", qry.BattleId, qry.AttackUid, qry.DefenceUid);
-                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaSaveVideoRes, ref ack, packet.ObjectID, 0u);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaSaveVideoRes, ref ack, packet.ObjectID, 0u);
                 return;
             }
 
@@ -248,7 +248,7 @@ namespace GameDB
 
             // The reply is routed with packet.ObjectID so the sender can match it to the object
             // that asked.
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaSaveVideoRes, ref ack, packet.ObjectID, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaSaveVideoRes, ref ack, packet.ObjectID, 0u);
         }
 
         public static void OnQueryArenaVideoReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -278,7 +278,7 @@ namespace GameDB
                 TraceLog.Trace("RankOp.OnQueryArenaVideoReq success, battleId {0} ObjectID {1}", qry.BattleId, packet.ObjectID);
             }
 
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQueryVideoRes, ref ack, packet.ObjectID, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaQueryVideoRes, ref ack, packet.ObjectID, 0u);
         }
 
         public static void OnArenaDelVideoReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -309,7 +309,7 @@ namespace GameDB
 
             TraceLog.Trace("RankOp.OnArenaDelVideoReq end");
             // Sent once, after all deletes, whatever their outcome.
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaDelVideoRes, ref ack, packet.ObjectID, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaDelVideoRes, ref ack, packet.ObjectID, 0u);
         }
 
         public static void OnArenaSaveSeasonReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -338,7 +338,7 @@ namespace GameDB
             }
 
             // This reply is sent on both outcomes, carrying Ret.
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaSaveSeasonRes, ref ack, packet.ObjectID, 0u);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaSaveSeasonRes, ref ack, packet.ObjectID, 0u);
         }
 
         public static void OnArenaQuerySeasonReq(uint remoteAppID, StructPacket packet, GameDBOperator dbOperator)
@@ -354,12 +354,12 @@ namespace GameDB
             {
                 ack.Ret = -1;
                 TraceLog.Error("RankOp.OnArenaQuerySeasonReq failed,  ArenaType {0} arenaRealmId {1}", qry.ArenaType, qry.ArenaRealmId);
-                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQuerySeasonRes, ref ack, packet.ObjectID, packet.ServerID);
+                GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaQuerySeasonRes, ref ack, packet.ObjectID, packet.ServerID);
                 return;
             }
 
             TraceLog.Trace("RankOp.OnArenaRivalDetailInfoReq success, ArenaType {0} arenaRealmId {1}", qry.ArenaType, qry.ArenaRealmId);
-            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, (int)MessageCenter.SSArenaQuerySeasonRes, ref ack, packet.ObjectID, packet.ServerID);
+            GameDBServerUtils.GetPacketSender().SendToServerByID(remoteAppID, MessageCenter.SSArenaQuerySeasonRes, ref ack, packet.ObjectID, packet.ServerID);
         }
     }
 }

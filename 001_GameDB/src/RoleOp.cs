@@ -133,7 +133,7 @@ namespace GameDB
                     TraceLog.Debug("OnQueryRoleReq uid {0} insert role success", roleBase.Uid);
                     res.Ret = (int)CSErrCode.None;
                     res.Realm = req.Realm;
-                    res.IsFirstCreate = (byte)1;
+                    res.IsFirstCreate = 1;
                 }
             }
 
