@@ -30,7 +30,7 @@ namespace MysqlHandling
             int pararmsCount = 10;
             // The configured total is split across ten workers; integer division drops the
             // remainder, so 1005 gives 100 per worker and 1000 records in all.
-            int testCount = (int)(Config.m_DBConfig.testCount / pararmsCount);
+            int testCount = Config.m_DBConfig.testCount / pararmsCount;
             GamePlayerManager[] playList = new GamePlayerManager[pararmsCount];
             System.Threading.Tasks.Task[] list = new System.Threading.Tasks.Task[pararmsCount];
             for(int i=0;i<pararmsCount;i++){
