@@ -21,7 +21,7 @@ namespace Welritra
         private IMongoCollection<BsonDocument> tbuser;
 
         private static BaseMongoDB instance = null;
-        private static readonly object obj = new object();
+        private static readonly object locker = new object();
         /// <summary>
         /// Arguments take effect only on the first call. Later calls return that first instance
         /// whatever they pass, including Change.
@@ -32,7 +32,7 @@ namespace Welritra
             // threads that both saw null from each building one.
             if (BaseMongoDB.instance == null)
             {
-                lock (BaseMongoDB.obj)
+                lock (BaseMongoDB.locker)
                 {
                     if (BaseMongoDB.instance == null)
                     {
@@ -91,11 +91,11 @@ namespace Welritra
             catch (System.Exception ex)
             {
                 bSucc = false;
-                var fff =  ex.InnerException as MongoBulkWriteException;
+                var bulkWriteEx =  ex.InnerException as MongoBulkWriteException;
                 // The duplicate-key message is chosen only when the inner exception is a
                 // MongoBulkWriteException with this HResult. Anything else gets the generic
                 // message.
-                if (fff != null && fff.HResult == -2146233088)
+                if (bulkWriteEx != null && bulkWriteEx.HResult == -2146233088)
                 {
                     TraceLog.Error("{0} Insert failed, dumplicate key", name);
                 }
@@ -118,15 +118,15 @@ namespace Welritra
             {
                 // The entity is serialized for the trace line before the insert is attempted.
                 TraceLog.Trace("Insert {0}", entity.ToJson(jsonSetting));
-                var dsd = IDatabase.GetCollection<T>(documentname);             //插入数据
-                dsd.InsertOne(entity);
+                var docs = IDatabase.GetCollection<T>(documentname);             //插入数据
+                docs.InsertOne(entity);
             }
             catch (System.Exception ex)
             {
                 bSucc = false;
 
-                var fff = ex.InnerException as MongoBulkWriteException;
-                if (fff != null && fff.HResult == -2146233088)
+                var bulkWriteEx = ex.InnerException as MongoBulkWriteException;
+                if (bulkWriteEx != null && bulkWriteEx.HResult == -2146233088)
                 {
                     TraceLog.Error("{0} Insert failed, dumplicate key", documentname);
                 }

@@ -18,9 +18,9 @@ namespace Welritra
         {
             // The serializer reads from a byte stream, so the text is encoded as UTF-8 first.
             // Malformed JSON or a mismatched type throws instead of returning default.
-            using (MemoryStream stream2 = new MemoryStream(Encoding.UTF8.GetBytes(jsonString)))
+            using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(jsonString)))
             {
-                return (T)new DataContractJsonSerializer(typeof(T)).ReadObject(stream2);
+                return (T)new DataContractJsonSerializer(typeof(T)).ReadObject(stream);
             }
         }
         public static T parseFile<T>(string filePathName)

@@ -241,22 +241,22 @@ namespace BinarySerialize
                         if ((property_metadata.Type.IsGenericType && property_metadata.Type.Name.Contains("List`1"))
                             || (property_metadata.Type.IsArray && !Helper.base_importers_table.ContainsKey(property_metadata.Type)))
                         {
-                            Type type0 = null;
+                            Type elem_type = null;
                             IList list = null;
                             if (!tag_list_dic.ContainsKey(field))
                             {
                                 // Placeholder only; CreateIListByType overwrites it with the real
                                 // element type.
-                                type0 = typeof(int); //随便初始化一个类型比较合适？
-                                list = CreateIListByType(property_metadata.Type, ref type0);
+                                elem_type = typeof(int); //随便初始化一个类型比较合适？
+                                list = CreateIListByType(property_metadata.Type, ref elem_type);
                                 tag_list_dic.Add(field, list);
-                                tag_element_type_dic.Add(field, type0);
+                                tag_element_type_dic.Add(field, elem_type);
                             }
                             list = tag_list_dic[field];
-                            type0 = tag_element_type_dic[field];
+                            elem_type = tag_element_type_dic[field];
 
                             //V_2版本增加Array类对Class类型数组的符合序列化支持
-                            if (!type0.IsClass && key.WireType == Wire.LengthDelimited)
+                            if (!elem_type.IsClass && key.WireType == Wire.LengthDelimited)
                             {
                                 long endLimit = (long)ProtocolParser.ReadUInt32(stream) + stream.Position;
                                 while (true)
@@ -264,7 +264,7 @@ namespace BinarySerialize
                                     // Reading stops exactly at the packed length. Going past it
                                     // means an element consumed more bytes than declared.
                                     if (stream.Position < endLimit)
-                                        DeserializeList(stream, ref list, ref type0);
+                                        DeserializeList(stream, ref list, ref elem_type);
                                     else
                                         if (stream.Position > endLimit)
                                             throw new ProtocolBufferException("Read past max limit list");
@@ -273,7 +273,7 @@ namespace BinarySerialize
                                 }
                             }
                             else
-                                DeserializeList(stream, ref list, ref type0);
+                                DeserializeList(stream, ref list, ref elem_type);
                         }
                         else
                         {
