@@ -220,11 +220,11 @@ namespace Welritra
             if (!string.IsNullOrEmpty(host.externalip))
             {
                 IPAddress externIP = IPAddress.Parse(host.externalip);
-                app.ExternalIPPort = new IPEndPoint(externIP, (int)proc.clusterport);
+                app.ExternalIPPort = new IPEndPoint(externIP, proc.clusterport);
             }
 
             IPAddress IP = IPAddress.Parse(host.innerip);
-            app.InnerIPPort = new IPEndPoint(IP, (int)proc.clusterport);
+            app.InnerIPPort = new IPEndPoint(IP, proc.clusterport);
             app.BufferSize = 1 * 1000 * 1024;
             app.IsClientCluster = isClientCluster;
             bool isworldlayer;

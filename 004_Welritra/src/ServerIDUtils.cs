@@ -41,11 +41,11 @@ namespace Welritra
                 return strResult;
             }
 
-            uint serverID = (uint)(id >> 16);
+            uint serverID = id >> 16;
             // The middle byte is the server type in MakeServerID, even though it is named worldID
             // here.
-            uint worldID = (uint)((id & 0xFFFF) >> 8);
-            uint instID = (uint)(id & 0xFF);
+            uint worldID = (id & 0xFFFF) >> 8;
+            uint instID = id & 0xFF;
 
             strResult = serverID + "." + worldID + "." + instID;
 
@@ -59,19 +59,19 @@ namespace Welritra
 
         public static uint GetLevel0ServerIDByType(int serverType, int instID)
         {
-            return (uint)(((int)serverType << 8) | instID);
+            return (uint)((serverType << 8) | instID);
         }
 
         public static uint GetLevel1ServerIDByType(uint srcServerId, int serverType, int instID)
         {
             // Keeps the world bits of the source ID and replaces its type and instance bytes.
-            return (uint)((srcServerId & 0xFFFF0000) | (uint)(serverType << 8) | (uint)instID);
+            return (srcServerId & 0xFFFF0000) | (uint)(serverType << 8) | (uint)instID;
         }
 
         public static uint MakeServerID(int worldId, int serverType, int instID)
         {
             // Same layout as IDToNumber: MakeServerID(1, 2, 3) = 66051, which prints as "1.2.3".
-            return (uint)(((int)worldId * 256 * 256) + (int)serverType * 256 + instID);
+            return (uint)((worldId * 256 * 256) + serverType * 256 + instID);
         }
 
         public static int GetServerType(uint id)

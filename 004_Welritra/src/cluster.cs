@@ -293,7 +293,7 @@ namespace Welritra
         {
             try
             {
-                long curSessionId = (e.Session as NetSession).SessionID;
+                long curSessionId = e.Session.SessionID;
 
                 NetSession waitRegNetSession = null;
                 lock (m_regSessionLocker)
@@ -320,15 +320,15 @@ namespace Welritra
                     else
                     {
                         TraceLog.Error("Cluster.socketListener_DataReceived remote {0} is not registed channel, close it",
-                            (e.Session as NetSession).RemoteEndPoint);
-                        (e.Session as NetSession).Close();
+                            e.Session.RemoteEndPoint);
+                        e.Session.Close();
                     }
                 }
             }
             catch (Exception ex)
             {
                 TraceLog.Error("Cluster.socketListener_DataReceived exception, remote {0}",
-                    (e.Session as NetSession).RemoteEndPoint);
+                    e.Session.RemoteEndPoint);
 
                 TraceLog.Exception(ex);
             }

@@ -181,7 +181,7 @@ namespace BinarySerialize
                 if (type.IsClass) {
                     // The key has already been consumed by the caller. What remains is the length
                     // prefix written by Serialize, followed by the body.
-                    long limit = (long)ProtocolParser.ReadUInt32(stream);
+                    long limit = ProtocolParser.ReadUInt32(stream);
                     ret = DeserializeClass(type, stream, limit);
                 }
                 else {
@@ -258,7 +258,7 @@ namespace BinarySerialize
                             //V_2版本增加Array类对Class类型数组的符合序列化支持
                             if (!elem_type.IsClass && key.WireType == Wire.LengthDelimited)
                             {
-                                long endLimit = (long)ProtocolParser.ReadUInt32(stream) + stream.Position;
+                                long endLimit = ProtocolParser.ReadUInt32(stream) + stream.Position;
                                 while (true)
                                 {
                                     // Reading stops exactly at the packed length. Going past it
