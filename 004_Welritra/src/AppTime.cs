@@ -226,7 +226,7 @@ namespace Welritra
         public static bool IsSameMinute(long tA, long tB)
         {
             long iMinuteA = tA / 60;
-            long iMinuteB = tB =  tB / 60;
+            long iMinuteB = tB / 60;
             if (iMinuteA == iMinuteB)
             {
                 return true;
