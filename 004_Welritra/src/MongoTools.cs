@@ -65,9 +65,9 @@ namespace Welritra
                 // null.
                 if (item.PropertyType.IsArray || Types.IList.IsAssignableFrom(item.PropertyType))
                 {
-                    IList value1 = item.GetValue(entity) as IList;
+                    IList value = item.GetValue(entity) as IList;
                     string name = item.Name;
-                    listUpdate.Add(Builders<T>.Update.Set(name, value1));
+                    listUpdate.Add(Builders<T>.Update.Set(name, value));
                 }
                 else
                 {

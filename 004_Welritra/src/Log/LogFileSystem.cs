@@ -480,7 +480,7 @@ namespace Welritra.Log
 
         int WriteAllLogInQueue()
         {
-            int num = 0;
+            int writeNum = 0;
 
             // Count is read outside the lock. Only this single consumer dequeues, so the queue
             // cannot drain between the check and the Dequeue.
@@ -491,11 +491,11 @@ namespace Welritra.Log
                 {
                     record = m_logQueue.Dequeue();
                 }
-                num++;
+                writeNum++;
                 WriteLogRecord(record);
             }
 
-            return num;
+            return writeNum;
         }
 
         void WriteLogRecord(LogWriteRecord record)
