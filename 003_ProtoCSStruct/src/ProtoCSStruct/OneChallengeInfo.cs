@@ -46,35 +46,29 @@ namespace ProtoCSStruct
 		public int CalculateSize()
 		{
 			int num = 0;
-			bool flag = Type != MainlandType.Min;
-			if (flag)
+			if (Type != MainlandType.Min)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
-			bool flag2 = State != AutoChallengeState.None;
-			if (flag2)
+			if (State != AutoChallengeState.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)State);
 			}
-			bool flag3 = LastChallengeTime != 0;
-			if (flag3)
+			if (LastChallengeTime != 0)
 			{
 				num += 1 + WireFormat.ComputeInt64Size(LastChallengeTime);
 			}
-			bool flag4 = Drops.GetCount() != 0;
-			if (flag4)
+			if (Drops.GetCount() != 0)
 			{
 				// The repeated drops compute their own size, including tags and length prefixes,
 				// for tag 34 (field 4, length-delimited).
 				num += Drops.CalculateSize(34u);
 			}
-			bool flag5 = FailCount != 0;
-			if (flag5)
+			if (FailCount != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(FailCount);
 			}
-			bool flag6 = SubType != 0;
-			if (flag6)
+			if (SubType != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(SubType);
 			}
@@ -83,31 +77,26 @@ namespace ProtoCSStruct
 
 		public void Clear()
 		{
-			bool flag = Type != MainlandType.Min;
-			if (flag)
+			if (Type != MainlandType.Min)
 			{
 				Type = MainlandType.Min;
 			}
-			bool flag2 = State != AutoChallengeState.None;
-			if (flag2)
+			if (State != AutoChallengeState.None)
 			{
 				State = AutoChallengeState.None;
 			}
-			bool flag3 = LastChallengeTime != 0;
-			if (flag3)
+			if (LastChallengeTime != 0)
 			{
 				LastChallengeTime = 0L;
 			}
 			// Drops is cleared unconditionally; the scalar fields are only reset when they are
 			// nonzero.
 			Drops.Clear();
-			bool flag4 = FailCount != 0;
-			if (flag4)
+			if (FailCount != 0)
 			{
 				FailCount = 0;
 			}
-			bool flag5 = SubType != 0;
-			if (flag5)
+			if (SubType != 0)
 			{
 				SubType = 0;
 			}
@@ -129,37 +118,31 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void WriteTo(CodedOutputStream output)
 		{
-			bool flag = Type != MainlandType.Min;
-			if (flag)
+			if (Type != MainlandType.Min)
 			{
 				output.WriteTag(8);
 				output.WriteEnum((int)Type);
 			}
-			bool flag2 = State != AutoChallengeState.None;
-			if (flag2)
+			if (State != AutoChallengeState.None)
 			{
 				output.WriteTag(16);
 				output.WriteEnum((int)State);
 			}
-			bool flag3 = LastChallengeTime != 0;
-			if (flag3)
+			if (LastChallengeTime != 0)
 			{
 				output.WriteTag(24);
 				output.WriteInt64(LastChallengeTime);
 			}
-			bool flag4 = Drops.GetCount() != 0;
-			if (flag4)
+			if (Drops.GetCount() != 0)
 			{
 				Drops.WriteTo(output, 34u);
 			}
-			bool flag5 = FailCount != 0;
-			if (flag5)
+			if (FailCount != 0)
 			{
 				output.WriteTag(40);
 				output.WriteInt32(FailCount);
 			}
-			bool flag6 = SubType != 0;
-			if (flag6)
+			if (SubType != 0)
 			{
 				output.WriteTag(48);
 				output.WriteInt32(SubType);
@@ -178,8 +161,7 @@ namespace ProtoCSStruct
 			{
 				// The tag tests are split into ranges only to shorten the search. Every known tag
 				// continues the loop, and anything unmatched falls through to SkipLastField.
-				bool flag = num <= 24;
-				if (flag)
+				if (num <= 24)
 				{
 					switch (num)
 					{
@@ -196,17 +178,14 @@ namespace ProtoCSStruct
 				}
 				else
 				{
-					bool flag2 = num <= 40;
-					if (flag2)
+					if (num <= 40)
 					{
-						bool flag3 = num == 34;
-						if (flag3)
+						if (num == 34)
 						{
 							Drops.ReadFrom(input, 34u);
 							continue;
 						}
-						bool flag4 = num == 40;
-						if (flag4)
+						if (num == 40)
 						{
 							FailCount = input.ReadInt32();
 							continue;
@@ -214,8 +193,7 @@ namespace ProtoCSStruct
 					}
 					else
 					{
-						bool flag5 = num == 48;
-						if (flag5)
+						if (num == 48)
 						{
 							SubType = input.ReadInt32();
 							continue;
