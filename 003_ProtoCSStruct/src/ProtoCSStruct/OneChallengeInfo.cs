@@ -45,34 +45,34 @@ namespace ProtoCSStruct
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Type != MainlandType.Min)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)Type);
+				size += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
 			if (State != AutoChallengeState.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)State);
+				size += 1 + WireFormat.ComputeEnumSize((int)State);
 			}
 			if (LastChallengeTime != 0)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(LastChallengeTime);
+				size += 1 + WireFormat.ComputeInt64Size(LastChallengeTime);
 			}
 			if (Drops.GetCount() != 0)
 			{
 				// The repeated drops compute their own size, including tags and length prefixes,
 				// for tag 34 (field 4, length-delimited).
-				num += Drops.CalculateSize(34u);
+				size += Drops.CalculateSize(34u);
 			}
 			if (FailCount != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(FailCount);
+				size += 1 + WireFormat.ComputeInt32Size(FailCount);
 			}
 			if (SubType != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(SubType);
+				size += 1 + WireFormat.ComputeInt32Size(SubType);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -156,14 +156,14 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
 				// The tag tests are split into ranges only to shorten the search. Every known tag
 				// continues the loop, and anything unmatched falls through to SkipLastField.
-				if (num <= 24)
+				if (tag <= 24)
 				{
-					switch (num)
+					switch (tag)
 					{
 					case 8u:
 						Type = (MainlandType)input.ReadEnum();
@@ -178,14 +178,14 @@ namespace ProtoCSStruct
 				}
 				else
 				{
-					if (num <= 40)
+					if (tag <= 40)
 					{
-						if (num == 34)
+						if (tag == 34)
 						{
 							Drops.ReadFrom(input, 34u);
 							continue;
 						}
-						if (num == 40)
+						if (tag == 40)
 						{
 							FailCount = input.ReadInt32();
 							continue;
@@ -193,7 +193,7 @@ namespace ProtoCSStruct
 					}
 					else
 					{
-						if (num == 48)
+						if (tag == 48)
 						{
 							SubType = input.ReadInt32();
 							continue;

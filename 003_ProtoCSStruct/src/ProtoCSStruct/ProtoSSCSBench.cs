@@ -32,20 +32,20 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if(this.ArenaType != ArenaType.None) {
 				// Fields equal to their default (None or 0) are omitted from the wire. Each
 				// present field costs a 1-byte tag plus its varint, e.g. RealmId 300 takes 1 + 2 =
 				// 3 bytes.
-				num += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
 			}
 			if(this.RealmId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.RealmId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RealmId);
 			}
 			if(this.ArenaGroupId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -91,10 +91,10 @@ namespace ProtoCSStruct {
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
+			uint tag;
 			// ReadTag returns 0 at the end of input or at a pushed limit, which ends the loop.
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					// Unknown tags are skipped rather than rejected, so a sender with newer fields
 					// can still be read. A field absent from the input keeps whatever value the
@@ -162,32 +162,32 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if(this.Ret != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+				size += 1 + WireFormat.ComputeInt32Size(this.Ret);
 			}
 			if(this.Ranklist.GetCount() > 0) {
 				// The repeated container is given its tag so it can count one tag and one length
 				// prefix per element. An empty list adds nothing.
-				num += this.Ranklist.CalculateSize(18);
+				size += this.Ranklist.CalculateSize(18);
 			}
 			if(this.ArenaType != ArenaType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
 			}
 			if(this.RealmId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.RealmId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RealmId);
 			}
 			if(this.ArenaGroupId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
 			}
 			// A nested message that would serialize to zero bytes is left out entirely. Its tag (1
 			// byte) and length prefix are added only when it has content, e.g. an inner size of
 			// 200 costs 1 + 2 + 200 = 203 bytes.
 			if(this.PeakSelf.CalculateSize() != 0) {
 				int i_CalcSize = this.PeakSelf.CalculateSize();
-				num += 1 + i_CalcSize + WireFormat.ComputeLengthSize(i_CalcSize);
+				size += 1 + i_CalcSize + WireFormat.ComputeLengthSize(i_CalcSize);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -256,9 +256,9 @@ namespace ProtoCSStruct {
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					input.SkipLastField();
 					break;
@@ -283,8 +283,8 @@ namespace ProtoCSStruct {
 					// A nested message arrives as a varint length followed by its bytes. PushLimit
 					// confines PeakSelf.ReadFrom to exactly those bytes, so its tag loop stops at
 					// the limit instead of consuming the outer message's later fields.
-					int num2 = input.ReadLength();
-					int num3 = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int oldLimit = input.PushLimit(length);
 					this.PeakSelf.ReadFrom(input);
 					// Reaching the limit must coincide with the nested message ending. If bytes
 					// remain inside the limit, the payload is treated as malformed and an
@@ -295,7 +295,7 @@ namespace ProtoCSStruct {
 					}
 					// Restores the outer limit saved by PushLimit. It must run after the nested
 					// read, or the outer loop would keep reading under the inner limit.
-					input.PopLimit(num3);
+					input.PopLimit(oldLimit);
 					break;
 				}
 			}
@@ -340,8 +340,8 @@ namespace ProtoCSStruct {
 		/// Always 0: an empty request serializes to no bytes.
 		/// </summary>
 		public int CalculateSize() {
-			int num = 0;
-			return num;
+			int size = 0;
+			return size;
 		}
 
 		public void Clear() {
@@ -358,10 +358,10 @@ namespace ProtoCSStruct {
 		/// data both read successfully.
 		/// </summary>
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
+			uint tag;
 			// The loop still drains the input so that the stream position ends at the message's
 			// end.
-			while ((num = input.ReadTag()) != 0u){
+			while ((tag = input.ReadTag()) != 0u){
 				input.SkipLastField();
 			}
 		}
@@ -398,12 +398,12 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if(this.Realms.GetCount() > 0) {
 				// Tag 10 is field 1, length-delimited. Each realm entry is its own nested message.
-				num += this.Realms.CalculateSize(10);
+				size += this.Realms.CalculateSize(10);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -421,9 +421,9 @@ namespace ProtoCSStruct {
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					input.SkipLastField();
 					break;
@@ -474,35 +474,35 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			// 64-bit fields use the Int64 varint size. A negative Uid takes the full 10 bytes,
 			// because negatives are sign-extended to 64 bits.
 			if(this.Uid != 0L) {
-				num += 1 + WireFormat.ComputeInt64Size(this.Uid);
+				size += 1 + WireFormat.ComputeInt64Size(this.Uid);
 			}
 			if(this.RealmId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.RealmId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RealmId);
 			}
 			if(this.Data.CalculateSize() != 0) {
 				int i_CalcSize = this.Data.CalculateSize();
-				num += 1 + i_CalcSize + WireFormat.ComputeLengthSize(i_CalcSize);
+				size += 1 + i_CalcSize + WireFormat.ComputeLengthSize(i_CalcSize);
 			}
 			if(this.Type != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.Type);
+				size += 1 + WireFormat.ComputeInt32Size(this.Type);
 			}
 			if(this.ArenaGroupId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
 			}
 			if(this.ArenaType != ArenaType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
 			}
 			if(this.IsSvrSend != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.IsSvrSend);
+				size += 1 + WireFormat.ComputeInt32Size(this.IsSvrSend);
 			}
 			if(this.IsArenaSvrUpdate != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.IsArenaSvrUpdate);
+				size += 1 + WireFormat.ComputeInt32Size(this.IsArenaSvrUpdate);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -583,9 +583,9 @@ namespace ProtoCSStruct {
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					input.SkipLastField();
 					break;
@@ -599,14 +599,14 @@ namespace ProtoCSStruct {
 					// Same framing as any nested message: length, limit, inner read, check the
 					// limit was reached, then pop. Data.ReadFrom therefore never sees fields that
 					// belong to this request.
-					int num2 = input.ReadLength();
-					int num3 = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int oldLimit = input.PushLimit(length);
 					this.Data.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					if (!input.ReachedLimit) {
 						throw InvalidProtocolBufferException.TruncatedMessage();
 					}
-					input.PopLimit(num3);
+					input.PopLimit(oldLimit);
 					break;
 				case 32u:
 					this.Type = input.ReadInt32();
@@ -667,17 +667,17 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if(this.Ret != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+				size += 1 + WireFormat.ComputeInt32Size(this.Ret);
 			}
 			if(this.Type != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.Type);
+				size += 1 + WireFormat.ComputeInt32Size(this.Type);
 			}
 			if(this.ArenaType != ArenaType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -715,9 +715,9 @@ namespace ProtoCSStruct {
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					input.SkipLastField();
 					break;
@@ -776,41 +776,41 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if(this.Uid != 0L) {
-				num += 1 + WireFormat.ComputeInt64Size(this.Uid);
+				size += 1 + WireFormat.ComputeInt64Size(this.Uid);
 			}
 			if(this.RealmId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.RealmId);
+				size += 1 + WireFormat.ComputeInt32Size(this.RealmId);
 			}
 			if(this.RivalUid != 0L) {
-				num += 1 + WireFormat.ComputeInt64Size(this.RivalUid);
+				size += 1 + WireFormat.ComputeInt64Size(this.RivalUid);
 			}
 			if(this.RivalLastAdjustDefenceTime != 0L) {
-				num += 1 + WireFormat.ComputeInt64Size(this.RivalLastAdjustDefenceTime);
+				size += 1 + WireFormat.ComputeInt64Size(this.RivalLastAdjustDefenceTime);
 			}
 			if(this.AttackHeroNum != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.AttackHeroNum);
+				size += 1 + WireFormat.ComputeInt32Size(this.AttackHeroNum);
 			}
 			if(this.Heros.GetCount() > 0) {
 				// Heros sits between varint fields on the wire, at tag 50, field 6.
-				num += this.Heros.CalculateSize(50);
+				size += this.Heros.CalculateSize(50);
 			}
 			if(this.Type != ArenaDetailInfoType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.Type);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.Type);
 			}
 			if(this.RecordBattleId != 0) {
 				// RecordBattleId is unsigned, so no sign extension applies. Its size ranges from 1
 				// to 10 bytes by magnitude.
-				num += 1 + WireFormat.ComputeUInt64Size(this.RecordBattleId);
+				size += 1 + WireFormat.ComputeUInt64Size(this.RecordBattleId);
 			}
 			if(this.ArenaGroupId != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
+				size += 1 + WireFormat.ComputeInt32Size(this.ArenaGroupId);
 			}
 			if(this.ArenaType != ArenaType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -906,9 +906,9 @@ namespace ProtoCSStruct {
 		/// varints.
 		/// </summary>
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					input.SkipLastField();
 					break;
@@ -998,27 +998,27 @@ namespace ProtoCSStruct {
 		}
 
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if(this.Ret != 0) {
-				num += 1 + WireFormat.ComputeInt32Size(this.Ret);
+				size += 1 + WireFormat.ComputeInt32Size(this.Ret);
 			}
 			if(this.RivalUid != 0L) {
-				num += 1 + WireFormat.ComputeInt64Size(this.RivalUid);
+				size += 1 + WireFormat.ComputeInt64Size(this.RivalUid);
 			}
 			if(this.RivaData.CalculateSize() != 0) {
 				int i_CalcSize = this.RivaData.CalculateSize();
-				num += 1 + i_CalcSize + WireFormat.ComputeLengthSize(i_CalcSize);
+				size += 1 + i_CalcSize + WireFormat.ComputeLengthSize(i_CalcSize);
 			}
 			if(this.Type != ArenaDetailInfoType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.Type);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.Type);
 			}
 			if(this.RecordBattleId != 0) {
-				num += 1 + WireFormat.ComputeUInt64Size(this.RecordBattleId);
+				size += 1 + WireFormat.ComputeUInt64Size(this.RecordBattleId);
 			}
 			if(this.ArenaType != ArenaType.None) {
-				num += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
+				size += 1 + WireFormat.ComputeEnumSize((int)this.ArenaType);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear() {
@@ -1084,9 +1084,9 @@ namespace ProtoCSStruct {
 		/// Tag 26, RivaData, is the only nested field here. Every other field is a single varint.
 		/// </summary>
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u){
-				switch(num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u){
+				switch(tag) {
 				default:
 					input.SkipLastField();
 					break;
@@ -1100,14 +1100,14 @@ namespace ProtoCSStruct {
 					// RivaData is read under a pushed limit in the same way, so a length longer
 					// than the remaining input or an inner message ending early fails here rather
 					// than corrupting the outer fields.
-					int num2 = input.ReadLength();
-					int num3 = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int oldLimit = input.PushLimit(length);
 					this.RivaData.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					if (!input.ReachedLimit) {
 						throw InvalidProtocolBufferException.TruncatedMessage();
 					}
-					input.PopLimit(num3);
+					input.PopLimit(oldLimit);
 					break;
 				case 32u:
 					this.Type = (ArenaDetailInfoType)input.ReadEnum();

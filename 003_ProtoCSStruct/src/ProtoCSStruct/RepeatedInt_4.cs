@@ -64,10 +64,10 @@ namespace ProtoCSStruct
 			{
 				return 0;
 			}
-			int num = CalculateDataSize();
+			int dataSize = CalculateDataSize();
 			// Packed form is tag plus length prefix plus data; for example a 1-byte tag, 1-byte
 			// length and 4 bytes of data give 6.
-			return WireFormat.ComputeLengthSize(num) + WireFormat.ComputeTagSize(tag) + num;
+			return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag) + dataSize;
 		}
 		public override string ToString()
 		{

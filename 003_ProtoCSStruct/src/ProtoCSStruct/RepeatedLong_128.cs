@@ -63,10 +63,10 @@ namespace ProtoCSStruct
 			{
 				return 0;
 			}
-			int num = CalculateDataSize();
+			int dataSize = CalculateDataSize();
 			// Tag, length prefix and packed data; for example a 1-byte tag, 2-byte length and 200
 			// data bytes give 203.
-			return WireFormat.ComputeLengthSize(num) + WireFormat.ComputeTagSize(tag) + num;
+			return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag) + dataSize;
 		}
 		public override string ToString()
 		{

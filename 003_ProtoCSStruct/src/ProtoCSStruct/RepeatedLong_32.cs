@@ -63,9 +63,9 @@ namespace ProtoCSStruct
 			{
 				return 0;
 			}
-			int num = CalculateDataSize();
+			int dataSize = CalculateDataSize();
 			// Size is length prefix plus tag plus data; for example 1 + 1 + 80 gives 82.
-			return WireFormat.ComputeLengthSize(num) + WireFormat.ComputeTagSize(tag) + num;
+			return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag) + dataSize;
 		}
 		public override string ToString()
 		{

@@ -148,10 +148,10 @@ public struct CSMainlandTotalAwardInfo: global::ProtoCSStruct.IStructMessage<CSM
   /// </summary>
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           // Unrecognised tags are skipped instead of rejected, which lets fields added to the
@@ -304,10 +304,10 @@ public struct CSMainlandAchievementNotify: global::ProtoCSStruct.IStructMessage<
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -430,10 +430,10 @@ public struct CSMainlandAchievementRewardReq: global::ProtoCSStruct.IStructMessa
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -573,10 +573,10 @@ public struct CSMainlandAchievementRewardRes: global::ProtoCSStruct.IStructMessa
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -715,10 +715,10 @@ public struct CSFallMainlandScoreNotify: global::ProtoCSStruct.IStructMessage<CS
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -894,10 +894,10 @@ public struct HeroAdjust: global::ProtoCSStruct.IStructMessage<HeroAdjust>
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -1019,10 +1019,10 @@ public struct CSMainlandAdjustHeroReq: global::ProtoCSStruct.IStructMessage<CSMa
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -1198,10 +1198,10 @@ public struct CSMainlandAdjustHeroRes: global::ProtoCSStruct.IStructMessage<CSMa
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -1345,10 +1345,10 @@ public struct CSMainlandBattleStartReq: global::ProtoCSStruct.IStructMessage<CSM
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -1464,10 +1464,10 @@ public struct CSMainlandBattleStartRes: global::ProtoCSStruct.IStructMessage<CSM
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -1572,10 +1572,10 @@ public struct CSMainlandEnterChapterReq: global::ProtoCSStruct.IStructMessage<CS
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();
@@ -1689,10 +1689,10 @@ public struct CSMainlandEnterChapterRes: global::ProtoCSStruct.IStructMessage<CS
 
   public void ReadFrom(CodedInputStream input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
     {
-      switch (num)
+      switch (tag)
       {
         default:
           input.SkipLastField();

@@ -369,9 +369,9 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num = input.ReadTag()) != 0) {
-            switch(num) {
+            uint tag;
+            while((tag = input.ReadTag()) != 0) {
+            switch(tag) {
                 // Unknown tags are skipped rather than rejected. This lets newer senders add
                 // fields without breaking this reader.
                 default: {
@@ -603,9 +603,9 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num = input.ReadTag()) != 0) {
-            switch(num) {
+            uint tag;
+            while((tag = input.ReadTag()) != 0) {
+            switch(tag) {
                 default: {
                     input.SkipLastField();
                     break;

@@ -47,9 +47,9 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num = input.ReadTag()) != 0) {
-            switch(num) {
+            uint tag;
+            while((tag = input.ReadTag()) != 0) {
+            switch(tag) {
                 default: {
                     input.SkipLastField();
                     break;
@@ -173,9 +173,9 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num = input.ReadTag()) != 0) {
-            switch(num) {
+            uint tag;
+            while((tag = input.ReadTag()) != 0) {
+            switch(tag) {
                 default: {
                     input.SkipLastField();
                     break;
@@ -291,9 +291,9 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num = input.ReadTag()) != 0) {
-            switch(num) {
+            uint tag;
+            while((tag = input.ReadTag()) != 0) {
+            switch(tag) {
                 default: {
                     input.SkipLastField();
                     break;
@@ -422,9 +422,9 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num = input.ReadTag()) != 0) {
-            switch(num) {
+            uint tag;
+            while((tag = input.ReadTag()) != 0) {
+            switch(tag) {
                 default: {
                     input.SkipLastField();
                     break;

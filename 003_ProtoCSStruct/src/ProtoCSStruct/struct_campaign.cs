@@ -53,7 +53,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -63,7 +63,7 @@ namespace ProtoCSStruct {
 
                     // 0xa is tag 10 (field 1, wire type 2). The repeated field adds its own tag
                     // and length bytes per element, so no extra byte is added here.
-                    num_0 += this.Events.CalculateSize((uint)0xa);
+                    size += this.Events.CalculateSize((uint)0xa);
 
                 }
 
@@ -77,7 +77,7 @@ namespace ProtoCSStruct {
 
                     // The extra 1 is the one-byte tag. ComputeInt32Size counts a negative value as
                     // ten bytes, so Type = -1 adds 11.
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Type);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Type);
 
                 }
 
@@ -89,7 +89,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.RoomId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.RoomId);
 
                 }
 
@@ -104,11 +104,11 @@ namespace ProtoCSStruct {
 
                 {
 
-                    int subSize_0 = this.StartTile.CalculateSize();
+                    int subSize = this.StartTile.CalculateSize();
 
                     // Worked example: a 3-byte StartTile costs 1 tag byte, 1 length byte and 3
                     // payload bytes, 5 in total.
-                    num_0 += 1 + subSize_0 + WireFormat.ComputeLengthSize(subSize_0);
+                    size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 
                 }
 
@@ -120,9 +120,9 @@ namespace ProtoCSStruct {
 
                 {
 
-                    int subSize_0 = this.Size.CalculateSize();
+                    int subSize = this.Size.CalculateSize();
 
-                    num_0 += 1 + subSize_0 + WireFormat.ComputeLengthSize(subSize_0);
+                    size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 
                 }
 
@@ -134,7 +134,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.RoomIndex);
+                    size += 1 + WireFormat.ComputeInt32Size(this.RoomIndex);
 
                 }
 
@@ -148,7 +148,7 @@ namespace ProtoCSStruct {
 
                     // 0x42 and 0x4a equal the tags 66 and 74 that WriteTo and ReadFrom use. All
                     // three places must agree.
-                    num_0 += this.MainMap.CalculateSize((uint)0x42);
+                    size += this.MainMap.CalculateSize((uint)0x42);
 
                 }
 
@@ -160,13 +160,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += this.SubMap.CalculateSize((uint)0x4a);
+                    size += this.SubMap.CalculateSize((uint)0x4a);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
@@ -290,9 +290,9 @@ namespace ProtoCSStruct {
                 // needs it up front.
                 output.WriteTag(42);
 
-                int num_0 = StartTile.CalculateSize();
+                int subSize = StartTile.CalculateSize();
 
-                output.WriteLength(num_0);
+                output.WriteLength(subSize);
 
                 StartTile.WriteTo(output);
 
@@ -304,9 +304,9 @@ namespace ProtoCSStruct {
 
                 output.WriteTag(50);
 
-                int num_0 = Size.CalculateSize();
+                int subSize = Size.CalculateSize();
 
-                output.WriteLength(num_0);
+                output.WriteLength(subSize);
 
                 Size.WriteTo(output);
 
@@ -585,7 +585,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -595,11 +595,11 @@ namespace ProtoCSStruct {
 
                 {
 
-                    int subSize_0 = this.Rooms.CalculateSize();
+                    int subSize = this.Rooms.CalculateSize();
 
                     // The length prefix grows with the room's encoded size. A payload of 128 to
                     // 16383 bytes takes a 2-byte varint length.
-                    num_0 += 1 + subSize_0 + WireFormat.ComputeLengthSize(subSize_0);
+                    size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 
                 }
 
@@ -611,7 +611,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.LayerId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.LayerId);
 
                 }
 
@@ -623,7 +623,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Width);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Width);
 
                 }
 
@@ -635,13 +635,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Depth);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Depth);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
@@ -703,9 +703,9 @@ namespace ProtoCSStruct {
 
                 output.WriteTag(10);
 
-                int num_0 = Rooms.CalculateSize();
+                int subSize = Rooms.CalculateSize();
 
-                output.WriteLength(num_0);
+                output.WriteLength(subSize);
 
                 Rooms.WriteTo(output);
 
@@ -906,7 +906,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -914,7 +914,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.LayerId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.LayerId);
 
                 }
 
@@ -928,7 +928,7 @@ namespace ProtoCSStruct {
 
                     // 0x12 is tag 18 (field 2, length-delimited) and 0x1a is tag 26 (field 3).
                     // They must stay equal to the tags used in WriteTo and ReadFrom.
-                    num_0 += this.EventId.CalculateSize((uint)0x12);
+                    size += this.EventId.CalculateSize((uint)0x12);
 
                 }
 
@@ -940,13 +940,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += this.AllTreasure.CalculateSize((uint)0x1a);
+                    size += this.AllTreasure.CalculateSize((uint)0x1a);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
@@ -1144,7 +1144,7 @@ namespace ProtoCSStruct {
 
         public int CalculateSize() {
 
-                int num_0 = 0;
+                int size = 0;
 
                 {
 
@@ -1152,7 +1152,7 @@ namespace ProtoCSStruct {
 
                         // 1 tag byte plus the varint. For example, EventId = 300 adds 1 + 2 = 3
                         // bytes.
-                        num_0 += 1 + WireFormat.ComputeInt32Size(this.EventId);
+                        size += 1 + WireFormat.ComputeInt32Size(this.EventId);
 
                     }
 
@@ -1162,7 +1162,7 @@ namespace ProtoCSStruct {
 
                     if (this.Stat != 0) {
 
-                        num_0 += 1 + WireFormat.ComputeInt32Size(this.Stat);
+                        size += 1 + WireFormat.ComputeInt32Size(this.Stat);
 
                     }
 
@@ -1172,13 +1172,13 @@ namespace ProtoCSStruct {
 
                     if (this.Tili != 0) {
 
-                        num_0 += 1 + WireFormat.ComputeInt32Size(this.Tili);
+                        size += 1 + WireFormat.ComputeInt32Size(this.Tili);
 
                     }
 
                 }
 
-                return num_0;
+                return size;
 
         }
 
@@ -1392,7 +1392,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -1400,7 +1400,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.CampType);
+                    size += 1 + WireFormat.ComputeInt32Size(this.CampType);
 
                 }
 
@@ -1415,7 +1415,7 @@ namespace ProtoCSStruct {
                     // Tag 18 marks each embedded CampaignEventStatOne. An entry whose fields are
                     // all zero still carries a tag and a zero length if the repeated type writes
                     // it.
-                    num_0 += this.Stats.CalculateSize((uint)0x12);
+                    size += this.Stats.CalculateSize((uint)0x12);
 
                 }
 
@@ -1427,7 +1427,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Round);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Round);
 
                 }
 
@@ -1439,7 +1439,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.MyTili);
+                    size += 1 + WireFormat.ComputeInt32Size(this.MyTili);
 
                 }
 
@@ -1451,7 +1451,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.MyStat);
+                    size += 1 + WireFormat.ComputeInt32Size(this.MyStat);
 
                 }
 
@@ -1463,13 +1463,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.RoundStat);
+                    size += 1 + WireFormat.ComputeInt32Size(this.RoundStat);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
@@ -1779,7 +1779,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -1787,7 +1787,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.LayerId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.LayerId);
 
                 }
 
@@ -1799,7 +1799,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.RoomId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.RoomId);
 
                 }
 
@@ -1813,9 +1813,9 @@ namespace ProtoCSStruct {
 
                 {
 
-                    int subSize_0 = this.Pos.CalculateSize();
+                    int subSize = this.Pos.CalculateSize();
 
-                    num_0 += 1 + subSize_0 + WireFormat.ComputeLengthSize(subSize_0);
+                    size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 
                 }
 
@@ -1827,7 +1827,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.EventId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.EventId);
 
                 }
 
@@ -1839,7 +1839,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Direction);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Direction);
 
                 }
 
@@ -1851,13 +1851,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Index);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Index);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
@@ -1961,9 +1961,9 @@ namespace ProtoCSStruct {
                 // record.
                 output.WriteTag(26);
 
-                int num_0 = Pos.CalculateSize();
+                int subSize = Pos.CalculateSize();
 
-                output.WriteLength(num_0);
+                output.WriteLength(subSize);
 
                 Pos.WriteTo(output);
 
@@ -2187,7 +2187,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -2195,9 +2195,9 @@ namespace ProtoCSStruct {
 
                 {
 
-                    int subSize_0 = this.Pos.CalculateSize();
+                    int subSize = this.Pos.CalculateSize();
 
-                    num_0 += 1 + subSize_0 + WireFormat.ComputeLengthSize(subSize_0);
+                    size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 
                 }
 
@@ -2209,7 +2209,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Direction);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Direction);
 
                 }
 
@@ -2223,7 +2223,7 @@ namespace ProtoCSStruct {
 
                     // 0x1a and 0x22 are tags 26 and 34, fields 3 and 4, length-delimited. Both
                     // repeated fields use them unchanged in WriteTo and ReadFrom.
-                    num_0 += this.Events.CalculateSize((uint)0x1a);
+                    size += this.Events.CalculateSize((uint)0x1a);
 
                 }
 
@@ -2235,13 +2235,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += this.LastEvent.CalculateSize((uint)0x22);
+                    size += this.LastEvent.CalculateSize((uint)0x22);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
@@ -2293,9 +2293,9 @@ namespace ProtoCSStruct {
                 // 26). Tags are specific to each message.
                 output.WriteTag(10);
 
-                int num_0 = Pos.CalculateSize();
+                int subSize = Pos.CalculateSize();
 
-                output.WriteLength(num_0);
+                output.WriteLength(subSize);
 
                 Pos.WriteTo(output);
 
@@ -2489,7 +2489,7 @@ namespace ProtoCSStruct {
 
         {
 
-            int num_0 = 0;
+            int size = 0;
 
             {
 
@@ -2497,7 +2497,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.EventId);
+                    size += 1 + WireFormat.ComputeInt32Size(this.EventId);
 
                 }
 
@@ -2509,7 +2509,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += 1 + WireFormat.ComputeInt32Size(this.Race);
+                    size += 1 + WireFormat.ComputeInt32Size(this.Race);
 
                 }
 
@@ -2523,7 +2523,7 @@ namespace ProtoCSStruct {
 
                     // Tag 26 (field 3) carries HeroList and tag 34 (field 4) carries HeroLineup.
                     // Swapping them would make peers read each list into the other field.
-                    num_0 += this.HeroList.CalculateSize((uint)0x1a);
+                    size += this.HeroList.CalculateSize((uint)0x1a);
 
                 }
 
@@ -2535,13 +2535,13 @@ namespace ProtoCSStruct {
 
                 {
 
-                    num_0 += this.HeroLineup.CalculateSize((uint)0x22);
+                    size += this.HeroLineup.CalculateSize((uint)0x22);
 
                 }
 
             }
 
-            return num_0;
+            return size;
 
         }
 
