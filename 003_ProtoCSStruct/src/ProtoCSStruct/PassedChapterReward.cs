@@ -26,7 +26,7 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.ChapterNum != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.ChapterNum);
+                size += 1 + WireFormat.ComputeInt32Size(this.ChapterNum);
             }
             if (this.Reward.GetCount() != 0) {
                 // 18 is field 2 with length-delimited wire type.
@@ -51,7 +51,7 @@ namespace ProtoCSStruct
         {
             if (this.ChapterNum != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.ChapterNum);
+                output.WriteInt32(this.ChapterNum);
             }
             if (this.Reward.GetCount() != 0) {
                 Reward.WriteTo(output, 18u);

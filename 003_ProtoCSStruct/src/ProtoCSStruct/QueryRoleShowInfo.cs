@@ -71,11 +71,11 @@ public struct QueryRoleShowInfo : IStructMessage<QueryRoleShowInfo>
 		}
 		if (Level != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)Level);
+			val += 1 + WireFormat.ComputeInt32Size(Level);
 		}
 		if (Gender != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)Gender);
+			val += 1 + WireFormat.ComputeInt32Size(Gender);
 		}
 		if (FightPower != 0L)
 		{
@@ -96,7 +96,7 @@ public struct QueryRoleShowInfo : IStructMessage<QueryRoleShowInfo>
 		}
 		if (IconFrameId != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)IconFrameId);
+			val += 1 + WireFormat.ComputeInt32Size(IconFrameId);
 		}
 		if (LineupInfo.CalculateSize() != 0)
 		{
@@ -178,12 +178,12 @@ public struct QueryRoleShowInfo : IStructMessage<QueryRoleShowInfo>
 		if (Level != 0)
 		{
 			output.WriteTag(32);
-			output.WriteInt32((int)Level);
+			output.WriteInt32(Level);
 		}
 		if (Gender != 0)
 		{
 			output.WriteTag(40);
-			output.WriteInt32((int)Gender);
+			output.WriteInt32(Gender);
 		}
 		if (FightPower != 0L)
 		{
@@ -210,7 +210,7 @@ public struct QueryRoleShowInfo : IStructMessage<QueryRoleShowInfo>
 		if (IconFrameId != 0)
 		{
 			output.WriteTag(88);
-			output.WriteInt32((int)IconFrameId);
+			output.WriteInt32(IconFrameId);
 		}
 		if (LineupInfo.CalculateSize() != 0)
 		{

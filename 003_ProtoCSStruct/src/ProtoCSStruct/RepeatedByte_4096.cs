@@ -78,7 +78,7 @@ namespace ProtoCSStruct
             int dataSize = CalculateDataSize();
             // The size is the tag, a length prefix and the data. For example, a 1-byte tag and 100
             // bytes of data give 1 + 1 + 100 = 102.
-            return (int)WireFormat.ComputeLengthSize(dataSize) + (int)WireFormat.ComputeTagSize(tag)  + dataSize;
+            return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag)  + dataSize;
         }
 
 		#region debug

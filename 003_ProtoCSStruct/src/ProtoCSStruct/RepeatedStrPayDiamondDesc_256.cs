@@ -64,7 +64,7 @@ namespace ProtoCSStruct
 			for (int i = 0; i < Count; i++)
 			{
 				stringBuilder.Append( "[" + i.ToString() + "]:");
-				stringBuilder.Append(((StrPayDiamondDesc) this.Get(i)).ToString());
+				stringBuilder.Append(this.Get(i).ToString());
 			}
 			stringBuilder.Append('}');
 			return stringBuilder.ToString();

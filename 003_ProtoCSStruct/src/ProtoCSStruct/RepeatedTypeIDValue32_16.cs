@@ -65,7 +65,7 @@ namespace ProtoCSStruct
 			{
 				stringBuilder.Append( "[" + i.ToString() + "]:");
 				// Items are printed with their index and no separator beyond the index prefix.
-				stringBuilder.Append(((TypeIDValue32) this.Get(i)).ToString());
+				stringBuilder.Append(this.Get(i).ToString());
 			}
 			stringBuilder.Append('}');
 			return stringBuilder.ToString();

@@ -80,7 +80,7 @@ namespace ProtoCSStruct
             int dataSize = CalculateDataSize();
             // The size is the tag, a length prefix and the data. For example, a 1-byte tag and 10
             // data bytes give 1 + 1 + 10 = 12.
-            return (int)WireFormat.ComputeLengthSize(dataSize) + (int)WireFormat.ComputeTagSize(tag)  + dataSize;
+            return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag)  + dataSize;
         }
 
 		#region debug

@@ -165,7 +165,7 @@ public struct SSQueryRankDbRes : IStructMessage<SSQueryRankDbRes>, IStructMessag
 					{
 						// The length bounds Data's own read loop; without the pushed limit it
 						// would consume the outer record's later fields.
-						int limit = (int)input.ReadLength();
+						int limit = input.ReadLength();
 						int oldLimit = input.PushLimit(limit);
 						Data.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();

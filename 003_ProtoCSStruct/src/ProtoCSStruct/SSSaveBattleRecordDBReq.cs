@@ -87,7 +87,7 @@ public struct SSSaveBattleRecordDBReq : IStructMessage<SSSaveBattleRecordDBReq>,
 					{
 						// The limit bounds Record to its prefix; ending before it throws a
 						// truncation error.
-						int limit = (int)input.ReadLength();
+						int limit = input.ReadLength();
 						int oldLimit = input.PushLimit(limit);
 						Record.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();

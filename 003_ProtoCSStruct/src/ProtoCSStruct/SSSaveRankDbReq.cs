@@ -162,7 +162,7 @@ public struct SSSaveRankDbReq : IStructMessage<SSSaveRankDbReq>, IStructMessage
 					{
 						// The pushed limit keeps Data from reading past its length prefix;
 						// PopLimit restores the outer bound afterwards.
-						int limit = (int)input.ReadLength();
+						int limit = input.ReadLength();
 						int oldLimit = input.PushLimit(limit);
 						Data.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();

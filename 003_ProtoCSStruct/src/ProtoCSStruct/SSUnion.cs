@@ -25,7 +25,7 @@ namespace ProtoCSStruct {
   
 
     public int StructSizeof() {
-      return (int)SizeOf;
+      return SizeOf;
     }
 
     public string GetName() {
@@ -168,7 +168,7 @@ namespace ProtoCSStruct {
   
 
     public int StructSizeof() {
-      return (int)SizeOf;
+      return SizeOf;
     }
 
     public string GetName() {

@@ -67,7 +67,7 @@ public struct SSUpdateBattleRecordReq : IStructMessage<SSUpdateBattleRecordReq>,
 					{
 						// The limit confines BattleStats to its declared length; a short body
 						// throws below.
-						int limit = (int)input.ReadLength();
+						int limit = input.ReadLength();
 						int oldLimit = input.PushLimit(limit);
 						BattleStats.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();

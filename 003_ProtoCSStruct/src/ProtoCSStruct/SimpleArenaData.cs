@@ -54,10 +54,10 @@ namespace ProtoCSStruct
             // 42 is field 5 and 50 is field 6, both length-delimited. The scalar tags around them
             // still follow field number times 8.
             if (DefenceLineups.GetCount() > 0) {
-                size += DefenceLineups.CalculateSize((int)42);
+                size += DefenceLineups.CalculateSize(42);
             }
             if (Records.GetCount() > 0) {
-                size += Records.CalculateSize((int)50);
+                size += Records.CalculateSize(50);
             }
             if (StarCoinBox != 0) {
                 size += 1 + WireFormat.ComputeInt32Size(StarCoinBox);
@@ -139,10 +139,10 @@ namespace ProtoCSStruct
                 output.WriteInt32(TodayChallengeCount);
             }
             if (DefenceLineups.GetCount() > 0) {
-                DefenceLineups.WriteTo(output, (uint)42);
+                DefenceLineups.WriteTo(output, 42);
             }
             if (Records.GetCount() > 0) {
-                Records.WriteTo(output, (uint)50);
+                Records.WriteTo(output, 50);
             }
             // Fields 7 to 10 are written after the lists, keeping field-number order. Readers
             // accept any order, but CalculateSize must count the same set of fields.
@@ -192,11 +192,11 @@ namespace ProtoCSStruct
                     break;
                 }
                 case 42: {
-                    DefenceLineups.ReadFrom(input, (uint)42);
+                    DefenceLineups.ReadFrom(input, 42);
                     break;
                 }
                 case 50: {
-                    Records.ReadFrom(input, (uint)50);
+                    Records.ReadFrom(input, 50);
                     break;
                 }
                 case 56: {

@@ -31,10 +31,10 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.Floor != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Floor);
+                size += 1 + WireFormat.ComputeInt32Size(this.Floor);
             }
             if (this.DropNum != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.DropNum);
+                size += 1 + WireFormat.ComputeInt32Size(this.DropNum);
             }
             if (this.DropDataOnes.GetCount() != 0) {
                 size += DropDataOnes.CalculateSize(26u);
@@ -62,11 +62,11 @@ namespace ProtoCSStruct
         {
             if (this.Floor != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.Floor);
+                output.WriteInt32(this.Floor);
             }
             if (this.DropNum != 0) {
                 output.WriteTag(16);
-                output.WriteInt32((int)this.DropNum);
+                output.WriteInt32(this.DropNum);
             }
             if (this.DropDataOnes.GetCount() != 0) {
                 DropDataOnes.WriteTo(output, 26u);

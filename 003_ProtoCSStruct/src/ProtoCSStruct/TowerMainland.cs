@@ -47,19 +47,19 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.PassedFloor != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.PassedFloor);
+                size += 1 + WireFormat.ComputeInt32Size(this.PassedFloor);
             }
             if (this.OpenedChest != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.OpenedChest);
+                size += 1 + WireFormat.ComputeInt32Size(this.OpenedChest);
             }
             if (this.TodayPassedNum != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.TodayPassedNum);
+                size += 1 + WireFormat.ComputeInt32Size(this.TodayPassedNum);
             }
             if (this.LastPassedTime != 0L) {
-                size += 1 + WireFormat.ComputeInt64Size((long)this.LastPassedTime);
+                size += 1 + WireFormat.ComputeInt64Size(this.LastPassedTime);
             }
             if (this.PermanentPropNum != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.PermanentPropNum);
+                size += 1 + WireFormat.ComputeInt32Size(this.PermanentPropNum);
             }
             if (this.PermanentProp.GetCount() != 0) {
                 size += this.PermanentProp.CalculateSize(50u);
@@ -68,10 +68,10 @@ namespace ProtoCSStruct
                 size += this.CurrTempPropLayer.CalculateSize(58u);
             }
             if (this.MaxTempPropLayer != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.MaxTempPropLayer);
+                size += 1 + WireFormat.ComputeInt32Size(this.MaxTempPropLayer);
             }
             if (this.LastRewardedFloor != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.LastRewardedFloor);
+                size += 1 + WireFormat.ComputeInt32Size(this.LastRewardedFloor);
             }
             if (this.DropInfo.GetCount() != 0) {
                 size += this.DropInfo.CalculateSize(82u);
@@ -80,16 +80,16 @@ namespace ProtoCSStruct
                 size += this.OpenedPayChest.CalculateSize(90u);
             }
             if (this.LastDailyRewardTime != 0L) {
-                size += 1 + WireFormat.ComputeInt64Size((long)this.LastDailyRewardTime);
+                size += 1 + WireFormat.ComputeInt64Size(this.LastDailyRewardTime);
             }
             if (this.TodayBuyCount != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.TodayBuyCount);
+                size += 1 + WireFormat.ComputeInt32Size(this.TodayBuyCount);
             }
             if (this.RemainEnterTimes != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.RemainEnterTimes);
+                size += 1 + WireFormat.ComputeInt32Size(this.RemainEnterTimes);
             }
             if (this.LastUpdateDataTime != 0L) {
-                size += 1 + WireFormat.ComputeInt64Size((long)this.LastUpdateDataTime);
+                size += 1 + WireFormat.ComputeInt64Size(this.LastUpdateDataTime);
             }
             return size;
         }
@@ -164,23 +164,23 @@ namespace ProtoCSStruct
         {
             if (this.PassedFloor != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.PassedFloor);
+                output.WriteInt32(this.PassedFloor);
             }
             if (this.OpenedChest != 0) {
                 output.WriteTag(16);
-                output.WriteInt32((int)this.OpenedChest);
+                output.WriteInt32(this.OpenedChest);
             }
             if (this.TodayPassedNum != 0) {
                 output.WriteTag(24);
-                output.WriteInt32((int)this.TodayPassedNum);
+                output.WriteInt32(this.TodayPassedNum);
             }
             if (this.LastPassedTime != 0L) {
                 output.WriteTag(32);
-                output.WriteInt64((long)this.LastPassedTime);
+                output.WriteInt64(this.LastPassedTime);
             }
             if (this.PermanentPropNum != 0) {
                 output.WriteTag(40);
-                output.WriteInt32((int)this.PermanentPropNum);
+                output.WriteInt32(this.PermanentPropNum);
             }
             if (this.PermanentProp.GetCount() != 0) {
                 PermanentProp.WriteTo(output, 50u);
@@ -190,11 +190,11 @@ namespace ProtoCSStruct
             }
             if (this.MaxTempPropLayer != 0) {
                 output.WriteTag(64);
-                output.WriteInt32((int)this.MaxTempPropLayer);
+                output.WriteInt32(this.MaxTempPropLayer);
             }
             if (this.LastRewardedFloor != 0) {
                 output.WriteTag(72);
-                output.WriteInt32((int)this.LastRewardedFloor);
+                output.WriteInt32(this.LastRewardedFloor);
             }
             if (this.DropInfo.GetCount() != 0) {
                 DropInfo.WriteTo(output, 82u);
@@ -204,19 +204,19 @@ namespace ProtoCSStruct
             }
             if (this.LastDailyRewardTime != 0L) {
                 output.WriteTag(96);
-                output.WriteInt64((long)this.LastDailyRewardTime);
+                output.WriteInt64(this.LastDailyRewardTime);
             }
             if (this.TodayBuyCount != 0) {
                 output.WriteTag(104);
-                output.WriteInt32((int)this.TodayBuyCount);
+                output.WriteInt32(this.TodayBuyCount);
             }
             if (this.RemainEnterTimes != 0) {
                 output.WriteTag(112);
-                output.WriteInt32((int)this.RemainEnterTimes);
+                output.WriteInt32(this.RemainEnterTimes);
             }
             if (this.LastUpdateDataTime != 0L) {
                 output.WriteTag(120);
-                output.WriteInt64((long)this.LastUpdateDataTime);
+                output.WriteInt64(this.LastUpdateDataTime);
             }
         }
         /// <summary>

@@ -63,7 +63,7 @@ namespace ProtoCSStruct {
 
                     // 0xa is tag 10 (field 1, wire type 2). The repeated field adds its own tag
                     // and length bytes per element, so no extra byte is added here.
-                    size += this.Events.CalculateSize((uint)0xa);
+                    size += this.Events.CalculateSize(0xa);
 
                 }
 
@@ -148,7 +148,7 @@ namespace ProtoCSStruct {
 
                     // 0x42 and 0x4a equal the tags 66 and 74 that WriteTo and ReadFrom use. All
                     // three places must agree.
-                    size += this.MainMap.CalculateSize((uint)0x42);
+                    size += this.MainMap.CalculateSize(0x42);
 
                 }
 
@@ -160,7 +160,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    size += this.SubMap.CalculateSize((uint)0x4a);
+                    size += this.SubMap.CalculateSize(0x4a);
 
                 }
 
@@ -928,7 +928,7 @@ namespace ProtoCSStruct {
 
                     // 0x12 is tag 18 (field 2, length-delimited) and 0x1a is tag 26 (field 3).
                     // They must stay equal to the tags used in WriteTo and ReadFrom.
-                    size += this.EventId.CalculateSize((uint)0x12);
+                    size += this.EventId.CalculateSize(0x12);
 
                 }
 
@@ -940,7 +940,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    size += this.AllTreasure.CalculateSize((uint)0x1a);
+                    size += this.AllTreasure.CalculateSize(0x1a);
 
                 }
 
@@ -1415,7 +1415,7 @@ namespace ProtoCSStruct {
                     // Tag 18 marks each embedded CampaignEventStatOne. An entry whose fields are
                     // all zero still carries a tag and a zero length if the repeated type writes
                     // it.
-                    size += this.Stats.CalculateSize((uint)0x12);
+                    size += this.Stats.CalculateSize(0x12);
 
                 }
 
@@ -2223,7 +2223,7 @@ namespace ProtoCSStruct {
 
                     // 0x1a and 0x22 are tags 26 and 34, fields 3 and 4, length-delimited. Both
                     // repeated fields use them unchanged in WriteTo and ReadFrom.
-                    size += this.Events.CalculateSize((uint)0x1a);
+                    size += this.Events.CalculateSize(0x1a);
 
                 }
 
@@ -2235,7 +2235,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    size += this.LastEvent.CalculateSize((uint)0x22);
+                    size += this.LastEvent.CalculateSize(0x22);
 
                 }
 
@@ -2523,7 +2523,7 @@ namespace ProtoCSStruct {
 
                     // Tag 26 (field 3) carries HeroList and tag 34 (field 4) carries HeroLineup.
                     // Swapping them would make peers read each list into the other field.
-                    size += this.HeroList.CalculateSize((uint)0x1a);
+                    size += this.HeroList.CalculateSize(0x1a);
 
                 }
 
@@ -2535,7 +2535,7 @@ namespace ProtoCSStruct {
 
                 {
 
-                    size += this.HeroLineup.CalculateSize((uint)0x22);
+                    size += this.HeroLineup.CalculateSize(0x22);
 
                 }
 
