@@ -59,91 +59,91 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int __ret8 = 0;
+            int size = 0;
             if(ShopId != 0) {
                 // 1 is the tag length: tags 8..120 (field numbers 1..15) fit in a single varint
                 // byte.
-                __ret8 += 1 + WireFormat.ComputeInt32Size(ShopId);
+                size += 1 + WireFormat.ComputeInt32Size(ShopId);
             }
             if(GoodsIndex != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(GoodsIndex);
+                size += 1 + WireFormat.ComputeInt32Size(GoodsIndex);
             }
             if(GoodsGroup != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(GoodsGroup);
+                size += 1 + WireFormat.ComputeInt32Size(GoodsGroup);
             }
             if(ShopLV_Min != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(ShopLV_Min);
+                size += 1 + WireFormat.ComputeInt32Size(ShopLV_Min);
             }
             if(ShopLV_Max != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(ShopLV_Max);
+                size += 1 + WireFormat.ComputeInt32Size(ShopLV_Max);
             }
             if(LimitLV_Min != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitLV_Min);
+                size += 1 + WireFormat.ComputeInt32Size(LimitLV_Min);
             }
             if(LimitLV_Max != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitLV_Max);
+                size += 1 + WireFormat.ComputeInt32Size(LimitLV_Max);
             }
             if(LimitMainland_Min != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitMainland_Min);
+                size += 1 + WireFormat.ComputeInt32Size(LimitMainland_Min);
             }
             if(LimitMainland_Max != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitMainland_Max);
+                size += 1 + WireFormat.ComputeInt32Size(LimitMainland_Max);
             }
             if(LimitBoss_sub != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitBoss_sub);
+                size += 1 + WireFormat.ComputeInt32Size(LimitBoss_sub);
             }
             if(LimitBoss_Min != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitBoss_Min);
+                size += 1 + WireFormat.ComputeInt32Size(LimitBoss_Min);
             }
             if(LimitBoss_Max != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(LimitBoss_Max);
+                size += 1 + WireFormat.ComputeInt32Size(LimitBoss_Max);
             }
             if(Goods_Weight != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(Goods_Weight);
+                size += 1 + WireFormat.ComputeInt32Size(Goods_Weight);
             }
             if(BuyGoodsType != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(BuyGoodsType);
+                size += 1 + WireFormat.ComputeInt32Size(BuyGoodsType);
             }
             if(BuyGoodsId != 0) {
-                __ret8 += 1 + WireFormat.ComputeInt32Size(BuyGoodsId);
+                size += 1 + WireFormat.ComputeInt32Size(BuyGoodsId);
             }
             if(Goods_WareMinNum != 0) {
                 // Field numbers 16 and above give tags of 128 or more, which need two varint
                 // bytes, so the tag cost rises to 2 here. For example, tag 128 encodes as 0x80
                 // 0x01.
-                __ret8 += 2 + WireFormat.ComputeInt32Size(Goods_WareMinNum);
+                size += 2 + WireFormat.ComputeInt32Size(Goods_WareMinNum);
             }
             if(Goods_WareMaxNum != 0) {
-                __ret8 += 2 + WireFormat.ComputeInt32Size(Goods_WareMaxNum);
+                size += 2 + WireFormat.ComputeInt32Size(Goods_WareMaxNum);
             }
             if(CostGoodsType.GetCount() != 0) {
                 // Tag 146 is field 18, wire type 2 (18*8+2). The repeated type computes its own
                 // tag and length cost from the tag passed in, which must match the one given to
                 // WriteTo and ReadFrom.
-                __ret8 += CostGoodsType.CalculateSize(146);
+                size += CostGoodsType.CalculateSize(146);
             }
             if(CostGoodsId.GetCount() != 0) {
-                __ret8 += CostGoodsId.CalculateSize(154);
+                size += CostGoodsId.CalculateSize(154);
             }
             if(CostGoodsNum.GetCount() != 0) {
-                __ret8 += CostGoodsNum.CalculateSize(162);
+                size += CostGoodsNum.CalculateSize(162);
             }
             if(Goods_pos != 0) {
-                __ret8 += 2 + WireFormat.ComputeInt32Size(Goods_pos);
+                size += 2 + WireFormat.ComputeInt32Size(Goods_pos);
             }
             if(MaxBuyTimes != 0) {
-                __ret8 += 2 + WireFormat.ComputeInt32Size(MaxBuyTimes);
+                size += 2 + WireFormat.ComputeInt32Size(MaxBuyTimes);
             }
             if(IsRareGoods != 0) {
-                __ret8 += 2 + WireFormat.ComputeInt32Size(IsRareGoods);
+                size += 2 + WireFormat.ComputeInt32Size(IsRareGoods);
             }
             if(Sale != 0) {
-                __ret8 += 2 + WireFormat.ComputeInt32Size(Sale);
+                size += 2 + WireFormat.ComputeInt32Size(Sale);
             }
             if(IsUnit != 0) {
-                __ret8 += 2 + WireFormat.ComputeInt32Size(IsUnit);
+                size += 2 + WireFormat.ComputeInt32Size(IsUnit);
             }
-            return __ret8;
+            return size;
         }
 
         /// <summary>
@@ -549,19 +549,19 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int __ret2 = 0;
+            int size = 0;
             if(CardType != 0) {
-                __ret2 += 1 + WireFormat.ComputeInt32Size(CardType);
+                size += 1 + WireFormat.ComputeInt32Size(CardType);
             }
             if(VipLevel != 0) {
-                __ret2 += 1 + WireFormat.ComputeInt32Size(VipLevel);
+                size += 1 + WireFormat.ComputeInt32Size(VipLevel);
             }
             if(VipCardDailyReward.GetCount() != 0) {
                 // Tag 26 is field 3, wire type 2 (3*8+2), and it must be the same in
                 // CalculateSize, WriteTo and ReadFrom.
-                __ret2 += VipCardDailyReward.CalculateSize(26);
+                size += VipCardDailyReward.CalculateSize(26);
             }
-            return __ret2;
+            return size;
         }
 
         public void Clear()

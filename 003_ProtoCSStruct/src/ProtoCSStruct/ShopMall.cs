@@ -26,8 +26,8 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int __ret1 = 0;
-            return __ret1;
+            int size = 0;
+            return size;
         }
 
         public void Clear()
@@ -97,28 +97,28 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int __ret7 = 0;
+            int size = 0;
             // Tags 10, 18, 26, 34, 42 and 50 are fields 1 to 6, each with wire type 2; an empty
             // list contributes nothing.
             if(PayDiamond.GetCount() != 0) {
-                __ret7 += PayDiamond.CalculateSize(10);
+                size += PayDiamond.CalculateSize(10);
             }
             if(PassCard.GetCount() != 0) {
-                __ret7 += PassCard.CalculateSize(18);
+                size += PassCard.CalculateSize(18);
             }
             if(VipCfg.GetCount() != 0) {
-                __ret7 += VipCfg.CalculateSize(26);
+                size += VipCfg.CalculateSize(26);
             }
             if(PayPrepayItem.GetCount() != 0) {
-                __ret7 += PayPrepayItem.CalculateSize(34);
+                size += PayPrepayItem.CalculateSize(34);
             }
             if(MonthlyCard.GetCount() != 0) {
-                __ret7 += MonthlyCard.CalculateSize(42);
+                size += MonthlyCard.CalculateSize(42);
             }
             if(MarketShop.GetCount() != 0) {
-                __ret7 += MarketShop.CalculateSize(50);
+                size += MarketShop.CalculateSize(50);
             }
-            return __ret7;
+            return size;
         }
 
         public void Clear()
@@ -250,15 +250,15 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int __ret4 = 0;
+            int size = 0;
             if(Id != 0) {
-                __ret4 += 1 + WireFormat.ComputeInt32Size(Id);
+                size += 1 + WireFormat.ComputeInt32Size(Id);
             }
             if(Value != 0) {
                 // Value uses int64 varint sizing; a negative Value always takes 10 bytes.
-                __ret4 += 1 + WireFormat.ComputeInt64Size(Value);
+                size += 1 + WireFormat.ComputeInt64Size(Value);
             }
-            return __ret4;
+            return size;
         }
 
         public void Clear()
@@ -356,20 +356,20 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int __ret5 = 0;
+            int size = 0;
             if(LastWeeklyTime != 0) {
-                __ret5 += 1 + WireFormat.ComputeInt64Size(LastWeeklyTime);
+                size += 1 + WireFormat.ComputeInt64Size(LastWeeklyTime);
             }
             if(WinChip != 0) {
-                __ret5 += 1 + WireFormat.ComputeInt64Size(WinChip);
+                size += 1 + WireFormat.ComputeInt64Size(WinChip);
             }
             if(ShareFBSignAddDiamond != 0) {
-                __ret5 += 1 + WireFormat.ComputeInt32Size(ShareFBSignAddDiamond);
+                size += 1 + WireFormat.ComputeInt32Size(ShareFBSignAddDiamond);
             }
             if(ReceiveFriendGift != 0) {
-                __ret5 += 1 + WireFormat.ComputeInt32Size(ReceiveFriendGift);
+                size += 1 + WireFormat.ComputeInt32Size(ReceiveFriendGift);
             }
-            return __ret5;
+            return size;
         }
 
         public void Clear()
