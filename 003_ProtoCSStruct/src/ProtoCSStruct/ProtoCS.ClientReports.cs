@@ -25,14 +25,14 @@ public struct CsPowerCliReq : IStructMessage<CsPowerCliReq>, IStructMessage{
 	/// costs 11 bytes.
 	/// </summary>
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(Seq!=0){
-			num += 1 + WireFormat.ComputeInt32Size(Seq);
+			size += 1 + WireFormat.ComputeInt32Size(Seq);
 		}
 		if(BoxChange!=0){
-			num += 1 + WireFormat.ComputeInt32Size(BoxChange);
+			size += 1 + WireFormat.ComputeInt32Size(BoxChange);
 		}
-		return num;
+		return size;
 	}
 
 	/// <summary>
@@ -71,12 +71,11 @@ public struct CsPowerCliReq : IStructMessage<CsPowerCliReq>, IStructMessage{
 	{
 		// ReadTag returns 0 at the end of the input, which ends the loop. A field that repeats
 		// overwrites the earlier value, so the last one wins.
-		for (uint num = input.ReadTag(); num != 0u; num = input.ReadTag())
+		for (uint tag = input.ReadTag(); tag != 0u; tag = input.ReadTag())
 		{
-			uint num2 = num;
-			if (num2 != 8u )
+			if (tag != 8u )
 			{
-				if (num2 != 16u )
+				if (tag != 16u )
 				{
 					// Unknown tags are skipped, not rejected, so a sender with extra fields can
 					// still be read.
@@ -122,14 +121,14 @@ public struct CSSetLanguageReq : IStructMessage<CSSetLanguageReq>, IStructMessag
 		return "CSSetLanguageReq";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		// An empty string is omitted entirely. Otherwise the size is the tag byte, plus the length
 		// prefix, plus the bytes; a 5-byte string costs 1 + 1 + 5 = 7.
 		if(Lang.Length!=0){
 			var Lang_size = Lang.CalculateSize();
-			num += 1 + Lang_size + WireFormat.ComputeLengthSize(Lang_size);
+			size += 1 + Lang_size + WireFormat.ComputeLengthSize(Lang_size);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -148,10 +147,10 @@ public struct CSSetLanguageReq : IStructMessage<CSSetLanguageReq>, IStructMessag
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 10u )
+			if (tag != 10u )
 			{
 				input.SkipLastField();
 			}
@@ -191,12 +190,12 @@ public struct CSSetLanguageRes : IStructMessage<CSSetLanguageRes>, IStructMessag
 		return "CSSetLanguageRes";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(Lang.Length!=0){
 			var Lang_size = Lang.CalculateSize();
-			num += 1 + Lang_size + WireFormat.ComputeLengthSize(Lang_size);
+			size += 1 + Lang_size + WireFormat.ComputeLengthSize(Lang_size);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -215,10 +214,10 @@ public struct CSSetLanguageRes : IStructMessage<CSSetLanguageRes>, IStructMessag
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 10u )
+			if (tag != 10u )
 			{
 				input.SkipLastField();
 			}
@@ -259,21 +258,21 @@ public struct CSClientHotPatchFilePush : IStructMessage<CSClientHotPatchFilePush
 		return "CSClientHotPatchFilePush";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(PatchFileContent.Length!=0){
 			var PatchFileContent_size = PatchFileContent.CalculateSize();
-			num += 1 + PatchFileContent_size + WireFormat.ComputeLengthSize(PatchFileContent_size);
+			size += 1 + PatchFileContent_size + WireFormat.ComputeLengthSize(PatchFileContent_size);
 		}
 		// 2<<3|LengthDelimited is 18, the same tag passed to WriteTo below. The list computes its
 		// own tag and length bytes, so there is no "1 +" here.
 		if(ZipFileContent.GetCount()>0){
-			num += ZipFileContent.CalculateSize(2<<3|(int)WireFormat.WireType.LengthDelimited);
+			size += ZipFileContent.CalculateSize(2<<3|(int)WireFormat.WireType.LengthDelimited);
 		}
 		if(Md5.Length!=0){
 			var Md5_size = Md5.CalculateSize();
-			num += 1 + Md5_size + WireFormat.ComputeLengthSize(Md5_size);
+			size += 1 + Md5_size + WireFormat.ComputeLengthSize(Md5_size);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -307,13 +306,13 @@ public struct CSClientHotPatchFilePush : IStructMessage<CSClientHotPatchFilePush
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
 			// Fields may arrive in any order. Each case fills only its own member; members not
 			// present keep whatever they held before, so call Clear first when reusing an
 			// instance.
-			switch(num){
+			switch(tag){
 			case 10u:
 				try{
 					this.PatchFileContent.ReadFrom( input);
@@ -365,12 +364,12 @@ public struct CSReportInviteMeFbuserid : IStructMessage<CSReportInviteMeFbuserid
 		return "CSReportInviteMeFbuserid";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(InviteCode.Length!=0){
 			var InviteCode_size = InviteCode.CalculateSize();
-			num += 1 + InviteCode_size + WireFormat.ComputeLengthSize(InviteCode_size);
+			size += 1 + InviteCode_size + WireFormat.ComputeLengthSize(InviteCode_size);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -389,10 +388,10 @@ public struct CSReportInviteMeFbuserid : IStructMessage<CSReportInviteMeFbuserid
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 10u )
+			if (tag != 10u )
 			{
 				input.SkipLastField();
 			}
@@ -434,22 +433,22 @@ public struct CSReportInviteMeFbuseridRes : IStructMessage<CSReportInviteMeFbuse
 		return "CSReportInviteMeFbuseridRes";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(InviteCode.Length!=0){
 			var InviteCode_size = InviteCode.CalculateSize();
-			num += 1 + InviteCode_size + WireFormat.ComputeLengthSize(InviteCode_size);
+			size += 1 + InviteCode_size + WireFormat.ComputeLengthSize(InviteCode_size);
 		}
 		// ComputeInt64Size gives 1 to 10 bytes. For example, Uid = 1 costs 1 + 1 = 2 bytes.
 		if(Uid!=0){
-			num += 1 + WireFormat.ComputeInt64Size(Uid);
+			size += 1 + WireFormat.ComputeInt64Size(Uid);
 		}
 		if(Ret!=0){
-			num += 1 + WireFormat.ComputeInt32Size(Ret);
+			size += 1 + WireFormat.ComputeInt32Size(Ret);
 		}
 		if(RewardChip!=0){
-			num += 1 + WireFormat.ComputeInt64Size(RewardChip);
+			size += 1 + WireFormat.ComputeInt64Size(RewardChip);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -495,12 +494,12 @@ public struct CSReportInviteMeFbuseridRes : IStructMessage<CSReportInviteMeFbuse
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
 			// Each tag pairs field and wire type, so a field sent with an unexpected wire type
 			// falls to default and is skipped.
-			switch(num){
+			switch(tag){
 			case 10u:
 				try{
 					this.InviteCode.ReadFrom( input);
@@ -551,12 +550,12 @@ public struct CSSaveClientBitFlagReq : IStructMessage<CSSaveClientBitFlagReq>, I
 		return "CSSaveClientBitFlagReq";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(ClientBitFlag!=0){
 			// An unsigned varint takes 1 to 10 bytes; a value with bit 63 set takes the full 10.
-			num += 1 + WireFormat.ComputeUInt64Size(ClientBitFlag);
+			size += 1 + WireFormat.ComputeUInt64Size(ClientBitFlag);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -577,10 +576,10 @@ public struct CSSaveClientBitFlagReq : IStructMessage<CSSaveClientBitFlagReq>, I
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 8u )
+			if (tag != 8u )
 			{
 				input.SkipLastField();
 			}
@@ -614,11 +613,11 @@ public struct CSSaveClientBitFlagRes : IStructMessage<CSSaveClientBitFlagRes>, I
 		return "CSSaveClientBitFlagRes";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(ClientBitFlag!=0){
-			num += 1 + WireFormat.ComputeUInt64Size(ClientBitFlag);
+			size += 1 + WireFormat.ComputeUInt64Size(ClientBitFlag);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -639,10 +638,10 @@ public struct CSSaveClientBitFlagRes : IStructMessage<CSSaveClientBitFlagRes>, I
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 8u )
+			if (tag != 8u )
 			{
 				input.SkipLastField();
 			}
@@ -677,12 +676,12 @@ public struct CSQueryFriendStatusReq : IStructMessage<CSQueryFriendStatusReq>, I
 		return "CSQueryFriendStatusReq";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		// An empty list writes nothing and so reads back as empty.
 		if(Uids.GetCount()>0){
-			num += Uids.CalculateSize(1<<3|(int)WireFormat.WireType.LengthDelimited);
+			size += Uids.CalculateSize(1<<3|(int)WireFormat.WireType.LengthDelimited);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -700,10 +699,10 @@ public struct CSQueryFriendStatusReq : IStructMessage<CSQueryFriendStatusReq>, I
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 10u )
+			if (tag != 10u )
 			{
 				input.SkipLastField();
 			}
@@ -740,14 +739,14 @@ public struct CSFriendOneStatus : IStructMessage<CSFriendOneStatus>, IStructMess
 		return "CSFriendOneStatus";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(Uid!=0){
-			num += 1 + WireFormat.ComputeInt64Size(Uid);
+			size += 1 + WireFormat.ComputeInt64Size(Uid);
 		}
 		if(Status!=0){
-			num += 1 + WireFormat.ComputeInt32Size(Status);
+			size += 1 + WireFormat.ComputeInt32Size(Status);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -777,13 +776,12 @@ public struct CSFriendOneStatus : IStructMessage<CSFriendOneStatus>, IStructMess
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			uint num2 = num;
-			if (num2 != 8u )
+			if (tag != 8u )
 			{
-				if (num2 != 16u )
+				if (tag != 16u )
 				{
 					input.SkipLastField();
 				}
@@ -823,11 +821,11 @@ public struct CSQueryFriendStatusRes : IStructMessage<CSQueryFriendStatusRes>, I
 		return "CSQueryFriendStatusRes";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(Friends.GetCount()>0){
-			num += Friends.CalculateSize(1<<3|(int)WireFormat.WireType.LengthDelimited);
+			size += Friends.CalculateSize(1<<3|(int)WireFormat.WireType.LengthDelimited);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -845,10 +843,10 @@ public struct CSQueryFriendStatusRes : IStructMessage<CSQueryFriendStatusRes>, I
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 10u )
+			if (tag != 10u )
 			{
 				input.SkipLastField();
 			}
@@ -884,14 +882,14 @@ public struct CSReportCheatReq : IStructMessage<CSReportCheatReq>, IStructMessag
 		return "CSReportCheatReq";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(Reporter!=0){
-			num += 1 + WireFormat.ComputeInt64Size(Reporter);
+			size += 1 + WireFormat.ComputeInt64Size(Reporter);
 		}
 		if(Cheater!=0){
-			num += 1 + WireFormat.ComputeInt64Size(Cheater);
+			size += 1 + WireFormat.ComputeInt64Size(Cheater);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -921,13 +919,12 @@ public struct CSReportCheatReq : IStructMessage<CSReportCheatReq>, IStructMessag
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			uint num2 = num;
-			if (num2 != 8u )
+			if (tag != 8u )
 			{
-				if (num2 != 16u )
+				if (tag != 16u )
 				{
 					input.SkipLastField();
 				}
@@ -970,17 +967,17 @@ public struct CSReportCheatRes : IStructMessage<CSReportCheatRes>, IStructMessag
 		return "CSReportCheatRes";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(Ret!=0){
-			num += 1 + WireFormat.ComputeInt32Size(Ret);
+			size += 1 + WireFormat.ComputeInt32Size(Ret);
 		}
 		if(Reporter!=0){
-			num += 1 + WireFormat.ComputeInt64Size(Reporter);
+			size += 1 + WireFormat.ComputeInt64Size(Reporter);
 		}
 		if(Cheater!=0){
-			num += 1 + WireFormat.ComputeInt64Size(Cheater);
+			size += 1 + WireFormat.ComputeInt64Size(Cheater);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -1019,15 +1016,14 @@ public struct CSReportCheatRes : IStructMessage<CSReportCheatRes>, IStructMessag
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			uint num2 = num;
-			if (num2 != 8u )
+			if (tag != 8u )
 			{
-				if (num2 != 16u )
+				if (tag != 16u )
 				{
-					if (num2 != 24u )
+					if (tag != 24u )
 					{
 						input.SkipLastField();
 					}
@@ -1072,8 +1068,8 @@ public struct CSQueryBagChangeHistoryListReq : IStructMessage<CSQueryBagChangeHi
 		return "CSQueryBagChangeHistoryListReq";
 	}
 	public int CalculateSize(){
-		int num = 0;
-		return num;
+		int size = 0;
+		return size;
 	}
 
 	public void Clear(){
@@ -1085,9 +1081,9 @@ public struct CSQueryBagChangeHistoryListReq : IStructMessage<CSQueryBagChangeHi
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
+		uint tag;
 		// Every incoming field is skipped, so any payload reads as an empty request.
-		while ((num = input.ReadTag()) != 0u)
+		while ((tag = input.ReadTag()) != 0u)
 		{
 			input.SkipLastField();
 		}
@@ -1113,11 +1109,11 @@ public struct CSQueryBagChangeHistoryListRes : IStructMessage<CSQueryBagChangeHi
 		return "CSQueryBagChangeHistoryListRes";
 	}
 	public int CalculateSize(){
-		int num = 0;
+		int size = 0;
 		if(DBBagChangeRecordList.GetCount()>0){
-			num += DBBagChangeRecordList.CalculateSize(1<<3|(int)WireFormat.WireType.LengthDelimited);
+			size += DBBagChangeRecordList.CalculateSize(1<<3|(int)WireFormat.WireType.LengthDelimited);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear(){
@@ -1135,10 +1131,10 @@ public struct CSQueryBagChangeHistoryListRes : IStructMessage<CSQueryBagChangeHi
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0u)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0u)
 		{
-			if (num != 10u )
+			if (tag != 10u )
 			{
 				input.SkipLastField();
 			}

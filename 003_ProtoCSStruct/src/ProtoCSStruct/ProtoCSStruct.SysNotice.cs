@@ -168,9 +168,9 @@ namespace ProtoCSStruct {
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 // Unknown tags, including known field numbers with an unexpected wire type, are
                 // skipped. Newer senders stay readable this way.
@@ -508,9 +508,9 @@ namespace ProtoCSStruct {
 
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 input.SkipLastField();
                 break;
@@ -773,9 +773,9 @@ namespace ProtoCSStruct {
 
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 input.SkipLastField();
                 break;
@@ -913,9 +913,9 @@ namespace ProtoCSStruct {
 
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 input.SkipLastField();
                 break;
@@ -1004,9 +1004,9 @@ namespace ProtoCSStruct {
 
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 input.SkipLastField();
                 break;
@@ -1094,9 +1094,9 @@ namespace ProtoCSStruct {
 
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 input.SkipLastField();
                 break;
@@ -1222,9 +1222,9 @@ namespace ProtoCSStruct {
 
         public void ReadFrom(CodedInputStream input)
         {
-          uint num;
-          while ((num = input.ReadTag()) != 0U) {
-            switch (num) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0U) {
+            switch (tag) {
               default: {
                 input.SkipLastField();
                 break;

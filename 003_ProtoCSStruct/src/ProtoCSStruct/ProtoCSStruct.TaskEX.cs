@@ -56,10 +56,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -167,10 +167,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num=input.ReadTag()) != 0u)
+            uint tag;
+            while((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -252,10 +252,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                if( num != 8u )
+                if( tag != 8u )
                 {
                     input.SkipLastField();
                     continue;
@@ -328,10 +328,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -409,10 +409,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -505,10 +505,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -590,10 +590,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -746,10 +746,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num=input.ReadTag()) != 0u)
+            uint tag;
+            while((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
@@ -888,10 +888,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 10u:
                     ChgTaskList.ReadFrom(input,10u);
@@ -962,10 +962,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num=input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag=input.ReadTag()) != 0u)
             {
-                if( num != 10u )
+                if( tag != 10u )
                 {
                     input.SkipLastField();
                     continue;
@@ -1053,10 +1053,10 @@ namespace ProtoCSStruct
         }
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while((num=input.ReadTag()) != 0u)
+            uint tag;
+            while((tag=input.ReadTag()) != 0u)
             {
-                switch(num)
+                switch(tag)
                 {
                 case 8u:
                     TaskId = input.ReadInt32();
