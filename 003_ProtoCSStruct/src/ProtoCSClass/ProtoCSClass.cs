@@ -64,7 +64,7 @@ namespace ProtoCSClass
         public Int32 level;
 
         [BinSerializeMember(4)]
-        public Int32 remaint32ime;
+        public Int32 remainTime;
 
         [BinSerializeMember(5)]
         public Int32 layer;
