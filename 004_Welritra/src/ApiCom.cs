@@ -204,7 +204,7 @@ namespace Welritra
                         // Types 32752 and 32753 carry pieces of a split message. They collect in
                         // the big-data queue, and only a fully reassembled message reaches
                         // m_recvMessageQueue.
-                        if (header.Type == 32752 || header.Type == 32753)
+                        if (header.Type == BigDataMessage.BigDataBeginType || header.Type == BigDataMessage.BigDataPartType)
                         {
                             m_recvBigDataMessageQueue.Enqueue(recvMessage);
                             if (threadSafe)

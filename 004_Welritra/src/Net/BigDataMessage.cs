@@ -11,8 +11,8 @@ namespace Welritra
     /// </summary>
     public static class BigDataMessage
     {
-        private const int BigDataBeginType = 32752;
-        private const int BigDataPartType = 32753;
+        internal const int BigDataBeginType = 32752;
+        internal const int BigDataPartType = 32753;
         private const int MaxPartLength = 65436;
         private const int BeginInfoLength = 21;
 
