@@ -38,28 +38,23 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public int CalculateSize()
 		{
 			int num = 0;
-			bool flag = Type != ActivityNewType.None;
-			if (flag)
+			if (Type != ActivityNewType.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
-			bool flag2 = ActId != 0;
-			if (flag2)
+			if (ActId != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
-			bool flag3 = OpType != ActivityNewOpType.None;
-			if (flag3)
+			if (OpType != ActivityNewOpType.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)OpType);
 			}
-			bool flag4 = Param != 0;
-			if (flag4)
+			if (Param != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(Param);
 			}
-			bool flag5 = ExtraParam != 0;
-			if (flag5)
+			if (ExtraParam != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ExtraParam);
 			}
@@ -68,28 +63,23 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void Clear()
 		{
-			bool flag = Type != ActivityNewType.None;
-			if (flag)
+			if (Type != ActivityNewType.None)
 			{
 				Type = ActivityNewType.None;
 			}
-			bool flag2 = ActId != 0;
-			if (flag2)
+			if (ActId != 0)
 			{
 				ActId = 0;
 			}
-			bool flag3 = OpType != ActivityNewOpType.None;
-			if (flag3)
+			if (OpType != ActivityNewOpType.None)
 			{
 				OpType = ActivityNewOpType.None;
 			}
-			bool flag4 = Param != 0;
-			if (flag4)
+			if (Param != 0)
 			{
 				Param = 0;
 			}
-			bool flag5 = ExtraParam != 0;
-			if (flag5)
+			if (ExtraParam != 0)
 			{
 				ExtraParam = 0;
 			}
@@ -106,32 +96,27 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			bool flag = Type != ActivityNewType.None;
-			if (flag)
+			if (Type != ActivityNewType.None)
 			{
 				output.WriteTag(8);
 				output.WriteEnum((int)Type);
 			}
-			bool flag2 = ActId != 0;
-			if (flag2)
+			if (ActId != 0)
 			{
 				output.WriteTag(16);
 				output.WriteInt32(ActId);
 			}
-			bool flag3 = OpType != ActivityNewOpType.None;
-			if (flag3)
+			if (OpType != ActivityNewOpType.None)
 			{
 				output.WriteTag(24);
 				output.WriteEnum((int)OpType);
 			}
-			bool flag4 = Param != 0;
-			if (flag4)
+			if (Param != 0)
 			{
 				output.WriteTag(32);
 				output.WriteInt32(Param);
 			}
-			bool flag5 = ExtraParam != 0;
-			if (flag5)
+			if (ExtraParam != 0)
 			{
 				output.WriteTag(40);
 				output.WriteInt32(ExtraParam);
@@ -146,8 +131,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num <= 16;
-				if (flag)
+				if (num <= 16)
 				{
 					switch (num)
 					{
@@ -161,20 +145,17 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					bool flag2 = num == 24;
-					if (flag2)
+					if (num == 24)
 					{
 						OpType = (ActivityNewOpType)input.ReadEnum();
 						continue;
 					}
-					bool flag3 = num == 32;
-					if (flag3)
+					if (num == 32)
 					{
 						Param = input.ReadInt32();
 						continue;
 					}
-					bool flag4 = num == 40;
-					if (flag4)
+					if (num == 40)
 					{
 						ExtraParam = input.ReadInt32();
 						continue;
@@ -244,38 +225,31 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			int num = 0;
 			// A result equal to CSErrCode.None is not written, so a reader sees an absent Ret as
 			// None.
-			bool flag = Ret != CSErrCode.None;
-			if (flag)
+			if (Ret != CSErrCode.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)Ret);
 			}
-			bool flag2 = Type != ActivityNewType.None;
-			if (flag2)
+			if (Type != ActivityNewType.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
-			bool flag3 = ActId != 0;
-			if (flag3)
+			if (ActId != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
-			bool flag4 = OpType != ActivityNewOpType.None;
-			if (flag4)
+			if (OpType != ActivityNewOpType.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)OpType);
 			}
-			bool flag5 = Param != 0;
-			if (flag5)
+			if (Param != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(Param);
 			}
-			bool flag6 = ExtraParam != 0;
-			if (flag6)
+			if (ExtraParam != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ExtraParam);
 			}
-			bool flag7 = Rewards.GetCount() != 0;
-			if (flag7)
+			if (Rewards.GetCount() != 0)
 			{
 				// Tag 58 is field 7 with the length-delimited wire type; the same tag must be used
 				// in WriteTo and ReadFrom.
@@ -286,33 +260,27 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void Clear()
 		{
-			bool flag = Ret != CSErrCode.None;
-			if (flag)
+			if (Ret != CSErrCode.None)
 			{
 				Ret = CSErrCode.None;
 			}
-			bool flag2 = Type != ActivityNewType.None;
-			if (flag2)
+			if (Type != ActivityNewType.None)
 			{
 				Type = ActivityNewType.None;
 			}
-			bool flag3 = ActId != 0;
-			if (flag3)
+			if (ActId != 0)
 			{
 				ActId = 0;
 			}
-			bool flag4 = OpType != ActivityNewOpType.None;
-			if (flag4)
+			if (OpType != ActivityNewOpType.None)
 			{
 				OpType = ActivityNewOpType.None;
 			}
-			bool flag5 = Param != 0;
-			if (flag5)
+			if (Param != 0)
 			{
 				Param = 0;
 			}
-			bool flag6 = ExtraParam != 0;
-			if (flag6)
+			if (ExtraParam != 0)
 			{
 				ExtraParam = 0;
 			}
@@ -332,44 +300,37 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			bool flag = Ret != CSErrCode.None;
-			if (flag)
+			if (Ret != CSErrCode.None)
 			{
 				output.WriteTag(8);
 				output.WriteEnum((int)Ret);
 			}
-			bool flag2 = Type != ActivityNewType.None;
-			if (flag2)
+			if (Type != ActivityNewType.None)
 			{
 				output.WriteTag(16);
 				output.WriteEnum((int)Type);
 			}
-			bool flag3 = ActId != 0;
-			if (flag3)
+			if (ActId != 0)
 			{
 				output.WriteTag(24);
 				output.WriteInt32(ActId);
 			}
-			bool flag4 = OpType != ActivityNewOpType.None;
-			if (flag4)
+			if (OpType != ActivityNewOpType.None)
 			{
 				output.WriteTag(32);
 				output.WriteEnum((int)OpType);
 			}
-			bool flag5 = Param != 0;
-			if (flag5)
+			if (Param != 0)
 			{
 				output.WriteTag(40);
 				output.WriteInt32(Param);
 			}
-			bool flag6 = ExtraParam != 0;
-			if (flag6)
+			if (ExtraParam != 0)
 			{
 				output.WriteTag(48);
 				output.WriteInt32(ExtraParam);
 			}
-			bool flag7 = Rewards.GetCount() != 0;
-			if (flag7)
+			if (Rewards.GetCount() != 0)
 			{
 				Rewards.WriteTo(output, 58u);
 			}
@@ -384,8 +345,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num <= 24;
-				if (flag)
+				if (num <= 24)
 				{
 					switch (num)
 					{
@@ -402,8 +362,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					bool flag2 = num <= 40;
-					if (flag2)
+					if (num <= 40)
 					{
 						switch (num)
 						{
@@ -477,13 +436,11 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public int CalculateSize()
 		{
 			int num = 0;
-			bool flag = Type != ActivityNewType.None;
-			if (flag)
+			if (Type != ActivityNewType.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
-			bool flag2 = ActId != 0;
-			if (flag2)
+			if (ActId != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
@@ -491,8 +448,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			// entirely when its body is empty, so an all-default TypeData never appears on the
 			// wire. For example, a 130-byte body costs 1 + 2 + 130 = 133 bytes.
 			int num2 = TypeData.CalculateSize();
-			bool flag3 = num2 != 0;
-			if (flag3)
+			if (num2 != 0)
 			{
 				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
 			}
@@ -501,13 +457,11 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void Clear()
 		{
-			bool flag = Type != ActivityNewType.None;
-			if (flag)
+			if (Type != ActivityNewType.None)
 			{
 				Type = ActivityNewType.None;
 			}
-			bool flag2 = ActId != 0;
-			if (flag2)
+			if (ActId != 0)
 			{
 				ActId = 0;
 			}
@@ -523,14 +477,12 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			bool flag = Type != ActivityNewType.None;
-			if (flag)
+			if (Type != ActivityNewType.None)
 			{
 				output.WriteTag(8);
 				output.WriteEnum((int)Type);
 			}
-			bool flag2 = ActId != 0;
-			if (flag2)
+			if (ActId != 0)
 			{
 				output.WriteTag(16);
 				output.WriteInt32(ActId);
@@ -538,8 +490,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			// The length written must equal the bytes TypeData.WriteTo produces, which is why both
 			// use the same CalculateSize.
 			int num = TypeData.CalculateSize();
-			bool flag3 = num != 0;
-			if (flag3)
+			if (num != 0)
 			{
 				output.WriteTag(26);
 				output.WriteLength(num);
@@ -552,22 +503,19 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num == 8;
-				if (flag)
+				if (num == 8)
 				{
 					Type = (ActivityNewType)input.ReadEnum();
 				}
 				else
 				{
-					bool flag2 = num == 16;
-					if (flag2)
+					if (num == 16)
 					{
 						ActId = input.ReadInt32();
 					}
 					else
 					{
-						bool flag3 = num == 26;
-						if (flag3)
+						if (num == 26)
 						{
 							// The limit confines the nested read to the declared length, so the
 							// inner loop stops at the boundary instead of consuming the outer
@@ -579,8 +527,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 							// the contents disagree, and the message is rejected as truncated
 							// rather than resuming mid-field.
 							input.CheckReadEndOfStreamTag();
-							bool flag4 = !input.ReachedLimit;
-							if (flag4)
+							if (!input.ReachedLimit)
 							{
 								throw InvalidProtocolBufferException.TruncatedMessage();
 							}
@@ -643,20 +590,17 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		{
 			int num = 0;
 			int num2 = ActBingo.CalculateSize();
-			bool flag = num2 != 0;
-			if (flag)
+			if (num2 != 0)
 			{
 				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
 			}
 			int num3 = ActPointUp.CalculateSize();
-			bool flag2 = num3 != 0;
-			if (flag2)
+			if (num3 != 0)
 			{
 				num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
 			}
 			int num4 = ActArenaStar.CalculateSize();
-			bool flag3 = num4 != 0;
-			if (flag3)
+			if (num4 != 0)
 			{
 				num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
 			}
@@ -683,24 +627,21 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public void WriteTo(CodedOutputStream output)
 		{
 			int num = ActBingo.CalculateSize();
-			bool flag = num != 0;
-			if (flag)
+			if (num != 0)
 			{
 				output.WriteTag(10);
 				output.WriteLength(num);
 				ActBingo.WriteTo(output);
 			}
 			int num2 = ActPointUp.CalculateSize();
-			bool flag2 = num2 != 0;
-			if (flag2)
+			if (num2 != 0)
 			{
 				output.WriteTag(18);
 				output.WriteLength(num2);
 				ActPointUp.WriteTo(output);
 			}
 			int num3 = ActArenaStar.CalculateSize();
-			bool flag3 = num3 != 0;
-			if (flag3)
+			if (num3 != 0)
 			{
 				output.WriteTag(26);
 				output.WriteLength(num3);
@@ -717,11 +658,9 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num <= 18;
-				if (flag)
+				if (num <= 18)
 				{
-					bool flag2 = num == 10;
-					if (flag2)
+					if (num == 10)
 					{
 						int num2 = input.ReadLength();
 						// Each nested read is bounded by its own length prefix and must end
@@ -729,23 +668,20 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 						int limit = input.PushLimit(num2);
 						ActBingo.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
-						bool flag3 = !input.ReachedLimit;
-						if (flag3)
+						if (!input.ReachedLimit)
 						{
 							throw InvalidProtocolBufferException.TruncatedMessage();
 						}
 						input.PopLimit(limit);
 						continue;
 					}
-					bool flag4 = num == 18;
-					if (flag4)
+					if (num == 18)
 					{
 						int num3 = input.ReadLength();
 						int limit2 = input.PushLimit(num3);
 						ActPointUp.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
-						bool flag5 = !input.ReachedLimit;
-						if (flag5)
+						if (!input.ReachedLimit)
 						{
 							throw InvalidProtocolBufferException.TruncatedMessage();
 						}
@@ -755,15 +691,13 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					bool flag6 = num == 26;
-					if (flag6)
+					if (num == 26)
 					{
 						int num4 = input.ReadLength();
 						int limit3 = input.PushLimit(num4);
 						ActArenaStar.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
-						bool flag7 = !input.ReachedLimit;
-						if (flag7)
+						if (!input.ReachedLimit)
 						{
 							throw InvalidProtocolBufferException.TruncatedMessage();
 						}
@@ -824,28 +758,23 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public int CalculateSize()
 		{
 			int num = 0;
-			bool flag = ActId != 0;
-			if (flag)
+			if (ActId != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
-			bool flag2 = ActStatus != ActivityNewStatusType.None;
-			if (flag2)
+			if (ActStatus != ActivityNewStatusType.None)
 			{
 				num += 1 + WireFormat.ComputeEnumSize((int)ActStatus);
 			}
-			bool flag3 = CycleTimes != 0;
-			if (flag3)
+			if (CycleTimes != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(CycleTimes);
 			}
-			bool flag4 = StartTime != 0;
-			if (flag4)
+			if (StartTime != 0)
 			{
 				num += 1 + WireFormat.ComputeInt64Size(StartTime);
 			}
-			bool flag5 = EndTime != 0;
-			if (flag5)
+			if (EndTime != 0)
 			{
 				num += 1 + WireFormat.ComputeInt64Size(EndTime);
 			}
@@ -854,28 +783,23 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void Clear()
 		{
-			bool flag = ActId != 0;
-			if (flag)
+			if (ActId != 0)
 			{
 				ActId = 0;
 			}
-			bool flag2 = ActStatus != ActivityNewStatusType.None;
-			if (flag2)
+			if (ActStatus != ActivityNewStatusType.None)
 			{
 				ActStatus = ActivityNewStatusType.None;
 			}
-			bool flag3 = CycleTimes != 0;
-			if (flag3)
+			if (CycleTimes != 0)
 			{
 				CycleTimes = 0;
 			}
-			bool flag4 = StartTime != 0;
-			if (flag4)
+			if (StartTime != 0)
 			{
 				StartTime = 0L;
 			}
-			bool flag5 = EndTime != 0;
-			if (flag5)
+			if (EndTime != 0)
 			{
 				EndTime = 0L;
 			}
@@ -892,32 +816,27 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			bool flag = ActId != 0;
-			if (flag)
+			if (ActId != 0)
 			{
 				output.WriteTag(8);
 				output.WriteInt32(ActId);
 			}
-			bool flag2 = ActStatus != ActivityNewStatusType.None;
-			if (flag2)
+			if (ActStatus != ActivityNewStatusType.None)
 			{
 				output.WriteTag(16);
 				output.WriteEnum((int)ActStatus);
 			}
-			bool flag3 = CycleTimes != 0;
-			if (flag3)
+			if (CycleTimes != 0)
 			{
 				output.WriteTag(24);
 				output.WriteInt32(CycleTimes);
 			}
-			bool flag4 = StartTime != 0;
-			if (flag4)
+			if (StartTime != 0)
 			{
 				output.WriteTag(32);
 				output.WriteInt64(StartTime);
 			}
-			bool flag5 = EndTime != 0;
-			if (flag5)
+			if (EndTime != 0)
 			{
 				output.WriteTag(40);
 				output.WriteInt64(EndTime);
@@ -932,8 +851,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num <= 16;
-				if (flag)
+				if (num <= 16)
 				{
 					switch (num)
 					{
@@ -947,20 +865,17 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					bool flag2 = num == 24;
-					if (flag2)
+					if (num == 24)
 					{
 						CycleTimes = input.ReadInt32();
 						continue;
 					}
-					bool flag3 = num == 32;
-					if (flag3)
+					if (num == 32)
 					{
 						StartTime = input.ReadInt64();
 						continue;
 					}
-					bool flag4 = num == 40;
-					if (flag4)
+					if (num == 40)
 					{
 						EndTime = input.ReadInt64();
 						continue;
@@ -1022,35 +937,29 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			// The base header is omitted when all its fields are zero, so a reader sees the
 			// default header in that case.
 			int num2 = Base.CalculateSize();
-			bool flag = num2 != 0;
-			if (flag)
+			if (num2 != 0)
 			{
 				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
 			}
-			bool flag2 = CurTurnCardTimes != 0;
-			if (flag2)
+			if (CurTurnCardTimes != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(CurTurnCardTimes);
 			}
-			bool flag3 = TurnCardIDs.GetCount() != 0;
-			if (flag3)
+			if (TurnCardIDs.GetCount() != 0)
 			{
 				// Each list sizes itself for its own length-delimited tag (26, 34, 42, 50 for
 				// fields 3 to 6). The same tags must appear in WriteTo and ReadFrom.
 				num += TurnCardIDs.CalculateSize(26u);
 			}
-			bool flag4 = CompleteCardIDs.GetCount() != 0;
-			if (flag4)
+			if (CompleteCardIDs.GetCount() != 0)
 			{
 				num += CompleteCardIDs.CalculateSize(34u);
 			}
-			bool flag5 = GetRewardIDs.GetCount() != 0;
-			if (flag5)
+			if (GetRewardIDs.GetCount() != 0)
 			{
 				num += GetRewardIDs.CalculateSize(42u);
 			}
-			bool flag6 = AcceptTasks.GetCount() != 0;
-			if (flag6)
+			if (AcceptTasks.GetCount() != 0)
 			{
 				num += AcceptTasks.CalculateSize(50u);
 			}
@@ -1060,8 +969,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public void Clear()
 		{
 			Base.Clear();
-			bool flag = CurTurnCardTimes != 0;
-			if (flag)
+			if (CurTurnCardTimes != 0)
 			{
 				CurTurnCardTimes = 0;
 			}
@@ -1084,36 +992,30 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public void WriteTo(CodedOutputStream output)
 		{
 			int num = Base.CalculateSize();
-			bool flag = num != 0;
-			if (flag)
+			if (num != 0)
 			{
 				output.WriteTag(10);
 				output.WriteLength(num);
 				Base.WriteTo(output);
 			}
-			bool flag2 = CurTurnCardTimes != 0;
-			if (flag2)
+			if (CurTurnCardTimes != 0)
 			{
 				output.WriteTag(16);
 				output.WriteInt32(CurTurnCardTimes);
 			}
-			bool flag3 = TurnCardIDs.GetCount() != 0;
-			if (flag3)
+			if (TurnCardIDs.GetCount() != 0)
 			{
 				TurnCardIDs.WriteTo(output, 26u);
 			}
-			bool flag4 = CompleteCardIDs.GetCount() != 0;
-			if (flag4)
+			if (CompleteCardIDs.GetCount() != 0)
 			{
 				CompleteCardIDs.WriteTo(output, 34u);
 			}
-			bool flag5 = GetRewardIDs.GetCount() != 0;
-			if (flag5)
+			if (GetRewardIDs.GetCount() != 0)
 			{
 				GetRewardIDs.WriteTo(output, 42u);
 			}
-			bool flag6 = AcceptTasks.GetCount() != 0;
-			if (flag6)
+			if (AcceptTasks.GetCount() != 0)
 			{
 				AcceptTasks.WriteTo(output, 50u);
 			}
@@ -1128,8 +1030,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num <= 26;
-				if (flag)
+				if (num <= 26)
 				{
 					switch (num)
 					{
@@ -1141,8 +1042,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 						int limit = input.PushLimit(num2);
 						Base.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
-						bool flag2 = !input.ReachedLimit;
-						if (flag2)
+						if (!input.ReachedLimit)
 						{
 							throw InvalidProtocolBufferException.TruncatedMessage();
 						}
@@ -1159,17 +1059,14 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					bool flag3 = num <= 42;
-					if (flag3)
+					if (num <= 42)
 					{
-						bool flag4 = num == 34;
-						if (flag4)
+						if (num == 34)
 						{
 							CompleteCardIDs.ReadFrom(input, 34u);
 							continue;
 						}
-						bool flag5 = num == 42;
-						if (flag5)
+						if (num == 42)
 						{
 							GetRewardIDs.ReadFrom(input, 42u);
 							continue;
@@ -1177,8 +1074,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 					}
 					else
 					{
-						bool flag6 = num == 50;
-						if (flag6)
+						if (num == 50)
 						{
 							AcceptTasks.ReadFrom(input, 50u);
 							continue;
@@ -1236,13 +1132,11 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		{
 			int num = 0;
 			int num2 = Base.CalculateSize();
-			bool flag = num2 != 0;
-			if (flag)
+			if (num2 != 0)
 			{
 				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
 			}
-			bool flag2 = ExGet != 0;
-			if (flag2)
+			if (ExGet != 0)
 			{
 				num += 1 + WireFormat.ComputeInt32Size(ExGet);
 			}
@@ -1252,8 +1146,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public void Clear()
 		{
 			Base.Clear();
-			bool flag = ExGet != 0;
-			if (flag)
+			if (ExGet != 0)
 			{
 				ExGet = 0;
 			}
@@ -1268,15 +1161,13 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public void WriteTo(CodedOutputStream output)
 		{
 			int num = Base.CalculateSize();
-			bool flag = num != 0;
-			if (flag)
+			if (num != 0)
 			{
 				output.WriteTag(10);
 				output.WriteLength(num);
 				Base.WriteTo(output);
 			}
-			bool flag2 = ExGet != 0;
-			if (flag2)
+			if (ExGet != 0)
 			{
 				output.WriteTag(16);
 				output.WriteInt32(ExGet);
@@ -1292,15 +1183,13 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			uint num;
 			while ((num = input.ReadTag()) != 0)
 			{
-				bool flag = num == 10;
-				if (flag)
+				if (num == 10)
 				{
 					int num2 = input.ReadLength();
 					int limit = input.PushLimit(num2);
 					Base.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
-					bool flag2 = !input.ReachedLimit;
-					if (flag2)
+					if (!input.ReachedLimit)
 					{
 						throw InvalidProtocolBufferException.TruncatedMessage();
 					}
@@ -1308,8 +1197,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					bool flag3 = num == 16;
-					if (flag3)
+					if (num == 16)
 					{
 						ExGet = input.ReadInt32();
 					}
