@@ -82,10 +82,9 @@ namespace ProtoCSStruct
             uint num;
             while ((num = input.ReadTag()) != 0u)
             {
-                uint num2 = num;
-                if (num2 != 8u)
+                if (num != 8u)
                 {
-                    if (num2 != 18u)
+                    if (num != 18u)
                     {
                         input.SkipLastField();
                     }

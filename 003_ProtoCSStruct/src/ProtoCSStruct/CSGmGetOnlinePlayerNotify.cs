@@ -55,8 +55,7 @@ namespace ProtoCSStruct
 			// ReadTag returns 0 at the end of the input or the pushed limit, which ends the loop.
 			while ((num = input.ReadTag()) != 0u)
 			{
-				uint num2 = num;
-				if (num2 != 8u)
+				if (num != 8u)
 				{
 					// Unknown tags are skipped rather than rejected, so a sender with extra fields
 					// still parses.

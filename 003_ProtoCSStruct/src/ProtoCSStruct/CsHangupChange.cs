@@ -42,34 +42,30 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (RewardLevel != 0)
             {
                 // A negative int32 takes 10 bytes as a varint, so a RewardLevel of -1 costs 11
                 // bytes here, against 2 bytes for a value of 5.
-                num = num2 + (1 + WireFormat.ComputeInt32Size(RewardLevel));
+                num += 1 + WireFormat.ComputeInt32Size(RewardLevel);
             }
-            int num3 = num;
             // The nested message is left out entirely when it encodes to nothing. This is the same
             // test that WriteTo uses, so size and output stay in step.
             if (HangupBonus.CalculateSize() != 0)
             {
                 int num4 = HangupBonus.CalculateSize();
                 // Tag plus length prefix plus body, e.g. a 200-byte body costs 1 + 2 + 200 = 203.
-                num = num3 + (1 + num4 + WireFormat.ComputeLengthSize(num4));
+                num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
             }
-            int num5 = num;
             if (NowReward.GetCount() != 0)
             {
                 // The repeated field works out its own tag bytes for each element from tag 26
                 // (field 3, length-delimited).
-                num = num5 + NowReward.CalculateSize(26u);
+                num += NowReward.CalculateSize(26u);
             }
-            int num6 = num;
             if (Ret != 0)
             {
                 // Negative enum values are sign-extended to 10 bytes, just as int32 is.
-                num = num6 + (1 + WireFormat.ComputeEnumSize((int)Ret));
+                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
             }
             return num;
         }
@@ -224,10 +220,9 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (Seq != 0)
             {
-                num = num2 + (1 + WireFormat.ComputeInt32Size(Seq));
+                num += 1 + WireFormat.ComputeInt32Size(Seq);
             }
             return num;
         }
@@ -320,26 +315,22 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (RewardLevel != 0)
             {
-                num = num2 + (1 + WireFormat.ComputeInt32Size(RewardLevel));
+                num += 1 + WireFormat.ComputeInt32Size(RewardLevel);
             }
-            int num3 = num;
             if (HangupBonus.CalculateSize() != 0)
             {
                 int num4 = HangupBonus.CalculateSize();
-                num = num3 + (1 + num4 + WireFormat.ComputeLengthSize(num4));
+                num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
             }
-            int num5 = num;
             if (NowReward.GetCount() != 0)
             {
-                num = num5 + NowReward.CalculateSize(26u);
+                num += NowReward.CalculateSize(26u);
             }
-            int num6 = num;
             if (Ret != 0)
             {
-                num = num6 + (1 + WireFormat.ComputeEnumSize((int)Ret));
+                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
             }
             return num;
         }
@@ -469,12 +460,11 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             // When HangupBonus encodes to nothing, the notify has an empty body.
             if (HangupBonus.CalculateSize() != 0)
             {
                 int num3 = HangupBonus.CalculateSize();
-                num = num2 + (1 + num3 + WireFormat.ComputeLengthSize(num3));
+                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
             }
             return num;
         }
@@ -561,10 +551,9 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (Level != 0)
             {
-                num = num2 + (1 + WireFormat.ComputeInt32Size(Level));
+                num += 1 + WireFormat.ComputeInt32Size(Level);
             }
             return num;
         }
@@ -648,22 +637,19 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (Ret != 0)
             {
-                num = num2 + (1 + WireFormat.ComputeEnumSize((int)Ret));
+                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
             }
-            int num3 = num;
             if (Level != 0)
             {
-                num = num3 + (1 + WireFormat.ComputeInt32Size(Level));
+                num += 1 + WireFormat.ComputeInt32Size(Level);
             }
-            int num4 = num;
             if (Drops.GetCount() != 0)
             {
                 // Tag 26 is field 3, length-delimited, and the repeated field adds that tag once
                 // for each element.
-                num = num4 + Drops.CalculateSize(26u);
+                num += Drops.CalculateSize(26u);
             }
             return num;
         }

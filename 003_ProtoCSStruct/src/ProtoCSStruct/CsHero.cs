@@ -41,45 +41,38 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (MainlandType != 0)
             {
-                num = num2 + (1 + WireFormat.ComputeEnumSize((int)MainlandType));
+                num += 1 + WireFormat.ComputeEnumSize((int)MainlandType);
             }
-            int num3 = num;
             if (OpType != 0)
             {
-                num = num3 + (1 + WireFormat.ComputeInt32Size(OpType));
+                num += 1 + WireFormat.ComputeInt32Size(OpType);
             }
-            int num4 = num;
             if (Hero.CalculateSize() != 0)
             {
                 int num5 = Hero.CalculateSize();
                 // e.g. a 9-byte Hero body gives 1 + 1 + 9 = 11 bytes.
-                num = num4 + (1 + num5 + WireFormat.ComputeLengthSize(num5));
+                num += 1 + num5 + WireFormat.ComputeLengthSize(num5);
             }
-            int num6 = num;
             if (Subtype != 0)
             {
-                num = num6 + (1 + WireFormat.ComputeInt32Size(Subtype));
+                num += 1 + WireFormat.ComputeInt32Size(Subtype);
             }
-            int num7 = num;
             if (Lineup.CalculateSize() != 0)
             {
                 int num8 = Lineup.CalculateSize();
-                num = num7 + (1 + num8 + WireFormat.ComputeLengthSize(num8));
+                num += 1 + num8 + WireFormat.ComputeLengthSize(num8);
             }
-            int num9 = num;
             if (Commander != 0)
             {
-                num = num9 + (1 + WireFormat.ComputeInt32Size(Commander));
+                num += 1 + WireFormat.ComputeInt32Size(Commander);
             }
-            int num10 = num;
             if (MultiLineup.GetCount() != 0)
             {
                 // Tag 66 is field 8, length-delimited. A single byte still holds it, because field
                 // numbers up to 15 fit in one tag byte.
-                num = num10 + MultiLineup.CalculateSize(66u);
+                num += MultiLineup.CalculateSize(66u);
             }
             return num;
         }
@@ -292,36 +285,30 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (Ret != 0)
             {
-                num = num2 + (1 + WireFormat.ComputeInt32Size(Ret));
+                num += 1 + WireFormat.ComputeInt32Size(Ret);
             }
-            int num3 = num;
             if (MainlandType != 0)
             {
-                num = num3 + (1 + WireFormat.ComputeEnumSize((int)MainlandType));
+                num += 1 + WireFormat.ComputeEnumSize((int)MainlandType);
             }
-            int num4 = num;
             if (OpType != 0)
             {
-                num = num4 + (1 + WireFormat.ComputeInt32Size(OpType));
+                num += 1 + WireFormat.ComputeInt32Size(OpType);
             }
-            int num5 = num;
             if (Subtype != 0)
             {
-                num = num5 + (1 + WireFormat.ComputeInt32Size(Subtype));
+                num += 1 + WireFormat.ComputeInt32Size(Subtype);
             }
-            int num6 = num;
             if (Lineup.CalculateSize() != 0)
             {
                 int num7 = Lineup.CalculateSize();
-                num = num6 + (1 + num7 + WireFormat.ComputeLengthSize(num7));
+                num += 1 + num7 + WireFormat.ComputeLengthSize(num7);
             }
-            int num8 = num;
             if (MultiLineup.GetCount() != 0)
             {
-                num = num8 + MultiLineup.CalculateSize(58u);
+                num += MultiLineup.CalculateSize(58u);
             }
             return num;
         }
@@ -485,12 +472,11 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             // Empty lineup data produces an empty notify body.
             if (Lineup.CalculateSize() != 0)
             {
                 int num3 = Lineup.CalculateSize();
-                num = num2 + (1 + num3 + WireFormat.ComputeLengthSize(num3));
+                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
             }
             return num;
         }
@@ -580,18 +566,16 @@ namespace ProtoCSStruct
         public int CalculateSize()
         {
             int num = 0;
-            int num2 = num;
             if (Formation.CalculateSize() != 0)
             {
                 int num3 = Formation.CalculateSize();
-                num = num2 + (1 + num3 + WireFormat.ComputeLengthSize(num3));
+                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
             }
-            int num4 = num;
             // FormationOpType.None is the zero value and is never sent, so the receiver cannot
             // tell it apart from an unset OpType.
             if (OpType != 0)
             {
-                num = num4 + (1 + WireFormat.ComputeEnumSize((int)OpType));
+                num += 1 + WireFormat.ComputeEnumSize((int)OpType);
             }
             return num;
         }

@@ -86,10 +86,9 @@ namespace ProtoCSStruct
             uint num;
             while ((num = input.ReadTag()) != 0u)
             {
-                uint num2 = num;
-                if (num2 != 10u)
+                if (num != 10u)
                 {
-                    if (num2 != 18u)
+                    if (num != 18u)
                     {
                         input.SkipLastField();
                     }

@@ -91,10 +91,9 @@ namespace ProtoCSStruct
             uint num;
             while ((num = input.ReadTag()) != 0u)
             {
-                uint num2 = num;
-                if (num2 != 8u)
+                if (num != 8u)
                 {
-                    if (num2 != 16u)
+                    if (num != 16u)
                     {
                         input.SkipLastField();
                     }
