@@ -128,8 +128,8 @@ namespace ProtoCSStruct {
 		if (this.Base.CalculateSize() != 0) {
 			// Tag 10 is field 1 with the length-delimited wire type (1 << 3 | 2).
 			output.WriteTag(10);
-			int tmp = this.Base.CalculateSize();
-			output.WriteLength(tmp);
+			int subSize = this.Base.CalculateSize();
+			output.WriteLength(subSize);
 			this.Base.WriteTo(output);
 		}
 		if (this.CurGetArenaStarRewardTimes != 0) {

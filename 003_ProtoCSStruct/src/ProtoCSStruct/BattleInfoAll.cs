@@ -78,24 +78,24 @@ namespace ProtoCSStruct {
       // reader therefore cannot tell an empty side from an absent one. The cost is tag byte plus
       // length varint plus body, so a 10-byte body costs 1 + 1 + 10 = 12.
       if (RoleA.CalculateSize() != 0) {
-        var subSize21 = RoleA.CalculateSize();
-        size += 1 + subSize21 + pb::WireFormat.ComputeLengthSize(subSize21);
+        var subSize = RoleA.CalculateSize();
+        size += 1 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (RoleB.CalculateSize() != 0) {
-        var subSize22 = RoleB.CalculateSize();
-        size += 1 + subSize22 + pb::WireFormat.ComputeLengthSize(subSize22);
+        var subSize = RoleB.CalculateSize();
+        size += 1 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (HerosA.CalculateSize() != 0) {
-        var subSize23 = HerosA.CalculateSize();
-        size += 1 + subSize23 + pb::WireFormat.ComputeLengthSize(subSize23);
+        var subSize = HerosA.CalculateSize();
+        size += 1 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (HerosB.CalculateSize() != 0) {
-        var subSize24 = HerosB.CalculateSize();
-        size += 1 + subSize24 + pb::WireFormat.ComputeLengthSize(subSize24);
+        var subSize = HerosB.CalculateSize();
+        size += 1 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (DungeonInfo.CalculateSize() != 0) {
-        var subSize26 = DungeonInfo.CalculateSize();
-        size += 1 + subSize26 + pb::WireFormat.ComputeLengthSize(subSize26);
+        var subSize = DungeonInfo.CalculateSize();
+        size += 1 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (IsGMCommand != 0) {
         size += 1 + pb::WireFormat.ComputeInt32Size(IsGMCommand);
@@ -129,12 +129,12 @@ namespace ProtoCSStruct {
         size += 2 + pb::WireFormat.ComputeInt32Size(PaintedEggId);
       }
       if (TreasureInfoA.CalculateSize() != 0) {
-        var subSize36 = TreasureInfoA.CalculateSize();
-        size += 2 + subSize36 + pb::WireFormat.ComputeLengthSize(subSize36);
+        var subSize = TreasureInfoA.CalculateSize();
+        size += 2 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (TreasureInfoB.CalculateSize() != 0) {
-        var subSize37 = TreasureInfoB.CalculateSize();
-        size += 2 + subSize37 + pb::WireFormat.ComputeLengthSize(subSize37);
+        var subSize = TreasureInfoB.CalculateSize();
+        size += 2 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (BattleVersion != 0L) {
         size += 2 + pb::WireFormat.ComputeInt64Size(BattleVersion);
@@ -143,12 +143,12 @@ namespace ProtoCSStruct {
         size += 2 + pb::WireFormat.ComputeInt32Size(UidIsGm);
       }
       if (CommanderInfoA.CalculateSize() != 0) {
-        var subSize39 = CommanderInfoA.CalculateSize();
-        size += 2 + subSize39 + pb::WireFormat.ComputeLengthSize(subSize39);
+        var subSize = CommanderInfoA.CalculateSize();
+        size += 2 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (CommanderInfoB.CalculateSize() != 0) {
-        var subSize40 = CommanderInfoB.CalculateSize();
-        size += 2 + subSize40 + pb::WireFormat.ComputeLengthSize(subSize40);
+        var subSize = CommanderInfoB.CalculateSize();
+        size += 2 + subSize + pb::WireFormat.ComputeLengthSize(subSize);
       }
       if (MainlandScene != 0) {
         size += 2 + pb::WireFormat.ComputeInt32Size(MainlandScene);
@@ -301,32 +301,32 @@ namespace ProtoCSStruct {
       // here and must equal the bytes the nested WriteTo then produces.
       if (RoleA.CalculateSize() != 0) {
         output.WriteTag(42);
-        var subSize21 = RoleA.CalculateSize();
-        output.WriteLength(subSize21);
+        var subSize = RoleA.CalculateSize();
+        output.WriteLength(subSize);
         RoleA.WriteTo(output);
       }
       if (RoleB.CalculateSize() != 0) {
         output.WriteTag(50);
-        var subSize22 = RoleB.CalculateSize();
-        output.WriteLength(subSize22);
+        var subSize = RoleB.CalculateSize();
+        output.WriteLength(subSize);
         RoleB.WriteTo(output);
       }
       if (HerosA.CalculateSize() != 0) {
         output.WriteTag(58);
-        var subSize23 = HerosA.CalculateSize();
-        output.WriteLength(subSize23);
+        var subSize = HerosA.CalculateSize();
+        output.WriteLength(subSize);
         HerosA.WriteTo(output);
       }
       if (HerosB.CalculateSize() != 0) {
         output.WriteTag(66);
-        var subSize24 = HerosB.CalculateSize();
-        output.WriteLength(subSize24);
+        var subSize = HerosB.CalculateSize();
+        output.WriteLength(subSize);
         HerosB.WriteTo(output);
       }
       if (DungeonInfo.CalculateSize() != 0) {
         output.WriteTag(106);
-        var subSize26 = DungeonInfo.CalculateSize();
-        output.WriteLength(subSize26);
+        var subSize = DungeonInfo.CalculateSize();
+        output.WriteLength(subSize);
         DungeonInfo.WriteTo(output);
       }
       if (IsGMCommand != 0) {
@@ -368,14 +368,14 @@ namespace ProtoCSStruct {
       }
       if (TreasureInfoA.CalculateSize() != 0) {
         output.WriteTag(202);
-        var subSize36 = TreasureInfoA.CalculateSize();
-        output.WriteLength(subSize36);
+        var subSize = TreasureInfoA.CalculateSize();
+        output.WriteLength(subSize);
         TreasureInfoA.WriteTo(output);
       }
       if (TreasureInfoB.CalculateSize() != 0) {
         output.WriteTag(210);
-        var subSize37 = TreasureInfoB.CalculateSize();
-        output.WriteLength(subSize37);
+        var subSize = TreasureInfoB.CalculateSize();
+        output.WriteLength(subSize);
         TreasureInfoB.WriteTo(output);
       }
       if (BattleVersion != 0L) {
@@ -390,14 +390,14 @@ namespace ProtoCSStruct {
       }
       if (CommanderInfoA.CalculateSize() != 0) {
         output.WriteTag(234);
-        var subSize39 = CommanderInfoA.CalculateSize();
-        output.WriteLength(subSize39);
+        var subSize = CommanderInfoA.CalculateSize();
+        output.WriteLength(subSize);
         CommanderInfoA.WriteTo(output);
       }
       if (CommanderInfoB.CalculateSize() != 0) {
         output.WriteTag(242);
-        var subSize40 = CommanderInfoB.CalculateSize();
-        output.WriteLength(subSize40);
+        var subSize = CommanderInfoB.CalculateSize();
+        output.WriteLength(subSize);
         CommanderInfoB.WriteTo(output);
       }
       if (MainlandScene != 0) {

@@ -58,16 +58,16 @@ namespace ProtoCSStruct
             // was before ReadFrom.
             if (Attacker.CalculateSize() != 0)
             {
-                int num2 = Attacker.CalculateSize();
+                int subSize = Attacker.CalculateSize();
                 // Each nested field costs one tag byte, plus the varint length prefix, plus the
                 // body. A 130-byte Attacker costs 1 + 2 + 130 = 133 bytes, because 130 needs a
                 // two-byte varint.
-                num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Defender.CalculateSize() != 0)
             {
-                int num3 = Defender.CalculateSize();
-                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+                int subSize = Defender.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             return num;
         }
@@ -148,8 +148,8 @@ namespace ProtoCSStruct
             if (Defender.CalculateSize() != 0)
             {
                 output.WriteTag(50u);
-                int value2 = Defender.CalculateSize();
-                output.WriteLength(value2);
+                int value = Defender.CalculateSize();
+                output.WriteLength(value);
                 Defender.WriteTo(output);
             }
         }
@@ -215,15 +215,15 @@ namespace ProtoCSStruct
                     }
                     if (tag == 50u)
                     {
-                        int length2 = input.ReadLength();
-                        int limit2 = input.PushLimit(length2);
+                        int length = input.ReadLength();
+                        int limit = input.PushLimit(length);
                         Defender.ReadFrom(input);
                         input.CheckReadEndOfStreamTag();
                         if (!input.ReachedLimit)
                         {
                             throw InvalidProtocolBufferException.TruncatedMessage();
                         }
-                        input.PopLimit(limit2);
+                        input.PopLimit(limit);
                         continue;
                     }
                 }
@@ -673,8 +673,8 @@ namespace ProtoCSStruct
             int num = 0;
             if (RoleBase.CalculateSize() != 0)
             {
-                int num2 = RoleBase.CalculateSize();
-                num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+                int subSize = RoleBase.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             // GameServerId is unsigned 32-bit, so it never takes the 10-byte sign-extended form
             // and costs at most 5 bytes.
@@ -805,8 +805,8 @@ namespace ProtoCSStruct
             int num = 0;
             if (Dbhero.CalculateSize() != 0)
             {
-                int num2 = Dbhero.CalculateSize();
-                num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+                int subSize = Dbhero.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Equipment.GetCount() != 0)
             {
@@ -830,8 +830,8 @@ namespace ProtoCSStruct
             }
             if (Artifact.CalculateSize() != 0)
             {
-                int num3 = Artifact.CalculateSize();
-                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+                int subSize = Artifact.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             return num;
         }
@@ -907,8 +907,8 @@ namespace ProtoCSStruct
                 // Artifact is field 9, written with tag 74, which is (9 << 3) | 2. It is
                 // length-prefixed like Dbhero.
                 output.WriteTag(74u);
-                int value2 = Artifact.CalculateSize();
-                output.WriteLength(value2);
+                int value = Artifact.CalculateSize();
+                output.WriteLength(value);
                 Artifact.WriteTo(output);
             }
         }
@@ -966,15 +966,15 @@ namespace ProtoCSStruct
                     {
                         // The artifact is parsed within its own limit. A length prefix that does
                         // not match its content throws instead of shifting later fields.
-                        int length2 = input.ReadLength();
-                        int limit2 = input.PushLimit(length2);
+                        int length = input.ReadLength();
+                        int limit = input.PushLimit(length);
                         Artifact.ReadFrom(input);
                         input.CheckReadEndOfStreamTag();
                         if (!input.ReachedLimit)
                         {
                             throw InvalidProtocolBufferException.TruncatedMessage();
                         }
-                        input.PopLimit(limit2);
+                        input.PopLimit(limit);
                         continue;
                     }
                 }
@@ -1277,8 +1277,8 @@ namespace ProtoCSStruct
             // 1 is left out entirely.
             if (Commander.CalculateSize() != 0)
             {
-                int num2 = Commander.CalculateSize();
-                num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+                int subSize = Commander.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (HeroList.GetCount() != 0)
             {

@@ -447,10 +447,10 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			// A nested message costs one tag byte, a varint length and its body. It is omitted
 			// entirely when its body is empty, so an all-default TypeData never appears on the
 			// wire. For example, a 130-byte body costs 1 + 2 + 130 = 133 bytes.
-			int num2 = TypeData.CalculateSize();
-			if (num2 != 0)
+			int subSize = TypeData.CalculateSize();
+			if (subSize != 0)
 			{
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			return num;
 		}
@@ -489,11 +489,11 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			}
 			// The length written must equal the bytes TypeData.WriteTo produces, which is why both
 			// use the same CalculateSize.
-			int num = TypeData.CalculateSize();
-			if (num != 0)
+			int subSize = TypeData.CalculateSize();
+			if (subSize != 0)
 			{
 				output.WriteTag(26);
-				output.WriteLength(num);
+				output.WriteLength(subSize);
 				TypeData.WriteTo(output);
 			}
 		}
@@ -520,8 +520,8 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 							// The limit confines the nested read to the declared length, so the
 							// inner loop stops at the boundary instead of consuming the outer
 							// message's fields.
-							int num2 = input.ReadLength();
-							int limit = input.PushLimit(num2);
+							int length = input.ReadLength();
+							int limit = input.PushLimit(length);
 							TypeData.ReadFrom(input);
 							// If the nested read stopped before the limit, the declared length and
 							// the contents disagree, and the message is rejected as truncated
@@ -589,20 +589,20 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public int CalculateSize()
 		{
 			int num = 0;
-			int num2 = ActBingo.CalculateSize();
-			if (num2 != 0)
+			int MessageSize_ActBingo = ActBingo.CalculateSize();
+			if (MessageSize_ActBingo != 0)
 			{
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				num += 1 + MessageSize_ActBingo + WireFormat.ComputeLengthSize(MessageSize_ActBingo);
 			}
-			int num3 = ActPointUp.CalculateSize();
-			if (num3 != 0)
+			int MessageSize_ActPointUp = ActPointUp.CalculateSize();
+			if (MessageSize_ActPointUp != 0)
 			{
-				num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+				num += 1 + MessageSize_ActPointUp + WireFormat.ComputeLengthSize(MessageSize_ActPointUp);
 			}
-			int num4 = ActArenaStar.CalculateSize();
-			if (num4 != 0)
+			int MessageSize_ActArenaStar = ActArenaStar.CalculateSize();
+			if (MessageSize_ActArenaStar != 0)
 			{
-				num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
+				num += 1 + MessageSize_ActArenaStar + WireFormat.ComputeLengthSize(MessageSize_ActArenaStar);
 			}
 			return num;
 		}
@@ -626,25 +626,25 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			int num = ActBingo.CalculateSize();
-			if (num != 0)
+			int MessageSize_ActBingo = ActBingo.CalculateSize();
+			if (MessageSize_ActBingo != 0)
 			{
 				output.WriteTag(10);
-				output.WriteLength(num);
+				output.WriteLength(MessageSize_ActBingo);
 				ActBingo.WriteTo(output);
 			}
-			int num2 = ActPointUp.CalculateSize();
-			if (num2 != 0)
+			int MessageSize_ActPointUp = ActPointUp.CalculateSize();
+			if (MessageSize_ActPointUp != 0)
 			{
 				output.WriteTag(18);
-				output.WriteLength(num2);
+				output.WriteLength(MessageSize_ActPointUp);
 				ActPointUp.WriteTo(output);
 			}
-			int num3 = ActArenaStar.CalculateSize();
-			if (num3 != 0)
+			int MessageSize_ActArenaStar = ActArenaStar.CalculateSize();
+			if (MessageSize_ActArenaStar != 0)
 			{
 				output.WriteTag(26);
-				output.WriteLength(num3);
+				output.WriteLength(MessageSize_ActArenaStar);
 				ActArenaStar.WriteTo(output);
 			}
 		}
@@ -662,10 +662,10 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				{
 					if (num == 10)
 					{
-						int num2 = input.ReadLength();
+						int length = input.ReadLength();
 						// Each nested read is bounded by its own length prefix and must end
 						// exactly at that limit, or it throws.
-						int limit = input.PushLimit(num2);
+						int limit = input.PushLimit(length);
 						ActBingo.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
 						if (!input.ReachedLimit)
@@ -677,15 +677,15 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 					}
 					if (num == 18)
 					{
-						int num3 = input.ReadLength();
-						int limit2 = input.PushLimit(num3);
+						int length = input.ReadLength();
+						int limit = input.PushLimit(length);
 						ActPointUp.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
 						if (!input.ReachedLimit)
 						{
 							throw InvalidProtocolBufferException.TruncatedMessage();
 						}
-						input.PopLimit(limit2);
+						input.PopLimit(limit);
 						continue;
 					}
 				}
@@ -693,15 +693,15 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				{
 					if (num == 26)
 					{
-						int num4 = input.ReadLength();
-						int limit3 = input.PushLimit(num4);
+						int length = input.ReadLength();
+						int limit = input.PushLimit(length);
 						ActArenaStar.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
 						if (!input.ReachedLimit)
 						{
 							throw InvalidProtocolBufferException.TruncatedMessage();
 						}
-						input.PopLimit(limit3);
+						input.PopLimit(limit);
 						continue;
 					}
 				}
@@ -936,10 +936,10 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			int num = 0;
 			// The base header is omitted when all its fields are zero, so a reader sees the
 			// default header in that case.
-			int num2 = Base.CalculateSize();
-			if (num2 != 0)
+			int subSize = Base.CalculateSize();
+			if (subSize != 0)
 			{
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (CurTurnCardTimes != 0)
 			{
@@ -991,11 +991,11 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			int num = Base.CalculateSize();
-			if (num != 0)
+			int subSize = Base.CalculateSize();
+			if (subSize != 0)
 			{
 				output.WriteTag(10);
-				output.WriteLength(num);
+				output.WriteLength(subSize);
 				Base.WriteTo(output);
 			}
 			if (CurTurnCardTimes != 0)
@@ -1038,8 +1038,8 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 					{
 						// The header is read under a pushed limit and must end exactly at its
 						// declared length.
-						int num2 = input.ReadLength();
-						int limit = input.PushLimit(num2);
+						int length = input.ReadLength();
+						int limit = input.PushLimit(length);
 						Base.ReadFrom(input);
 						input.CheckReadEndOfStreamTag();
 						if (!input.ReachedLimit)
@@ -1131,10 +1131,10 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		public int CalculateSize()
 		{
 			int num = 0;
-			int num2 = Base.CalculateSize();
-			if (num2 != 0)
+			int subSize = Base.CalculateSize();
+			if (subSize != 0)
 			{
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (ExGet != 0)
 			{
@@ -1160,11 +1160,11 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void WriteTo(CodedOutputStream output)
 		{
-			int num = Base.CalculateSize();
-			if (num != 0)
+			int subSize = Base.CalculateSize();
+			if (subSize != 0)
 			{
 				output.WriteTag(10);
-				output.WriteLength(num);
+				output.WriteLength(subSize);
 				Base.WriteTo(output);
 			}
 			if (ExGet != 0)
@@ -1185,8 +1185,8 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			{
 				if (num == 10)
 				{
-					int num2 = input.ReadLength();
-					int limit = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int limit = input.PushLimit(length);
 					Base.ReadFrom(input);
 					input.CheckReadEndOfStreamTag();
 					if (!input.ReachedLimit)

@@ -281,8 +281,8 @@ namespace ProtoCSStruct
 			// example, 10 bytes of name cost 1 + 1 + 10 = 12.
 			if (PlayerName.Length != 0)
 			{
-				int num2 = PlayerName.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = PlayerName.CalculateSize();
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			return num;
 		}
@@ -703,8 +703,8 @@ namespace ProtoCSStruct
 			}
 			if (Name.Length != 0)
 			{
-				int num2 = Name.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = Name.CalculateSize();
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (InstanceDescId != 0)
 			{
@@ -712,8 +712,8 @@ namespace ProtoCSStruct
 			}
 			if (OwnerPlayerName.Length != 0)
 			{
-				int num3 = OwnerPlayerName.CalculateSize();
-				num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+				int subSize = OwnerPlayerName.CalculateSize();
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (PlayerNum != 0)
 			{
@@ -724,11 +724,11 @@ namespace ProtoCSStruct
 			// back as a cleared RoomLimit.
 			if (RoomLimit.CalculateSize() != 0)
 			{
-				int num4 = RoomLimit.CalculateSize();
+				int subSize = RoomLimit.CalculateSize();
 				// Embedded message size is tag byte plus length prefix plus body. For example, a
 				// 5-byte RoomLimit costs 1 + 1 + 5 = 7 bytes, because the length 5 fits one varint
 				// byte.
-				num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			return num;
 		}
@@ -849,8 +849,8 @@ namespace ProtoCSStruct
 					// bytes so RoomLimit.ReadFrom sees a zero tag at its end instead of reading
 					// into the outer message's later fields. The returned old limit must be
 					// restored with PopLimit after the checks.
-					int num2 = input.ReadLength();
-					int num3 = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int oldLimit = input.PushLimit(length);
 					RoomLimit.ReadFrom(input);
 					// If RoomLimit.ReadFrom stops before the declared length is used up,
 					// ReachedLimit is false and the message counts as truncated. A length that
@@ -861,7 +861,7 @@ namespace ProtoCSStruct
 					{
 						throw InvalidProtocolBufferException.TruncatedMessage();
 					}
-					input.PopLimit(num3);
+					input.PopLimit(oldLimit);
 					break;
 				}
 				}
@@ -922,8 +922,8 @@ namespace ProtoCSStruct
 			}
 			if (Info.CalculateSize() != 0)
 			{
-				int num2 = Info.CalculateSize();
-				num += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+				int subSize = Info.CalculateSize();
+				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			return num;
 		}
@@ -994,8 +994,8 @@ namespace ProtoCSStruct
 					// Same nesting steps as in CSMapRoomInfo: push the length as a limit, read
 					// Info up to it, require that exactly that many bytes were used, then restore
 					// the outer limit.
-					int num2 = input.ReadLength();
-					int num3 = input.PushLimit(num2);
+					int length = input.ReadLength();
+					int oldLimit = input.PushLimit(length);
 					Info.ReadFrom(input);
 					// Push, read, check, then pop must stay in this order. Popping before the
 					// check would test the outer limit instead of Info's.
@@ -1004,7 +1004,7 @@ namespace ProtoCSStruct
 					{
 						throw InvalidProtocolBufferException.TruncatedMessage();
 					}
-					input.PopLimit(num3);
+					input.PopLimit(oldLimit);
 					break;
 				}
 				}

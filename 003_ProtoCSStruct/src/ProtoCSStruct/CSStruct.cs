@@ -429,8 +429,8 @@ namespace ProtoCSStruct
 			}
 			// For a non-empty list the field is tag, then length prefix, then data. For example,
 			// 20 data bytes and a one-byte tag give 1 + 1 + 20 = 22.
-			int num = CalculateDataSize();
-			return WireFormat.ComputeLengthSize(num) + WireFormat.ComputeTagSize(tag) + num;
+			int dataSize = CalculateDataSize();
+			return WireFormat.ComputeLengthSize(dataSize) + WireFormat.ComputeTagSize(tag) + dataSize;
 		}
 
 		/// <summary>

@@ -52,9 +52,9 @@ namespace ProtoCSStruct
             // test that WriteTo uses, so size and output stay in step.
             if (HangupBonus.CalculateSize() != 0)
             {
-                int num4 = HangupBonus.CalculateSize();
+                int subSize = HangupBonus.CalculateSize();
                 // Tag plus length prefix plus body, e.g. a 200-byte body costs 1 + 2 + 200 = 203.
-                num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (NowReward.GetCount() != 0)
             {
@@ -113,8 +113,8 @@ namespace ProtoCSStruct
                 output.WriteTag(18u);
                 // The nested size is computed a second time here, because the length has to come
                 // before the body.
-                int num = HangupBonus.CalculateSize();
-                output.WriteLength(num);
+                int subSize = HangupBonus.CalculateSize();
+                output.WriteLength(subSize);
                 HangupBonus.WriteTo(output);
             }
             if (NowReward.GetCount() != 0)
@@ -146,10 +146,10 @@ namespace ProtoCSStruct
                         continue;
                     case 18u:
                         {
-                            int num2 = input.ReadLength();
+                            int length = input.ReadLength();
                             // Bounds the nested read to its declared length so that HangupBonus
                             // cannot consume the fields that follow it.
-                            int oldLimit = input.PushLimit(num2);
+                            int oldLimit = input.PushLimit(length);
                             HangupBonus.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             // If the nested read stopped before using up its declared bytes, the
@@ -321,8 +321,8 @@ namespace ProtoCSStruct
             }
             if (HangupBonus.CalculateSize() != 0)
             {
-                int num4 = HangupBonus.CalculateSize();
-                num += 1 + num4 + WireFormat.ComputeLengthSize(num4);
+                int subSize = HangupBonus.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (NowReward.GetCount() != 0)
             {
@@ -367,8 +367,8 @@ namespace ProtoCSStruct
             if (HangupBonus.CalculateSize() != 0)
             {
                 output.WriteTag(18u);
-                int num = HangupBonus.CalculateSize();
-                output.WriteLength(num);
+                int subSize = HangupBonus.CalculateSize();
+                output.WriteLength(subSize);
                 HangupBonus.WriteTo(output);
             }
             if (NowReward.GetCount() != 0)
@@ -398,8 +398,8 @@ namespace ProtoCSStruct
                         continue;
                     case 18u:
                         {
-                            int num2 = input.ReadLength();
-                            int oldLimit = input.PushLimit(num2);
+                            int length = input.ReadLength();
+                            int oldLimit = input.PushLimit(length);
                             HangupBonus.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             if (!input.ReachedLimit)
@@ -463,8 +463,8 @@ namespace ProtoCSStruct
             // When HangupBonus encodes to nothing, the notify has an empty body.
             if (HangupBonus.CalculateSize() != 0)
             {
-                int num3 = HangupBonus.CalculateSize();
-                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+                int subSize = HangupBonus.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             return num;
         }
@@ -484,8 +484,8 @@ namespace ProtoCSStruct
             if (HangupBonus.CalculateSize() != 0)
             {
                 output.WriteTag(18u);
-                int num = HangupBonus.CalculateSize();
-                output.WriteLength(num);
+                int subSize = HangupBonus.CalculateSize();
+                output.WriteLength(subSize);
                 HangupBonus.WriteTo(output);
             }
         }
@@ -499,8 +499,8 @@ namespace ProtoCSStruct
                 {
                     // A nested length running past the outer limit is rejected by PushLimit, not
                     // read beyond.
-                    int num2 = input.ReadLength();
-                    int oldLimit = input.PushLimit(num2);
+                    int length = input.ReadLength();
+                    int oldLimit = input.PushLimit(length);
                     HangupBonus.ReadFrom(input);
                     input.CheckReadEndOfStreamTag();
                     if (!input.ReachedLimit)

@@ -51,9 +51,9 @@ namespace ProtoCSStruct
             }
             if (Hero.CalculateSize() != 0)
             {
-                int num5 = Hero.CalculateSize();
+                int subSize = Hero.CalculateSize();
                 // e.g. a 9-byte Hero body gives 1 + 1 + 9 = 11 bytes.
-                num += 1 + num5 + WireFormat.ComputeLengthSize(num5);
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Subtype != 0)
             {
@@ -61,8 +61,8 @@ namespace ProtoCSStruct
             }
             if (Lineup.CalculateSize() != 0)
             {
-                int num8 = Lineup.CalculateSize();
-                num += 1 + num8 + WireFormat.ComputeLengthSize(num8);
+                int subSize = Lineup.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Commander != 0)
             {
@@ -135,8 +135,8 @@ namespace ProtoCSStruct
             if (Hero.CalculateSize() != 0)
             {
                 output.WriteTag(26u);
-                int num = Hero.CalculateSize();
-                output.WriteLength(num);
+                int subSize = Hero.CalculateSize();
+                output.WriteLength(subSize);
                 Hero.WriteTo(output);
             }
             if (Subtype != 0)
@@ -147,8 +147,8 @@ namespace ProtoCSStruct
             if (Lineup.CalculateSize() != 0)
             {
                 output.WriteTag(50u);
-                int num2 = Lineup.CalculateSize();
-                output.WriteLength(num2);
+                int subSize = Lineup.CalculateSize();
+                output.WriteLength(subSize);
                 Lineup.WriteTo(output);
             }
             if (Commander != 0)
@@ -183,8 +183,8 @@ namespace ProtoCSStruct
                         {
                             // Hero is read inside its own limit, so an inner body that reads too
                             // much or too little cannot shift the fields that follow.
-                            int num2 = input.ReadLength();
-                            int oldLimit = input.PushLimit(num2);
+                            int length = input.ReadLength();
+                            int oldLimit = input.PushLimit(length);
                             Hero.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             // A nested body shorter than its declared length is rejected as
@@ -201,17 +201,17 @@ namespace ProtoCSStruct
                         continue;
                     case 50u:
                         {
-                            int num3 = input.ReadLength();
+                            int length = input.ReadLength();
                             // Same bounded read for Lineup under its own saved limit. The limits
                             // are nested and have to be popped innermost first.
-                            int oldLimit2 = input.PushLimit(num3);
+                            int oldLimit = input.PushLimit(length);
                             Lineup.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             if (!input.ReachedLimit)
                             {
                                 throw InvalidProtocolBufferException.TruncatedMessage();
                             }
-                            input.PopLimit(oldLimit2);
+                            input.PopLimit(oldLimit);
                             continue;
                         }
                     case 56u:
@@ -303,8 +303,8 @@ namespace ProtoCSStruct
             }
             if (Lineup.CalculateSize() != 0)
             {
-                int num7 = Lineup.CalculateSize();
-                num += 1 + num7 + WireFormat.ComputeLengthSize(num7);
+                int subSize = Lineup.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (MultiLineup.GetCount() != 0)
             {
@@ -371,8 +371,8 @@ namespace ProtoCSStruct
             if (Lineup.CalculateSize() != 0)
             {
                 output.WriteTag(50u);
-                int num = Lineup.CalculateSize();
-                output.WriteLength(num);
+                int subSize = Lineup.CalculateSize();
+                output.WriteLength(subSize);
                 Lineup.WriteTo(output);
             }
             if (MultiLineup.GetCount() != 0)
@@ -408,8 +408,8 @@ namespace ProtoCSStruct
                         {
                             // Lineup body limit; if the body is not consumed exactly, the decode
                             // throws.
-                            int num2 = input.ReadLength();
-                            int oldLimit = input.PushLimit(num2);
+                            int length = input.ReadLength();
+                            int oldLimit = input.PushLimit(length);
                             Lineup.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             if (!input.ReachedLimit)
@@ -475,8 +475,8 @@ namespace ProtoCSStruct
             // Empty lineup data produces an empty notify body.
             if (Lineup.CalculateSize() != 0)
             {
-                int num3 = Lineup.CalculateSize();
-                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+                int subSize = Lineup.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             return num;
         }
@@ -496,8 +496,8 @@ namespace ProtoCSStruct
             if (Lineup.CalculateSize() != 0)
             {
                 output.WriteTag(10u);
-                int num = Lineup.CalculateSize();
-                output.WriteLength(num);
+                int subSize = Lineup.CalculateSize();
+                output.WriteLength(subSize);
                 Lineup.WriteTo(output);
             }
         }
@@ -513,8 +513,8 @@ namespace ProtoCSStruct
                 if (num == 10)
                 {
                     // Declared length of the lineup body; it bounds the read below.
-                    int num2 = input.ReadLength();
-                    int oldLimit = input.PushLimit(num2);
+                    int length = input.ReadLength();
+                    int oldLimit = input.PushLimit(length);
                     Lineup.ReadFrom(input);
                     input.CheckReadEndOfStreamTag();
                     if (!input.ReachedLimit)
@@ -568,8 +568,8 @@ namespace ProtoCSStruct
             int num = 0;
             if (Formation.CalculateSize() != 0)
             {
-                int num3 = Formation.CalculateSize();
-                num += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+                int subSize = Formation.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             // FormationOpType.None is the zero value and is never sent, so the receiver cannot
             // tell it apart from an unset OpType.
@@ -604,8 +604,8 @@ namespace ProtoCSStruct
             if (Formation.CalculateSize() != 0)
             {
                 output.WriteTag(18u);
-                int num = Formation.CalculateSize();
-                output.WriteLength(num);
+                int subSize = Formation.CalculateSize();
+                output.WriteLength(subSize);
                 Formation.WriteTo(output);
             }
             if (OpType != 0)
@@ -624,10 +624,10 @@ namespace ProtoCSStruct
                 {
                     case 18u:
                         {
-                            int num2 = input.ReadLength();
+                            int length = input.ReadLength();
                             // Bounds the Formation read so that OpType after it is not consumed as
                             // part of it.
-                            int oldLimit = input.PushLimit(num2);
+                            int oldLimit = input.PushLimit(length);
                             Formation.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             if (!input.ReachedLimit)

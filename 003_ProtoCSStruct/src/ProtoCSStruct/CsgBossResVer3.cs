@@ -268,8 +268,8 @@ namespace ProtoCSStruct
             {
                 // Nested message cost = tag byte + length varint + body; a 5-byte body costs 1 + 1
                 // + 5 = 7.
-                int num1 = Data.CalculateSize();
-                num += 1 + num1 + WireFormat.ComputeLengthSize(num1);
+                int subSize = Data.CalculateSize();
+                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             return num;
         }
@@ -318,10 +318,10 @@ namespace ProtoCSStruct
                     Ret = input.ReadInt32();
                     continue;
                 case 18:
-                    int num1 = input.ReadLength();
+                    int length = input.ReadLength();
                     // The limit confines Data.ReadFrom to its declared length so it stops at the
                     // nested end instead of consuming the outer fields.
-                    int res = input.PushLimit(num1);
+                    int res = input.PushLimit(length);
                     Data.ReadFrom(input);
                     input.CheckReadEndOfStreamTag();
                     // Reading must end exactly at the limit; stopping early means the nested body

@@ -53,20 +53,20 @@ public struct DBPayinfoShowData : IStructMessage<DBPayinfoShowData>, IStructMess
         // all-default SpecialGift is neither counted here nor written.
         if (this.SpecialGift.CalculateSize() != 0)
         {
-            int num = this.SpecialGift.CalculateSize();
+            int subSize = this.SpecialGift.CalculateSize();
             // Field cost is one tag byte, plus the length varint, plus the body. For example, a
             // 200-byte body needs a 2-byte length, giving 203 in total.
-            size += 1 + num + WireFormat.ComputeLengthSize(num);
+            size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
         }
         if (this.NoviceGift.CalculateSize() != 0)
         {
-            int num2 = this.NoviceGift.CalculateSize();
-            size += 1 + num2 + WireFormat.ComputeLengthSize(num2);
+            int subSize = this.NoviceGift.CalculateSize();
+            size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
         }
         if (this.MainlandFoud.CalculateSize() != 0)
         {
-            int num3 = this.MainlandFoud.CalculateSize();
-            size += 1 + num3 + WireFormat.ComputeLengthSize(num3);
+            int subSize = this.MainlandFoud.CalculateSize();
+            size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
         }
         if (PassCard.GetCount() != 0)
         {
@@ -138,15 +138,15 @@ public struct DBPayinfoShowData : IStructMessage<DBPayinfoShowData>, IStructMess
         if (this.NoviceGift.CalculateSize() != 0)
         {
             output.WriteTag(26);
-            int length2 = this.NoviceGift.CalculateSize();
-            output.WriteLength(length2);
+            int length = this.NoviceGift.CalculateSize();
+            output.WriteLength(length);
             this.NoviceGift.WriteTo(output);
         }
         if (this.MainlandFoud.CalculateSize() != 0)
         {
             output.WriteTag(34);
-            int length3 = this.MainlandFoud.CalculateSize();
-            output.WriteLength(length3);
+            int length = this.MainlandFoud.CalculateSize();
+            output.WriteLength(length);
             this.MainlandFoud.WriteTo(output);
         }
         if (PassCard.GetCount() != 0)
@@ -206,28 +206,28 @@ public struct DBPayinfoShowData : IStructMessage<DBPayinfoShowData>, IStructMess
                         }
                     case 26:
                         {
-                            int length2 = input.ReadLength();
-                            int oldLimit2 = input.PushLimit(length2);
+                            int length = input.ReadLength();
+                            int oldLimit = input.PushLimit(length);
                             this.NoviceGift.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             if (!input.ReachedLimit)
                             {
                                 throw InvalidProtocolBufferException.TruncatedMessage();
                             }
-                            input.PopLimit(oldLimit2);
+                            input.PopLimit(oldLimit);
                             continue;
                         }
                     case 34:
                         {
-                            int length3 = input.ReadLength();
-                            int oldLimit3 = input.PushLimit(length3);
+                            int length = input.ReadLength();
+                            int oldLimit = input.PushLimit(length);
                             this.MainlandFoud.ReadFrom(input);
                             input.CheckReadEndOfStreamTag();
                             if (!input.ReachedLimit)
                             {
                                 throw InvalidProtocolBufferException.TruncatedMessage();
                             }
-                            input.PopLimit(oldLimit3);
+                            input.PopLimit(oldLimit);
                             continue;
                         }
                     case 42:
