@@ -47,11 +47,11 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
+			uint tag;
 			// ReadTag returns 0 at the end of input, which ends the loop. Unknown tags are skipped
 			// rather than rejected, so newer senders with extra fields still decode.
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					// Default sits first, but case order does not affect matching; any tag not
 					// listed below, including a known field sent with another wire type, is
 					// skipped.
@@ -174,9 +174,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -261,9 +261,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -349,9 +349,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -424,9 +424,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -481,9 +481,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -581,9 +581,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -701,9 +701,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -807,9 +807,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -914,9 +914,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -1007,9 +1007,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -1176,9 +1176,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;
@@ -1311,9 +1311,9 @@ namespace ProtoCSStruct
 		}
 
 		public void ReadFrom(CodedInputStream input) {
-			uint tmp;
-			while ((tmp = input.ReadTag()) != 0) {
-				switch (tmp) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 					default:
 						input.SkipLastField();
 						break;

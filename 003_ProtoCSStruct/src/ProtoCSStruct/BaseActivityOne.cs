@@ -133,14 +133,14 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num <= 16u)
+                if (tag <= 16u)
                 {
-                    if (num != 8u)
+                    if (tag != 8u)
                     {
-                        if (num == 16u)
+                        if (tag == 16u)
                         {
                             Idx = input.ReadInt32();
                         }
@@ -154,11 +154,11 @@ namespace ProtoCSStruct
                         Type = input.ReadInt32();
                     }
                 }
-                else if (num != 24u)
+                else if (tag != 24u)
                 {
-                    if (num != 40u)
+                    if (tag != 40u)
                     {
-                        if (num != 50u)
+                        if (tag != 50u)
                         {
                             input.SkipLastField();
                         }

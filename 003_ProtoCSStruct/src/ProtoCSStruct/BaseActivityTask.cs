@@ -107,14 +107,14 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num != 8u)
+                if (tag != 8u)
                 {
-                    if (num != 16u)
+                    if (tag != 16u)
                     {
-                        if (num != 24u)
+                        if (tag != 24u)
                         {
                             input.SkipLastField();
                         }

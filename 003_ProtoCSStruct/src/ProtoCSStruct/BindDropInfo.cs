@@ -64,9 +64,9 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u) {
-                switch (num) {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u) {
+                switch (tag) {
                     default: {
                         input.SkipLastField();
                         break;

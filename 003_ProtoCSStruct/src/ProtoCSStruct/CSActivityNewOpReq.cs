@@ -128,12 +128,12 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num <= 16)
+				if (tag <= 16)
 				{
-					switch (num)
+					switch (tag)
 					{
 					case 8u:
 						Type = (ActivityNewType)input.ReadEnum();
@@ -145,17 +145,17 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					if (num == 24)
+					if (tag == 24)
 					{
 						OpType = (ActivityNewOpType)input.ReadEnum();
 						continue;
 					}
-					if (num == 32)
+					if (tag == 32)
 					{
 						Param = input.ReadInt32();
 						continue;
 					}
-					if (num == 40)
+					if (tag == 40)
 					{
 						ExtraParam = input.ReadInt32();
 						continue;
@@ -342,12 +342,12 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num <= 24)
+				if (tag <= 24)
 				{
-					switch (num)
+					switch (tag)
 					{
 					case 8u:
 						Ret = (CSErrCode)input.ReadEnum();
@@ -362,9 +362,9 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					if (num <= 40)
+					if (tag <= 40)
 					{
-						switch (num)
+						switch (tag)
 						{
 						case 32u:
 							OpType = (ActivityNewOpType)input.ReadEnum();
@@ -376,7 +376,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 					}
 					else
 					{
-						switch (num)
+						switch (tag)
 						{
 						case 48u:
 							ExtraParam = input.ReadInt32();
@@ -500,22 +500,22 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num == 8)
+				if (tag == 8)
 				{
 					Type = (ActivityNewType)input.ReadEnum();
 				}
 				else
 				{
-					if (num == 16)
+					if (tag == 16)
 					{
 						ActId = input.ReadInt32();
 					}
 					else
 					{
-						if (num == 26)
+						if (tag == 26)
 						{
 							// The limit confines the nested read to the declared length, so the
 							// inner loop stops at the boundary instead of consuming the outer
@@ -655,12 +655,12 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num <= 18)
+				if (tag <= 18)
 				{
-					if (num == 10)
+					if (tag == 10)
 					{
 						int length = input.ReadLength();
 						// Each nested read is bounded by its own length prefix and must end
@@ -675,7 +675,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 						input.PopLimit(limit);
 						continue;
 					}
-					if (num == 18)
+					if (tag == 18)
 					{
 						int length = input.ReadLength();
 						int limit = input.PushLimit(length);
@@ -691,7 +691,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					if (num == 26)
+					if (tag == 26)
 					{
 						int length = input.ReadLength();
 						int limit = input.PushLimit(length);
@@ -848,12 +848,12 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num <= 16)
+				if (tag <= 16)
 				{
-					switch (num)
+					switch (tag)
 					{
 					case 8u:
 						ActId = input.ReadInt32();
@@ -865,17 +865,17 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					if (num == 24)
+					if (tag == 24)
 					{
 						CycleTimes = input.ReadInt32();
 						continue;
 					}
-					if (num == 32)
+					if (tag == 32)
 					{
 						StartTime = input.ReadInt64();
 						continue;
 					}
-					if (num == 40)
+					if (tag == 40)
 					{
 						EndTime = input.ReadInt64();
 						continue;
@@ -1027,12 +1027,12 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num <= 26)
+				if (tag <= 26)
 				{
-					switch (num)
+					switch (tag)
 					{
 					case 10u:
 					{
@@ -1059,14 +1059,14 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					if (num <= 42)
+					if (tag <= 42)
 					{
-						if (num == 34)
+						if (tag == 34)
 						{
 							CompleteCardIDs.ReadFrom(input, 34u);
 							continue;
 						}
-						if (num == 42)
+						if (tag == 42)
 						{
 							GetRewardIDs.ReadFrom(input, 42u);
 							continue;
@@ -1074,7 +1074,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 					}
 					else
 					{
-						if (num == 50)
+						if (tag == 50)
 						{
 							AcceptTasks.ReadFrom(input, 50u);
 							continue;
@@ -1180,10 +1180,10 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num == 10)
+				if (tag == 10)
 				{
 					int length = input.ReadLength();
 					int limit = input.PushLimit(length);
@@ -1197,7 +1197,7 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 				}
 				else
 				{
-					if (num == 16)
+					if (tag == 16)
 					{
 						ExGet = input.ReadInt32();
 					}

@@ -351,10 +351,10 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						// Unknown tags are skipped rather than rejected. This lets older readers

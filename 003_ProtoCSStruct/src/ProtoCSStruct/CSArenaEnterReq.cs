@@ -88,11 +88,11 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// Unknown tags are skipped. An empty input leaves both fields at their defaults.
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();

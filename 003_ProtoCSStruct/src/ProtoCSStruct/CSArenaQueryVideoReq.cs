@@ -89,12 +89,12 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// The loop ends at tag 0. Unrecognized fields are skipped, so the extra fields of a
 			// newer client do not break older servers.
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();

@@ -143,12 +143,12 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// Fields may arrive in any order and each assignment overwrites the earlier one.
 			// Unknown tags are skipped.
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();

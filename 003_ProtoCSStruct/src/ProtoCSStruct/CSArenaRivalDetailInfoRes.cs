@@ -140,10 +140,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch(num)
+				switch(tag)
 				{
 					default:
 						input.SkipLastField();

@@ -79,12 +79,12 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num != 8u)
+                if (tag != 8u)
                 {
-                    if (num != 18u)
+                    if (tag != 18u)
                     {
                         input.SkipLastField();
                     }

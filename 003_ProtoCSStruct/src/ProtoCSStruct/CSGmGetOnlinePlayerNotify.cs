@@ -51,11 +51,11 @@ namespace ProtoCSStruct
 		}
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// ReadTag returns 0 at the end of the input or the pushed limit, which ends the loop.
-			while ((num = input.ReadTag()) != 0u)
+			while ((tag = input.ReadTag()) != 0u)
 			{
-				if (num != 8u)
+				if (tag != 8u)
 				{
 					// Unknown tags are skipped rather than rejected, so a sender with extra fields
 					// still parses.

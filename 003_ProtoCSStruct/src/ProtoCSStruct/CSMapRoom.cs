@@ -111,12 +111,12 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
+			uint tag;
 			// ReadTag returns 0 at the end of the input or at a pushed limit, which ends the loop.
 			// A real tag is never 0, because field numbers start at 1.
-			while ((num = input.ReadTag()) != 0)
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				// Unknown tags are skipped rather than rejected, so a peer that sends extra fields
 				// can still be read. Their contents are dropped and are not written back out.
@@ -210,11 +210,11 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
 				// Single-field message: anything other than field 1 varint (tag 8) is skipped.
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -343,10 +343,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -445,10 +445,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -553,10 +553,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -638,10 +638,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -806,10 +806,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -975,10 +975,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -1111,10 +1111,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -1198,10 +1198,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 10)
+				if (tag != 10)
 				{
 					input.SkipLastField();
 				}
@@ -1277,10 +1277,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				if (num != 8)
+				if (tag != 8)
 				{
 					input.SkipLastField();
 				}
@@ -1372,10 +1372,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();
@@ -1473,10 +1473,10 @@ namespace ProtoCSStruct
 
 		public void ReadFrom(CodedInputStream input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
 					input.SkipLastField();

@@ -136,10 +136,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                         RewardLevel = input.ReadInt32();
@@ -255,10 +255,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                if (num == 8)
+                if (tag == 8)
                 {
                     Seq = input.ReadInt32();
                 }
@@ -388,10 +388,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                         RewardLevel = input.ReadInt32();
@@ -492,10 +492,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                if (num == 18)
+                if (tag == 18)
                 {
                     // A nested length running past the outer limit is rejected by PushLimit, not
                     // read beyond.
@@ -582,10 +582,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                if (num == 8)
+                if (tag == 8)
                 {
                     Level = input.ReadInt32();
                 }
@@ -698,10 +698,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                         Ret = (CSErrCode)input.ReadEnum();

@@ -168,10 +168,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                         MainlandType = (MainlandType)input.ReadEnum();
@@ -387,10 +387,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8u:
                         Ret = input.ReadInt32();
@@ -507,10 +507,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                if (num == 10)
+                if (tag == 10)
                 {
                     // Declared length of the lineup body; it bounds the read below.
                     int length = input.ReadLength();
@@ -617,10 +617,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 18u:
                         {

@@ -69,12 +69,12 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
+            uint tag;
             // A zero tag marks end of input; unknown tags are skipped, so newer senders with extra
             // fields still parse.
-            while ((num = input.ReadTag()) != 0U)
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     LineupId = input.ReadInt32();

@@ -96,10 +96,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     Ret = (CSErrCode)input.ReadEnum();

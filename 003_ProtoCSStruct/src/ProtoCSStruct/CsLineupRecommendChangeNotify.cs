@@ -51,10 +51,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 10:
                     // Each tag-10 record is appended; at most 12 fit in this list type.

@@ -205,11 +205,11 @@ namespace ProtoCSStruct
 		/// instance.
 		/// </summary>
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
+			uint tag;
 			// A repeated tag for a scalar field overwrites the earlier value, so the last
 			// occurrence wins.
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				CampType = input.ReadInt32();
     				break;
@@ -350,9 +350,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				Seq = input.ReadInt32();
     				break;
@@ -461,9 +461,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				CastEventId = input.ReadInt32();
     				break;
@@ -596,9 +596,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				CastEventId = input.ReadInt32();
     				break;
@@ -710,9 +710,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				LayerId = input.ReadInt32();
     				break;
@@ -853,9 +853,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				LayerId = input.ReadInt32();
     				break;
@@ -995,9 +995,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				EventId = input.ReadInt32();
     				break;
@@ -1146,9 +1146,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				EventId = input.ReadInt32();
     				break;
@@ -1250,9 +1250,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				LayerId = input.ReadInt32();
     				break;
@@ -1346,9 +1346,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				LayerId = input.ReadInt32();
     				break;
@@ -1432,9 +1432,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				Seq = input.ReadInt32();
     				break;
@@ -1513,9 +1513,9 @@ namespace ProtoCSStruct
 			}
 		}
 		public void ReadFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0u) {
-    			switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0u) {
+    			switch (tag) {
     			    case 8: {
     				Seq = input.ReadInt32();
     				break;

@@ -43,10 +43,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 default:
                     input.SkipLastField();
@@ -115,10 +115,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 26:
                     // Appends each received record; the list holds at most 4.
@@ -206,10 +206,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     SubType = input.ReadInt32();
@@ -309,10 +309,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     Ret = input.ReadInt32();
@@ -402,10 +402,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     Count = input.ReadInt32();
@@ -492,10 +492,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     Count = input.ReadInt32();

@@ -172,10 +172,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 // Case labels must stay aligned with the WriteTo tags; a mismatch sends the value
                 // to the default branch, where it is silently dropped.
@@ -300,10 +300,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 10:
                     // Entries beyond the list capacity of 8 depend on RepeatedIDValue32_8
@@ -423,10 +423,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8:
                     CommmanderId = input.ReadInt32();

@@ -221,18 +221,18 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num <= 48u)
+                if (tag <= 48u)
                 {
-                    if (num <= 24u)
+                    if (tag <= 24u)
                     {
-                        if (num != 8u)
+                        if (tag != 8u)
                         {
-                            if (num != 16u)
+                            if (tag != 16u)
                             {
-                                if (num == 24u)
+                                if (tag == 24u)
                                 {
                                     EndTime = input.ReadInt32();
                                 }
@@ -253,9 +253,9 @@ namespace ProtoCSStruct
                             Id = input.ReadInt32();
                         }
                     }
-                    else if (num != 32u)
+                    else if (tag != 32u)
                     {
-                        if (num != 48u)
+                        if (tag != 48u)
                         {
                             input.SkipLastField();
                         }
@@ -269,11 +269,11 @@ namespace ProtoCSStruct
                         CurrPoint = input.ReadInt64();
                     }
                 }
-                else if (num <= 72u)
+                else if (tag <= 72u)
                 {
-                    if (num != 56u)
+                    if (tag != 56u)
                     {
-                        if (num != 72u)
+                        if (tag != 72u)
                         {
                             input.SkipLastField();
                         }
@@ -287,11 +287,11 @@ namespace ProtoCSStruct
                         PointStatus = input.ReadUInt32();
                     }
                 }
-                else if (num != 80u)
+                else if (tag != 80u)
                 {
-                    if (num != 88u)
+                    if (tag != 88u)
                     {
-                        if (num != 96u)
+                        if (tag != 96u)
                         {
                             // Any tag above 96, or any unlisted tag between 72 and 96, is skipped.
                             input.SkipLastField();

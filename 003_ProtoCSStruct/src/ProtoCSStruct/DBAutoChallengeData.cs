@@ -55,11 +55,11 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
+            uint tag;
             // ReadTag returns 0 at end of input, which ends the loop.
-            while ((num = input.ReadTag()) != 0u)
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num != 10u)
+                if (tag != 10u)
                 {
                     // Unknown tags are skipped rather than rejected.
                     input.SkipLastField();

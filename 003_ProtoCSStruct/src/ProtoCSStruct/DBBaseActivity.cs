@@ -67,10 +67,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num != 10u)
+                if (tag != 10u)
                 {
                     input.SkipLastField();
                 }

@@ -97,13 +97,13 @@ public struct CSCommonDynamicRes : IStructMessage<CSCommonDynamicRes>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
+		uint tag;
 		// ReadTag returns zero at the end of input or of a pushed limit, which ends the loop;
 		// fields absent from the bytes keep whatever value the struct already held, so callers
 		// clear the struct before reading.
-		while ((num = input.ReadTag()) != 0)
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				// Unknown tags are skipped rather than rejected, so newer senders with extra
@@ -322,10 +322,10 @@ public struct DBRankPlayerInfo : IStructMessage<DBRankPlayerInfo>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();
@@ -576,10 +576,10 @@ public struct RankTopPlayerInfo : IStructMessage<RankTopPlayerInfo>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();
@@ -761,10 +761,10 @@ public struct CSQueryRankListReq : IStructMessage<CSQueryRankListReq>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();
@@ -960,10 +960,10 @@ public struct CSQueryRankListRes : IStructMessage<CSQueryRankListRes>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();
@@ -1071,10 +1071,10 @@ public struct CSQueryRankSelfReq : IStructMessage<CSQueryRankSelfReq>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();
@@ -1188,10 +1188,10 @@ public struct CSQueryRankSelfRes : IStructMessage<CSQueryRankSelfRes>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();
@@ -1315,10 +1315,10 @@ public struct CSQueryRankDetailReq : IStructMessage<CSQueryRankDetailReq>
 	}
 	public void ReadFrom(CodedInputStream input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-		switch (num)
+		switch (tag)
 		{
 			default:
 				input.SkipLastField();

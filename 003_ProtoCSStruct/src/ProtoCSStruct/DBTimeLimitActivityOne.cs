@@ -155,18 +155,18 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
                 // Tags 8, 16 and 24 are handled here; 32, 40 and 48 are handled in the other
                 // branch.
-                if (num <= 24u)
+                if (tag <= 24u)
                 {
-                    if (num != 8u)
+                    if (tag != 8u)
                     {
-                        if (num != 16u)
+                        if (tag != 16u)
                         {
-                            if (num == 24u)
+                            if (tag == 24u)
                             {
                                 EndTime = input.ReadInt32();
                             }
@@ -185,11 +185,11 @@ namespace ProtoCSStruct
                         Id = input.ReadInt32();
                     }
                 }
-                else if (num != 32u)
+                else if (tag != 32u)
                 {
-                    if (num != 40u)
+                    if (tag != 40u)
                     {
-                        if (num != 48u)
+                        if (tag != 48u)
                         {
                             input.SkipLastField();
                         }

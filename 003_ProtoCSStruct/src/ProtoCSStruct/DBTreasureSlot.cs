@@ -125,14 +125,14 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                if (num <= 16u)
+                if (tag <= 16u)
                 {
-                    if (num != 8u)
+                    if (tag != 8u)
                     {
-                        if (num != 16u)
+                        if (tag != 16u)
                         {
                             input.SkipLastField();
                         }
@@ -146,9 +146,9 @@ namespace ProtoCSStruct
                         Id = input.ReadInt32();
                     }
                 }
-                else if (num != 24u)
+                else if (tag != 24u)
                 {
-                    if (num != 32u)
+                    if (tag != 32u)
                     {
                         input.SkipLastField();
                     }

@@ -432,10 +432,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8u:
                         this.Type = (ArenaType)input.ReadEnum();
@@ -618,10 +618,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8u:
                         this.StarCoinBox = input.ReadInt32();
@@ -720,10 +720,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 8u:
                         this.IsRegister = input.ReadInt32();
@@ -827,10 +827,10 @@ namespace ProtoCSStruct
 
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 10u:
                         this.CommonRecords.ReadFrom(input, 10u);
@@ -1031,10 +1031,10 @@ namespace ProtoCSStruct
         /// </summary>
         public void ReadFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0u)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0u)
             {
-                switch (num)
+                switch (tag)
                 {
                 case 10u:
                         this.ArenaBaseList.ReadFrom(input, 10u);
