@@ -38,30 +38,30 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Type != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Type);
+                size += 1 + WireFormat.ComputeInt32Size(Type);
             }
             if (Idx != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Idx);
+                size += 1 + WireFormat.ComputeInt32Size(Idx);
             }
             if (StartTime != 0L)
             {
-                num += 1 + WireFormat.ComputeInt64Size(StartTime);
+                size += 1 + WireFormat.ComputeInt64Size(StartTime);
             }
             if (ExCondition != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(ExCondition);
+                size += 1 + WireFormat.ComputeInt32Size(ExCondition);
             }
             if (TaskList.GetCount() != 0)
             {
                 // The task list writes each task as its own tag-50 nested message with a length
                 // prefix.
-                num += TaskList.CalculateSize(50u);
+                size += TaskList.CalculateSize(50u);
             }
-            return num;
+            return size;
         }
 
 

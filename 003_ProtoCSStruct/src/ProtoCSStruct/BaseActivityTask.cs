@@ -36,21 +36,21 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (TaskId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(TaskId);
+                size += 1 + WireFormat.ComputeInt32Size(TaskId);
             }
             if (QuestId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(QuestId);
+                size += 1 + WireFormat.ComputeInt32Size(QuestId);
             }
             if (RewardStatus != 0u)
             {
                 // RewardStatus is unsigned and so never takes the ten-byte negative encoding.
-                num += 1 + WireFormat.ComputeUInt32Size(RewardStatus);
+                size += 1 + WireFormat.ComputeUInt32Size(RewardStatus);
             }
-            return num;
+            return size;
         }
 
 

@@ -29,29 +29,29 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Scalar fields equal to zero are not written, following proto3 default rules. Each
             // written field costs one tag byte, because every field number here is below 16, plus
             // its varint size.
             if (BattleId != 0UL)
             {
-                num += 1 + WireFormat.ComputeUInt64Size(this.BattleId);
+                size += 1 + WireFormat.ComputeUInt64Size(this.BattleId);
             }
             if (BattleVersion != 0L)
             {
                 // Int64 varints take 1 to 10 bytes, and a negative BattleVersion always takes the
                 // full 10.
-                num += 1 + WireFormat.ComputeInt64Size(this.BattleVersion);
+                size += 1 + WireFormat.ComputeInt64Size(this.BattleVersion);
             }
             if (MainlandId != 0)
             {
                 // Int32 values are sign-extended to 64 bits on the wire, so a negative MainlandId
                 // or Result costs 10 bytes, not 5.
-                num += 1 + WireFormat.ComputeInt32Size(this.MainlandId);
+                size += 1 + WireFormat.ComputeInt32Size(this.MainlandId);
             }
             if (Result != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.Result);
+                size += 1 + WireFormat.ComputeInt32Size(this.Result);
             }
             // A nested message is sent only if its encoded size is nonzero, so a nested record
             // with every field at its default is omitted. The reader then leaves that member as it
@@ -62,14 +62,14 @@ namespace ProtoCSStruct
                 // Each nested field costs one tag byte, plus the varint length prefix, plus the
                 // body. A 130-byte Attacker costs 1 + 2 + 130 = 133 bytes, because 130 needs a
                 // two-byte varint.
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Defender.CalculateSize() != 0)
             {
                 int subSize = Defender.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
-            return num;
+            return size;
         }
         /// <summary>
         /// Each scalar is reset to zero, and each nested record clears itself. Clear runs on the
@@ -283,30 +283,30 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (SpellId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.SpellId);
+                size += 1 + WireFormat.ComputeInt32Size(this.SpellId);
             }
             if (Damage != 0L)
             {
                 // Damage, Shield, TotalHeal and OverflowHeal are signed 64-bit, so a negative
                 // value costs 10 bytes on the wire.
-                num += 1 + WireFormat.ComputeInt64Size(this.Damage);
+                size += 1 + WireFormat.ComputeInt64Size(this.Damage);
             }
             if (Shield != 0L)
             {
-                num += 1 + WireFormat.ComputeInt64Size(this.Shield);
+                size += 1 + WireFormat.ComputeInt64Size(this.Shield);
             }
             if (TotalHeal != 0L)
             {
-                num += 1 + WireFormat.ComputeInt64Size(this.TotalHeal);
+                size += 1 + WireFormat.ComputeInt64Size(this.TotalHeal);
             }
             if (OverflowHeal != 0L)
             {
-                num += 1 + WireFormat.ComputeInt64Size(this.OverflowHeal);
+                size += 1 + WireFormat.ComputeInt64Size(this.OverflowHeal);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -446,30 +446,30 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (ObjId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.ObjId);
+                size += 1 + WireFormat.ComputeInt32Size(this.ObjId);
             }
             if (DescId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.DescId);
+                size += 1 + WireFormat.ComputeInt32Size(this.DescId);
             }
             if (HeroType != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.HeroType);
+                size += 1 + WireFormat.ComputeInt32Size(this.HeroType);
             }
             if (Side != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.Side);
+                size += 1 + WireFormat.ComputeInt32Size(this.Side);
             }
             // The repeated field is emitted only when it has entries. Its CalculateSize receives
             // the tag so it can count one tag and length prefix per element.
             if (SpellData.GetCount() != 0)
             {
-                num += SpellData.CalculateSize(42u);
+                size += SpellData.CalculateSize(42u);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -600,12 +600,12 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (HeroList.GetCount() != 0)
             {
-                num += HeroList.CalculateSize(10u);
+                size += HeroList.CalculateSize(10u);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -670,23 +670,23 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (RoleBase.CalculateSize() != 0)
             {
                 int subSize = RoleBase.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             // GameServerId is unsigned 32-bit, so it never takes the 10-byte sign-extended form
             // and costs at most 5 bytes.
             if (GameServerId != 0u)
             {
-                num += 1 + WireFormat.ComputeUInt32Size(this.GameServerId);
+                size += 1 + WireFormat.ComputeUInt32Size(this.GameServerId);
             }
             if (IconFrameId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.IconFrameId);
+                size += 1 + WireFormat.ComputeInt32Size(this.IconFrameId);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -802,38 +802,38 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Dbhero.CalculateSize() != 0)
             {
                 int subSize = Dbhero.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Equipment.GetCount() != 0)
             {
-                num += Equipment.CalculateSize(18u);
+                size += Equipment.CalculateSize(18u);
             }
             if (LineupPos != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.LineupPos);
+                size += 1 + WireFormat.ComputeInt32Size(this.LineupPos);
             }
             if (PosX != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.PosX);
+                size += 1 + WireFormat.ComputeInt32Size(this.PosX);
             }
             if (PosZ != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.PosZ);
+                size += 1 + WireFormat.ComputeInt32Size(this.PosZ);
             }
             if (Param != 0L)
             {
-                num += 1 + WireFormat.ComputeInt64Size(this.Param);
+                size += 1 + WireFormat.ComputeInt64Size(this.Param);
             }
             if (Artifact.CalculateSize() != 0)
             {
                 int subSize = Artifact.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -1022,28 +1022,28 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (DescId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.DescId);
+                size += 1 + WireFormat.ComputeInt32Size(this.DescId);
             }
             if (Level != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.Level);
+                size += 1 + WireFormat.ComputeInt32Size(this.Level);
             }
             if (Star != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.Star);
+                size += 1 + WireFormat.ComputeInt32Size(this.Star);
             }
             if (BlessLevel != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.BlessLevel);
+                size += 1 + WireFormat.ComputeInt32Size(this.BlessLevel);
             }
             if (RaceIconLevel != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.RaceIconLevel);
+                size += 1 + WireFormat.ComputeInt32Size(this.RaceIconLevel);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -1176,16 +1176,16 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (DescId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.DescId);
+                size += 1 + WireFormat.ComputeInt32Size(this.DescId);
             }
             if (Level != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(this.Level);
+                size += 1 + WireFormat.ComputeInt32Size(this.Level);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -1272,19 +1272,19 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // The commander is sent only if at least one of its fields is nonzero. Otherwise field
             // 1 is left out entirely.
             if (Commander.CalculateSize() != 0)
             {
                 int subSize = Commander.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (HeroList.GetCount() != 0)
             {
-                num += HeroList.CalculateSize(18u);
+                size += HeroList.CalculateSize(18u);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {
@@ -1369,14 +1369,14 @@ namespace ProtoCSStruct
         }
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // An empty list encodes to nothing, so an empty BattleSideInfo has zero size. An
             // enclosing record would then omit it altogether.
             if (List.GetCount() != 0)
             {
-                num += List.CalculateSize(10u);
+                size += List.CalculateSize(10u);
             }
-            return num;
+            return size;
         }
         public void Clear()
         {

@@ -37,28 +37,28 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Type != ActivityNewType.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)Type);
+				size += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
 			if (ActId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ActId);
+				size += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
 			if (OpType != ActivityNewOpType.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)OpType);
+				size += 1 + WireFormat.ComputeEnumSize((int)OpType);
 			}
 			if (Param != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Param);
+				size += 1 + WireFormat.ComputeInt32Size(Param);
 			}
 			if (ExtraParam != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ExtraParam);
+				size += 1 + WireFormat.ComputeInt32Size(ExtraParam);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -222,40 +222,40 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// A result equal to CSErrCode.None is not written, so a reader sees an absent Ret as
 			// None.
 			if (Ret != CSErrCode.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)Ret);
+				size += 1 + WireFormat.ComputeEnumSize((int)Ret);
 			}
 			if (Type != ActivityNewType.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)Type);
+				size += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
 			if (ActId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ActId);
+				size += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
 			if (OpType != ActivityNewOpType.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)OpType);
+				size += 1 + WireFormat.ComputeEnumSize((int)OpType);
 			}
 			if (Param != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Param);
+				size += 1 + WireFormat.ComputeInt32Size(Param);
 			}
 			if (ExtraParam != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ExtraParam);
+				size += 1 + WireFormat.ComputeInt32Size(ExtraParam);
 			}
 			if (Rewards.GetCount() != 0)
 			{
 				// Tag 58 is field 7 with the length-delimited wire type; the same tag must be used
 				// in WriteTo and ReadFrom.
-				num += Rewards.CalculateSize(58u);
+				size += Rewards.CalculateSize(58u);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -435,14 +435,14 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (Type != ActivityNewType.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)Type);
+				size += 1 + WireFormat.ComputeEnumSize((int)Type);
 			}
 			if (ActId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ActId);
+				size += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
 			// A nested message costs one tag byte, a varint length and its body. It is omitted
 			// entirely when its body is empty, so an all-default TypeData never appears on the
@@ -450,9 +450,9 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 			int subSize = TypeData.CalculateSize();
 			if (subSize != 0)
 			{
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -588,23 +588,23 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			int MessageSize_ActBingo = ActBingo.CalculateSize();
 			if (MessageSize_ActBingo != 0)
 			{
-				num += 1 + MessageSize_ActBingo + WireFormat.ComputeLengthSize(MessageSize_ActBingo);
+				size += 1 + MessageSize_ActBingo + WireFormat.ComputeLengthSize(MessageSize_ActBingo);
 			}
 			int MessageSize_ActPointUp = ActPointUp.CalculateSize();
 			if (MessageSize_ActPointUp != 0)
 			{
-				num += 1 + MessageSize_ActPointUp + WireFormat.ComputeLengthSize(MessageSize_ActPointUp);
+				size += 1 + MessageSize_ActPointUp + WireFormat.ComputeLengthSize(MessageSize_ActPointUp);
 			}
 			int MessageSize_ActArenaStar = ActArenaStar.CalculateSize();
 			if (MessageSize_ActArenaStar != 0)
 			{
-				num += 1 + MessageSize_ActArenaStar + WireFormat.ComputeLengthSize(MessageSize_ActArenaStar);
+				size += 1 + MessageSize_ActArenaStar + WireFormat.ComputeLengthSize(MessageSize_ActArenaStar);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -757,28 +757,28 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (ActId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ActId);
+				size += 1 + WireFormat.ComputeInt32Size(ActId);
 			}
 			if (ActStatus != ActivityNewStatusType.None)
 			{
-				num += 1 + WireFormat.ComputeEnumSize((int)ActStatus);
+				size += 1 + WireFormat.ComputeEnumSize((int)ActStatus);
 			}
 			if (CycleTimes != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(CycleTimes);
+				size += 1 + WireFormat.ComputeInt32Size(CycleTimes);
 			}
 			if (StartTime != 0)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(StartTime);
+				size += 1 + WireFormat.ComputeInt64Size(StartTime);
 			}
 			if (EndTime != 0)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(EndTime);
+				size += 1 + WireFormat.ComputeInt64Size(EndTime);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -933,37 +933,37 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// The base header is omitted when all its fields are zero, so a reader sees the
 			// default header in that case.
 			int subSize = Base.CalculateSize();
 			if (subSize != 0)
 			{
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (CurTurnCardTimes != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(CurTurnCardTimes);
+				size += 1 + WireFormat.ComputeInt32Size(CurTurnCardTimes);
 			}
 			if (TurnCardIDs.GetCount() != 0)
 			{
 				// Each list sizes itself for its own length-delimited tag (26, 34, 42, 50 for
 				// fields 3 to 6). The same tags must appear in WriteTo and ReadFrom.
-				num += TurnCardIDs.CalculateSize(26u);
+				size += TurnCardIDs.CalculateSize(26u);
 			}
 			if (CompleteCardIDs.GetCount() != 0)
 			{
-				num += CompleteCardIDs.CalculateSize(34u);
+				size += CompleteCardIDs.CalculateSize(34u);
 			}
 			if (GetRewardIDs.GetCount() != 0)
 			{
-				num += GetRewardIDs.CalculateSize(42u);
+				size += GetRewardIDs.CalculateSize(42u);
 			}
 			if (AcceptTasks.GetCount() != 0)
 			{
-				num += AcceptTasks.CalculateSize(50u);
+				size += AcceptTasks.CalculateSize(50u);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1130,17 +1130,17 @@ public struct CSActivityNewOpReq : IStructMessage<CSActivityNewOpReq>, IStructMe
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			int subSize = Base.CalculateSize();
 			if (subSize != 0)
 			{
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (ExGet != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(ExGet);
+				size += 1 + WireFormat.ComputeInt32Size(ExGet);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()

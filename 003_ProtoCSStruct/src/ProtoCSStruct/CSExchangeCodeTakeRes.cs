@@ -28,20 +28,20 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Ret != 0)
             {
                 // Tag 8 is field 1 as a varint. A negative Ret takes ten bytes on the wire because
                 // int32 is sign-extended to 64 bits.
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
+                size += 1 + WireFormat.ComputeInt32Size(Ret);
             }
             if (RewardList.GetCount() != 0)
             {
                 // The repeated field adds its own tag and length bytes using tag 18 (field 2,
                 // length-delimited), so nothing is added here.
-                num += RewardList.CalculateSize(18u);
+                size += RewardList.CalculateSize(18u);
             }
-            return num;
+            return size;
         }
 
 

@@ -38,28 +38,28 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // An empty list is written as nothing, so a reader cannot tell an empty list from an
             // absent one.
             if(SendList.GetCount() != 0)
-                num += SendList.CalculateSize(10);
+                size += SendList.CalculateSize(10);
 
             if(LastSendGiftTime != 0)
-                num += 1 + WireFormat.ComputeInt32Size(LastSendGiftTime);
+                size += 1 + WireFormat.ComputeInt32Size(LastSendGiftTime);
 
             if(RecvList.GetCount() != 0)
-                num += RecvList.CalculateSize(26);
+                size += RecvList.CalculateSize(26);
 
             if(TodaySelfSendGift != 0)
-                num += 1 + WireFormat.ComputeInt32Size(TodaySelfSendGift);
+                size += 1 + WireFormat.ComputeInt32Size(TodaySelfSendGift);
 
             if(TodaySelfRecvGift != 0)
-                num += 1 + WireFormat.ComputeInt32Size(TodaySelfRecvGift);
+                size += 1 + WireFormat.ComputeInt32Size(TodaySelfRecvGift);
 
             if(LastResetGiftDataTime != 0)
-                num += 1 + WireFormat.ComputeInt32Size(LastResetGiftDataTime);
+                size += 1 + WireFormat.ComputeInt32Size(LastResetGiftDataTime);
 
-            return num;
+            return size;
         }
 
         public void Clear()

@@ -34,16 +34,16 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Each present field costs one tag byte plus its varint. For example, OpType 1 takes 2
             // bytes and FriendUid 300 takes 3 bytes, so the total is 5.
             if(OpType != 0)
-                num += 1 + WireFormat.ComputeInt32Size(OpType);
+                size += 1 + WireFormat.ComputeInt32Size(OpType);
 
             if(FriendUid != 0)
-                num += 1 + WireFormat.ComputeInt64Size(FriendUid);
+                size += 1 + WireFormat.ComputeInt64Size(FriendUid);
 
-            return num;
+            return size;
         }
 
         public void Clear()

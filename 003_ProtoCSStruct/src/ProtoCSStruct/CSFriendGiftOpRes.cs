@@ -39,12 +39,12 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int sizeTemp = 0;
             if(Ret != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(Ret);
 
             if(OpType != 0)
-                num += 1 + WireFormat.ComputeInt32Size(OpType);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(OpType);
 
             // The nested message is omitted when it encodes to zero bytes, so an all-default
             // GiftData never reaches the wire.
@@ -53,19 +53,19 @@ namespace ProtoCSStruct
                     int size = GiftData.CalculateSize();
                     // A length-delimited field costs one tag byte, the length varint and the body.
                     // For example, a 10-byte body costs 1 + 1 + 10 = 12 bytes.
-                    num += 1 + size + WireFormat.ComputeLengthSize(size);
+                    sizeTemp += 1 + size + WireFormat.ComputeLengthSize(size);
                 }
 
             if(TodaySelfSendGift != 0)
-                num += 1 + WireFormat.ComputeInt32Size(TodaySelfSendGift);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(TodaySelfSendGift);
 
             if(TodaySelfRecvGift != 0)
-                num += 1 + WireFormat.ComputeInt32Size(TodaySelfRecvGift);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(TodaySelfRecvGift);
 
             if(LastResetGiftDataTime != 0)
-                num += 1 + WireFormat.ComputeInt32Size(LastResetGiftDataTime);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(LastResetGiftDataTime);
 
-            return num;
+            return sizeTemp;
         }
 
         public void Clear()

@@ -33,9 +33,9 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int sizeTemp = 0;
             if(IsDelete != 0)
-                num += 1 + WireFormat.ComputeInt32Size(IsDelete);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(IsDelete);
 
             // ChgOp is only written when it encodes to at least one byte, so an all-default op is
             // not sent.
@@ -44,10 +44,10 @@ namespace ProtoCSStruct
                     int size = ChgOp.CalculateSize();
                     // The cost is one tag byte, the length varint and the body. For example, a
                     // 200-byte body costs 1 + 2 + 200 = 203 bytes.
-                    num += 1 + size + WireFormat.ComputeLengthSize(size);
+                    sizeTemp += 1 + size + WireFormat.ComputeLengthSize(size);
                 }
 
-            return num;
+            return sizeTemp;
         }
 
         public void Clear()

@@ -34,20 +34,20 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Zero fields are never encoded, so an OpType or OpSeq of zero cannot be told apart
             // from missing.
             if(OpType != 0)
-                num += 1 + WireFormat.ComputeInt32Size(OpType);
+                size += 1 + WireFormat.ComputeInt32Size(OpType);
 
             // TargetUid is a plain int64 varint. Any negative id costs ten bytes.
             if(TargetUid != 0)
-                num += 1 + WireFormat.ComputeInt64Size(TargetUid);
+                size += 1 + WireFormat.ComputeInt64Size(TargetUid);
 
             if(OpSeq != 0)
-                num += 1 + WireFormat.ComputeInt32Size(OpSeq);
+                size += 1 + WireFormat.ComputeInt32Size(OpSeq);
 
-            return num;
+            return size;
         }
 
         public void Clear()

@@ -36,21 +36,21 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if(OpType != 0)
-                num += 1 + WireFormat.ComputeInt32Size(OpType);
+                size += 1 + WireFormat.ComputeInt32Size(OpType);
 
             if(TargetUid != 0)
-                num += 1 + WireFormat.ComputeInt64Size(TargetUid);
+                size += 1 + WireFormat.ComputeInt64Size(TargetUid);
 
             if(OpSeq != 0)
-                num += 1 + WireFormat.ComputeInt32Size(OpSeq);
+                size += 1 + WireFormat.ComputeInt32Size(OpSeq);
 
             // A zero Ret is not written, so the receiver reads zero when the field is absent.
             if(Ret != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
+                size += 1 + WireFormat.ComputeInt32Size(Ret);
 
-            return num;
+            return size;
         }
 
         public void Clear()

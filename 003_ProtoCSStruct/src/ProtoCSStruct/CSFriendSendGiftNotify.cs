@@ -33,15 +33,15 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // A zero id or zero time is never written, so zero is indistinguishable from absent.
             if(SendUid != 0)
-                num += 1 + WireFormat.ComputeInt64Size(SendUid);
+                size += 1 + WireFormat.ComputeInt64Size(SendUid);
 
             if(SendTime != 0)
-                num += 1 + WireFormat.ComputeInt64Size(SendTime);
+                size += 1 + WireFormat.ComputeInt64Size(SendTime);
 
-            return num;
+            return size;
         }
 
         public void Clear()

@@ -35,21 +35,21 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if(TodaySelfSendGift != 0)
-                num += 1 + WireFormat.ComputeInt32Size(TodaySelfSendGift);
+                size += 1 + WireFormat.ComputeInt32Size(TodaySelfSendGift);
 
             if(TodaySelfRecvGift != 0)
-                num += 1 + WireFormat.ComputeInt32Size(TodaySelfRecvGift);
+                size += 1 + WireFormat.ComputeInt32Size(TodaySelfRecvGift);
 
             if(LastResetGiftDataTime != 0)
-                num += 1 + WireFormat.ComputeInt32Size(LastResetGiftDataTime);
+                size += 1 + WireFormat.ComputeInt32Size(LastResetGiftDataTime);
 
             // An empty list adds nothing to the size and is not written at all.
             if(GiftData.GetCount() != 0)
-                num += GiftData.CalculateSize(34);
+                size += GiftData.CalculateSize(34);
 
-            return num;
+            return size;
         }
 
         public void Clear()

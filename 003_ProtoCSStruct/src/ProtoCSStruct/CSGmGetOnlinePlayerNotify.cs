@@ -20,14 +20,14 @@ namespace ProtoCSStruct
 		}
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (this.OnlinePlayer != 0)
 			{
 				// One tag byte plus the varint, e.g. 300 costs 1 + 2 = 3 bytes. A negative value
 				// is sign-extended to the full 10-byte varint.
-				num += 1 + WireFormat.ComputeInt32Size(this.OnlinePlayer);
+				size += 1 + WireFormat.ComputeInt32Size(this.OnlinePlayer);
 			}
-			return num;
+			return size;
 		}
 		public void Clear()
 		{

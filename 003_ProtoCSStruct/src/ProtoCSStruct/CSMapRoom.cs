@@ -34,20 +34,20 @@ namespace ProtoCSStruct
 		/// </summary>
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (InstanceDescId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(InstanceDescId);
+				size += 1 + WireFormat.ComputeInt32Size(InstanceDescId);
 			}
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
-			return num;
+			return size;
 		}
 
 		/// <summary>
@@ -178,12 +178,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -261,20 +261,20 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			// JoinPlayerUid is a 64-bit varint. Its cost ranges from 1 byte for small positive
 			// values to 10 bytes for negative ones.
 			if (JoinPlayerUid != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(JoinPlayerUid);
+				size += 1 + WireFormat.ComputeInt64Size(JoinPlayerUid);
 			}
 			// A string field is sent only when its Length is non-zero, so an empty name is never
 			// written and reads back as empty. The size is tag + length prefix + bytes. For
@@ -282,9 +282,9 @@ namespace ProtoCSStruct
 			if (PlayerName.Length != 0)
 			{
 				int subSize = PlayerName.CalculateSize();
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -413,12 +413,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -493,20 +493,20 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			if (LeavePlayerUid != 0L)
 			{
-				num += 1 + WireFormat.ComputeInt64Size(LeavePlayerUid);
+				size += 1 + WireFormat.ComputeInt64Size(LeavePlayerUid);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -606,12 +606,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -696,28 +696,28 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
 			if (Name.Length != 0)
 			{
 				int subSize = Name.CalculateSize();
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (InstanceDescId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(InstanceDescId);
+				size += 1 + WireFormat.ComputeInt32Size(InstanceDescId);
 			}
 			if (OwnerPlayerName.Length != 0)
 			{
 				int subSize = OwnerPlayerName.CalculateSize();
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
 			if (PlayerNum != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(PlayerNum);
+				size += 1 + WireFormat.ComputeInt32Size(PlayerNum);
 			}
 			// An embedded message counts as absent only when its own encoded size is zero. A
 			// RoomLimit with every field at its default therefore writes nothing, and it reads
@@ -728,9 +728,9 @@ namespace ProtoCSStruct
 				// Embedded message size is tag byte plus length prefix plus body. For example, a
 				// 5-byte RoomLimit costs 1 + 1 + 5 = 7 bytes, because the length 5 fits one varint
 				// byte.
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -911,21 +911,21 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			if (Info.CalculateSize() != 0)
 			{
 				int subSize = Info.CalculateSize();
-				num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+				size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1051,20 +1051,20 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (StartRoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(StartRoomId);
+				size += 1 + WireFormat.ComputeInt32Size(StartRoomId);
 			}
 			if (MainlandId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(MainlandId);
+				size += 1 + WireFormat.ComputeInt32Size(MainlandId);
 			}
 			if (Diffculty != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Diffculty);
+				size += 1 + WireFormat.ComputeInt32Size(Diffculty);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1168,14 +1168,14 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			// An empty list writes nothing. The tag 10 is passed in so the repeated container
 			// writes it before each element and counts it in the size.
 			if (Rooms.GetCount() != 0)
 			{
-				num += Rooms.CalculateSize(10u);
+				size += Rooms.CalculateSize(10u);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1245,12 +1245,12 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1326,16 +1326,16 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
 			if (Ret != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Ret);
+				size += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()
@@ -1427,16 +1427,16 @@ namespace ProtoCSStruct
 
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (RoomId != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(RoomId);
+				size += 1 + WireFormat.ComputeInt32Size(RoomId);
 			}
 			if (Timeout != 0)
 			{
-				num += 1 + WireFormat.ComputeInt32Size(Timeout);
+				size += 1 + WireFormat.ComputeInt32Size(Timeout);
 			}
-			return num;
+			return size;
 		}
 
 		public void Clear()

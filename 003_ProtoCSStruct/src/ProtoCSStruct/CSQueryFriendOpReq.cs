@@ -30,8 +30,8 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
-            return num;
+            int size = 0;
+            return size;
         }
 
         public void Clear()

@@ -35,19 +35,19 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int sizeTemp = 0;
             if(Ret != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
+                sizeTemp += 1 + WireFormat.ComputeInt32Size(Ret);
 
             // CalculateSize on OpData is evaluated twice here and twice again in WriteTo. For
             // large op lists each call walks the whole structure.
             if(OpData.CalculateSize() != 0)
                 {
                     int size = OpData.CalculateSize();
-                    num += 1 + size + WireFormat.ComputeLengthSize(size);
+                    sizeTemp += 1 + size + WireFormat.ComputeLengthSize(size);
                 }
 
-            return num;
+            return sizeTemp;
         }
 
         public void Clear()

@@ -41,12 +41,12 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (RewardLevel != 0)
             {
                 // A negative int32 takes 10 bytes as a varint, so a RewardLevel of -1 costs 11
                 // bytes here, against 2 bytes for a value of 5.
-                num += 1 + WireFormat.ComputeInt32Size(RewardLevel);
+                size += 1 + WireFormat.ComputeInt32Size(RewardLevel);
             }
             // The nested message is left out entirely when it encodes to nothing. This is the same
             // test that WriteTo uses, so size and output stay in step.
@@ -54,20 +54,20 @@ namespace ProtoCSStruct
             {
                 int subSize = HangupBonus.CalculateSize();
                 // Tag plus length prefix plus body, e.g. a 200-byte body costs 1 + 2 + 200 = 203.
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (NowReward.GetCount() != 0)
             {
                 // The repeated field works out its own tag bytes for each element from tag 26
                 // (field 3, length-delimited).
-                num += NowReward.CalculateSize(26u);
+                size += NowReward.CalculateSize(26u);
             }
             if (Ret != 0)
             {
                 // Negative enum values are sign-extended to 10 bytes, just as int32 is.
-                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
+                size += 1 + WireFormat.ComputeEnumSize((int)Ret);
             }
-            return num;
+            return size;
         }
 
         /// <summary>
@@ -219,12 +219,12 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Seq != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Seq);
+                size += 1 + WireFormat.ComputeInt32Size(Seq);
             }
-            return num;
+            return size;
         }
 
         public void Clear()
@@ -314,25 +314,25 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (RewardLevel != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(RewardLevel);
+                size += 1 + WireFormat.ComputeInt32Size(RewardLevel);
             }
             if (HangupBonus.CalculateSize() != 0)
             {
                 int subSize = HangupBonus.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (NowReward.GetCount() != 0)
             {
-                num += NowReward.CalculateSize(26u);
+                size += NowReward.CalculateSize(26u);
             }
             if (Ret != 0)
             {
-                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
+                size += 1 + WireFormat.ComputeEnumSize((int)Ret);
             }
-            return num;
+            return size;
         }
 
         public void Clear()
@@ -459,14 +459,14 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // When HangupBonus encodes to nothing, the notify has an empty body.
             if (HangupBonus.CalculateSize() != 0)
             {
                 int subSize = HangupBonus.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
-            return num;
+            return size;
         }
 
         public void Clear()
@@ -550,12 +550,12 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Level != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Level);
+                size += 1 + WireFormat.ComputeInt32Size(Level);
             }
-            return num;
+            return size;
         }
 
         public void Clear()
@@ -636,22 +636,22 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Ret != 0)
             {
-                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
+                size += 1 + WireFormat.ComputeEnumSize((int)Ret);
             }
             if (Level != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Level);
+                size += 1 + WireFormat.ComputeInt32Size(Level);
             }
             if (Drops.GetCount() != 0)
             {
                 // Tag 26 is field 3, length-delimited, and the repeated field adds that tag once
                 // for each element.
-                num += Drops.CalculateSize(26u);
+                size += Drops.CalculateSize(26u);
             }
-            return num;
+            return size;
         }
 
         public void Clear()

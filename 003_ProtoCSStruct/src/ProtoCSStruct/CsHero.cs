@@ -40,41 +40,41 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (MainlandType != 0)
             {
-                num += 1 + WireFormat.ComputeEnumSize((int)MainlandType);
+                size += 1 + WireFormat.ComputeEnumSize((int)MainlandType);
             }
             if (OpType != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(OpType);
+                size += 1 + WireFormat.ComputeInt32Size(OpType);
             }
             if (Hero.CalculateSize() != 0)
             {
                 int subSize = Hero.CalculateSize();
                 // e.g. a 9-byte Hero body gives 1 + 1 + 9 = 11 bytes.
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Subtype != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Subtype);
+                size += 1 + WireFormat.ComputeInt32Size(Subtype);
             }
             if (Lineup.CalculateSize() != 0)
             {
                 int subSize = Lineup.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (Commander != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Commander);
+                size += 1 + WireFormat.ComputeInt32Size(Commander);
             }
             if (MultiLineup.GetCount() != 0)
             {
                 // Tag 66 is field 8, length-delimited. A single byte still holds it, because field
                 // numbers up to 15 fit in one tag byte.
-                num += MultiLineup.CalculateSize(66u);
+                size += MultiLineup.CalculateSize(66u);
             }
-            return num;
+            return size;
         }
 
         /// <summary>
@@ -284,33 +284,33 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Ret != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
+                size += 1 + WireFormat.ComputeInt32Size(Ret);
             }
             if (MainlandType != 0)
             {
-                num += 1 + WireFormat.ComputeEnumSize((int)MainlandType);
+                size += 1 + WireFormat.ComputeEnumSize((int)MainlandType);
             }
             if (OpType != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(OpType);
+                size += 1 + WireFormat.ComputeInt32Size(OpType);
             }
             if (Subtype != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Subtype);
+                size += 1 + WireFormat.ComputeInt32Size(Subtype);
             }
             if (Lineup.CalculateSize() != 0)
             {
                 int subSize = Lineup.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             if (MultiLineup.GetCount() != 0)
             {
-                num += MultiLineup.CalculateSize(58u);
+                size += MultiLineup.CalculateSize(58u);
             }
-            return num;
+            return size;
         }
 
         public void Clear()
@@ -471,14 +471,14 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Empty lineup data produces an empty notify body.
             if (Lineup.CalculateSize() != 0)
             {
                 int subSize = Lineup.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
-            return num;
+            return size;
         }
 
         public void Clear()
@@ -565,19 +565,19 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Formation.CalculateSize() != 0)
             {
                 int subSize = Formation.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
             // FormationOpType.None is the zero value and is never sent, so the receiver cannot
             // tell it apart from an unset OpType.
             if (OpType != 0)
             {
-                num += 1 + WireFormat.ComputeEnumSize((int)OpType);
+                size += 1 + WireFormat.ComputeEnumSize((int)OpType);
             }
-            return num;
+            return size;
         }
 
         public void Clear()

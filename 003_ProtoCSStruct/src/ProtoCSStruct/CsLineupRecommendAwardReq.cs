@@ -26,14 +26,14 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Zero fields are omitted from the wire, so a reader sees an absent field and a zero
             // value the same way.
             if (LineupId != 0)
-                num += 1 + WireFormat.ComputeInt32Size(LineupId);
+                size += 1 + WireFormat.ComputeInt32Size(LineupId);
             if (AwardStep != 0)
-                num += 1 + WireFormat.ComputeInt32Size(AwardStep);
-            return num;
+                size += 1 + WireFormat.ComputeInt32Size(AwardStep);
+            return size;
         }
         
         public void Clear()

@@ -29,20 +29,20 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Each scalar costs one tag byte plus its varint; a negative int32 always costs 10
             // bytes, so Ret = -1 adds 11.
             if (Ret != 0)
-                num += 1 + WireFormat.ComputeEnumSize((int)Ret);
+                size += 1 + WireFormat.ComputeEnumSize((int)Ret);
             if (LineupId != 0)
-                num += 1 + WireFormat.ComputeInt32Size(LineupId);
+                size += 1 + WireFormat.ComputeInt32Size(LineupId);
             if (AwardStep != 0)
-                num += 1 + WireFormat.ComputeInt32Size(AwardStep);
+                size += 1 + WireFormat.ComputeInt32Size(AwardStep);
             // The repeated field sizes itself with tag 34 (field 4, length-delimited), so its own
             // tags are counted inside.
             if (Drops.GetCount() != 0)
-                num += Drops.CalculateSize(34);
-            return num;
+                size += Drops.CalculateSize(34);
+            return size;
         }
         
         public void Clear()

@@ -24,10 +24,10 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (List.GetCount() != 0)
-                num += List.CalculateSize(10);
-            return num;
+                size += List.CalculateSize(10);
+            return size;
         }
         
         public void Clear()

@@ -22,8 +22,8 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
-            return num;
+            int size = 0;
+            return size;
         }
         
         public void Clear()
@@ -87,12 +87,12 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // The list uses field 3 (tag 26 = (3 << 3) | 2), not field 1; keep this number in step
             // with the peer.
             if (List.GetCount() != 0)
-                num += List.CalculateSize(26);
-            return num;
+                size += List.CalculateSize(26);
+            return size;
         }
         
         public void Clear()
@@ -165,14 +165,14 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Count and size here must track WriteTo exactly, or a length prefix computed from
             // this will be wrong.
             if (SubType != 0)
-                num += 1 + WireFormat.ComputeInt32Size(SubType);
+                size += 1 + WireFormat.ComputeInt32Size(SubType);
             if (UseCount != 0)
-                num += 1 + WireFormat.ComputeInt32Size(UseCount);
-            return num;
+                size += 1 + WireFormat.ComputeInt32Size(UseCount);
+            return size;
         }
         
         public void Clear()
@@ -259,9 +259,9 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Ret != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
+                size += 1 + WireFormat.ComputeInt32Size(Ret);
             // Data is sent only when it encodes to at least one byte; an all-default Data is
             // omitted and reads back as cleared.
             if (Data.CalculateSize() != 0)
@@ -269,9 +269,9 @@ namespace ProtoCSStruct
                 // Nested message cost = tag byte + length varint + body; a 5-byte body costs 1 + 1
                 // + 5 = 7.
                 int subSize = Data.CalculateSize();
-                num += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
+                size += 1 + subSize + WireFormat.ComputeLengthSize(subSize);
             }
-            return num;
+            return size;
         }
         
         public void Clear()
@@ -373,11 +373,11 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // A Count of zero is not sent, so the receiver cannot tell it from an omitted count.
             if (Count != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Count);
-            return num;
+                size += 1 + WireFormat.ComputeInt32Size(Count);
+            return size;
         }
         
         public void Clear()
@@ -451,14 +451,14 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Count is field 1 and Ret field 2 here, the reverse of the ticket-use response where
             // Ret is field 1.
             if (Count != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Count);
+                size += 1 + WireFormat.ComputeInt32Size(Count);
             if (Ret != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Ret);
-            return num;
+                size += 1 + WireFormat.ComputeInt32Size(Ret);
+            return size;
         }
         
         public void Clear()

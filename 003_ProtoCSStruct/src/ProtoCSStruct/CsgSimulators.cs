@@ -40,30 +40,30 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Every field is a plain int32, so the worst case is 10 × (1 + 10) = 110 bytes when
             // all are negative.
             if (SerialNum != 0)
-                num += 1 + WireFormat.ComputeInt32Size(SerialNum);
+                size += 1 + WireFormat.ComputeInt32Size(SerialNum);
             if (DescID != 0)
-                num += 1 + WireFormat.ComputeInt32Size(DescID);
+                size += 1 + WireFormat.ComputeInt32Size(DescID);
             if (Star != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Star);
+                size += 1 + WireFormat.ComputeInt32Size(Star);
             if (Level != 0)
-                num += 1 + WireFormat.ComputeInt32Size(Level);
+                size += 1 + WireFormat.ComputeInt32Size(Level);
             if (EquipmentQuality != 0)
-                num += 1 + WireFormat.ComputeInt32Size(EquipmentQuality);
+                size += 1 + WireFormat.ComputeInt32Size(EquipmentQuality);
             if (EquipmentLevel != 0)
-                num += 1 + WireFormat.ComputeInt32Size(EquipmentLevel);
+                size += 1 + WireFormat.ComputeInt32Size(EquipmentLevel);
             if (ExclusiveLevel != 0)
-                num += 1 + WireFormat.ComputeInt32Size(ExclusiveLevel);
+                size += 1 + WireFormat.ComputeInt32Size(ExclusiveLevel);
             if (ArtifactId != 0)
-                num += 1 + WireFormat.ComputeInt32Size(ArtifactId);
+                size += 1 + WireFormat.ComputeInt32Size(ArtifactId);
             if (ArtifactLevel != 0)
-                num += 1 + WireFormat.ComputeInt32Size(ArtifactLevel);
+                size += 1 + WireFormat.ComputeInt32Size(ArtifactLevel);
             if (StarTalentStage != 0)
-                num += 1 + WireFormat.ComputeInt32Size(StarTalentStage);
-            return num;
+                size += 1 + WireFormat.ComputeInt32Size(StarTalentStage);
+            return size;
         }
         
         public void Clear()
@@ -262,13 +262,13 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // Lineup A uses tag 10 (field 1) and B uses tag 18 (field 2), both length-delimited.
             if (HeroLineupA.GetCount() != 0)
-                num += HeroLineupA.CalculateSize(10);
+                size += HeroLineupA.CalculateSize(10);
             if (HeroLineupB.GetCount() != 0)
-                num += HeroLineupB.CalculateSize(18);
-            return num;
+                size += HeroLineupB.CalculateSize(18);
+            return size;
         }
         
         public void Clear()
@@ -362,18 +362,18 @@ namespace ProtoCSStruct
     
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (CommmanderId != 0)
-                num += 1 + WireFormat.ComputeInt32Size(CommmanderId);
+                size += 1 + WireFormat.ComputeInt32Size(CommmanderId);
             if (CommmanderLevel != 0)
-                num += 1 + WireFormat.ComputeInt32Size(CommmanderLevel);
+                size += 1 + WireFormat.ComputeInt32Size(CommmanderLevel);
             // Both lists use length-delimited tags (26 = field 3, 34 = field 4), so each list
             // chooses its own element layout.
             if (TreasureLevel.GetCount() != 0)
-                num += TreasureLevel.CalculateSize(26);
+                size += TreasureLevel.CalculateSize(26);
             if (TreasureStar.GetCount() != 0)
-                num += TreasureStar.CalculateSize(34);
-            return num;
+                size += TreasureStar.CalculateSize(34);
+            return size;
         }
         
         public void Clear()

@@ -31,14 +31,14 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (ActivityList.GetCount() != 0)
             {
                 // The list adds tag 10 and a length prefix for each record. An empty list writes
                 // nothing.
-                num += ActivityList.CalculateSize(10u);
+                size += ActivityList.CalculateSize(10u);
             }
-            return num;
+            return size;
         }
 
 

@@ -44,49 +44,49 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Id != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Id);
+                size += 1 + WireFormat.ComputeInt32Size(Id);
             }
             if (StartTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(StartTime);
+                size += 1 + WireFormat.ComputeInt32Size(StartTime);
             }
             if (EndTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(EndTime);
+                size += 1 + WireFormat.ComputeInt32Size(EndTime);
             }
             if (CurrPoint != 0L)
             {
                 // Tag 32 is field 4 as a varint, holding the full 64-bit value.
-                num += 1 + WireFormat.ComputeInt64Size(CurrPoint);
+                size += 1 + WireFormat.ComputeInt64Size(CurrPoint);
             }
             if (ItemStatus != 0u)
             {
-                num += 1 + WireFormat.ComputeUInt32Size(ItemStatus);
+                size += 1 + WireFormat.ComputeUInt32Size(ItemStatus);
             }
             if (PointStatus != 0u)
             {
-                num += 1 + WireFormat.ComputeUInt32Size(PointStatus);
+                size += 1 + WireFormat.ComputeUInt32Size(PointStatus);
             }
             if (DailyTaskPoint != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(DailyTaskPoint);
+                size += 1 + WireFormat.ComputeInt32Size(DailyTaskPoint);
             }
             if (LastResetDailyPointTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(LastResetDailyPointTime);
+                size += 1 + WireFormat.ComputeInt32Size(LastResetDailyPointTime);
             }
             if (RankId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(RankId);
+                size += 1 + WireFormat.ComputeInt32Size(RankId);
             }
             if (HideRankTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(HideRankTime);
+                size += 1 + WireFormat.ComputeInt32Size(HideRankTime);
             }
-            return num;
+            return size;
         }
 
 

@@ -22,17 +22,17 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            var num = 0;
+            var size = 0;
             // An empty list adds nothing to the encoded size, matching WriteTo, which writes no
             // bytes for it.
             if (Info.GetCount() != 0)
             {
                 // Tag 10 is field 1 with length-delimited wire type; the same tag must be used in
                 // WriteTo and ReadFrom.
-                num += Info.CalculateSize((uint) 10);
+                size += Info.CalculateSize((uint) 10);
             }
 
-            return num;
+            return size;
         }
 
         public void Clear()

@@ -31,13 +31,13 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (ActivityList.GetCount() != 0)
             {
                 // Tag 10: each event is written as a nested length-delimited message.
-                num += ActivityList.CalculateSize(10u);
+                size += ActivityList.CalculateSize(10u);
             }
-            return num;
+            return size;
         }
 
 

@@ -33,26 +33,26 @@ public struct CSCommonDynamicRes : IStructMessage<CSCommonDynamicRes>
 	/// </summary>
 	public int CalculateSize()
 	{
-		int num = 0;
+		int sizeTemp = 0;
 		if (Ret != 0)
 		{
 			// One byte for the tag, since every field number here is below 16; a negative int32
 			// varint takes 10 bytes, a value under 128 takes 1.
-			num = num + 1 + WireFormat.ComputeInt32Size(Ret);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Ret);
 		}
 		if (Cmd.Length != 0)
 		{
 			var size = Cmd.CalculateSize();
 			// Example: a 5-byte Cmd costs 1 tag byte, 1 length byte and 5 data bytes, which is 7.
-			num = num + 1 + size +WireFormat.ComputeLengthSize(size);
+			sizeTemp = sizeTemp + 1 + size +WireFormat.ComputeLengthSize(size);
 		}
 		if (Params.GetCount() != 0)
 		{
 			// The repeated field adds its own tag and length per element, so no tag byte is added
 			// here.
-			num = num + Params.CalculateSize(26);
+			sizeTemp = sizeTemp + Params.CalculateSize(26);
 		}
-		return num;
+		return sizeTemp;
 	}
 
 	/// <summary>
@@ -183,47 +183,47 @@ public struct DBRankPlayerInfo : IStructMessage<DBRankPlayerInfo>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int sizeTemp = 0;
 		// Uid is written as int64 varint, so a negative Uid takes the full 10 bytes.
 		if (Uid != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Uid);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt64Size(Uid);
 		}
 		if (Rank != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Rank);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Rank);
 		}
 		if (Nick.Length != 0)
 		{
 			var size = Nick.CalculateSize();
-			num = num + 1 + size +WireFormat.ComputeLengthSize(size);
+			sizeTemp = sizeTemp + 1 + size +WireFormat.ComputeLengthSize(size);
 		}
 		if (Icon.Length != 0)
 		{
 			var size = Icon.CalculateSize();
-			num = num + 1 + size +WireFormat.ComputeLengthSize(size);
+			sizeTemp = sizeTemp + 1 + size +WireFormat.ComputeLengthSize(size);
 		}
 		if (Gender != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Gender);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Gender);
 		}
 		if (Level != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Level);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Level);
 		}
 		if (Score != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Score);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt64Size(Score);
 		}
 		if (Time != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Time);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt64Size(Time);
 		}
 		if (IconFrameId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(IconFrameId);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(IconFrameId);
 		}
-		return num;
+		return sizeTemp;
 	}
 
 	public void Clear()
@@ -422,50 +422,50 @@ public struct RankTopPlayerInfo : IStructMessage<RankTopPlayerInfo>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int sizeTemp = 0;
 		if (Uid != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Uid);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt64Size(Uid);
 		}
 		if (RankId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RankId);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(RankId);
 		}
 		if (Nick.Length != 0)
 		{
 			var size = Nick.CalculateSize();
-			num = num + 1 + size +WireFormat.ComputeLengthSize(size);
+			sizeTemp = sizeTemp + 1 + size +WireFormat.ComputeLengthSize(size);
 		}
 		if (Icon.Length != 0)
 		{
 			var size = Icon.CalculateSize();
-			num = num + 1 + size +WireFormat.ComputeLengthSize(size);
+			sizeTemp = sizeTemp + 1 + size +WireFormat.ComputeLengthSize(size);
 		}
 		if (Gender != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Gender);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Gender);
 		}
 		if (Level != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Level);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Level);
 		}
 		if (Score != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Score);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt64Size(Score);
 		}
 		if (Time != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Time);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt64Size(Time);
 		}
 		if (CanGetAward != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(CanGetAward);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(CanGetAward);
 		}
 		if (IconFrameId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(IconFrameId);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(IconFrameId);
 		}
-		return num;
+		return sizeTemp;
 	}
 
 	public void Clear()
@@ -675,28 +675,28 @@ public struct CSQueryRankListReq : IStructMessage<CSQueryRankListReq>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (RankId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RankId);
+			size = size + 1 + WireFormat.ComputeInt32Size(RankId);
 		}
 		if (StartPos != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(StartPos);
+			size = size + 1 + WireFormat.ComputeInt32Size(StartPos);
 		}
 		if (EndPos != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(EndPos);
+			size = size + 1 + WireFormat.ComputeInt32Size(EndPos);
 		}
 		if (RealmId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RealmId);
+			size = size + 1 + WireFormat.ComputeInt32Size(RealmId);
 		}
 		if (BigRealmId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(BigRealmId);
+			size = size + 1 + WireFormat.ComputeInt32Size(BigRealmId);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear()
@@ -834,42 +834,42 @@ public struct CSQueryRankListRes : IStructMessage<CSQueryRankListRes>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (Ret != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Ret);
+			size = size + 1 + WireFormat.ComputeInt32Size(Ret);
 		}
 		if (RankId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RankId);
+			size = size + 1 + WireFormat.ComputeInt32Size(RankId);
 		}
 		if (SelfRank != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(SelfRank);
+			size = size + 1 + WireFormat.ComputeInt32Size(SelfRank);
 		}
 		if (SelfScore != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(SelfScore);
+			size = size + 1 + WireFormat.ComputeInt64Size(SelfScore);
 		}
 		if (PlayerCount != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(PlayerCount);
+			size = size + 1 + WireFormat.ComputeInt32Size(PlayerCount);
 		}
 		if (RankList.GetCount() != 0)
 		{
 			// Tag 50 is field 6 length-delimited; the repeated field writes one tag and length
 			// prefix per entry.
-			num = num + RankList.CalculateSize(50);
+			size = size + RankList.CalculateSize(50);
 		}
 		if (HideRankTime != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(HideRankTime);
+			size = size + 1 + WireFormat.ComputeInt32Size(HideRankTime);
 		}
 		if (NextUpdateRankTime != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(NextUpdateRankTime);
+			size = size + 1 + WireFormat.ComputeInt32Size(NextUpdateRankTime);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear()
@@ -1041,12 +1041,12 @@ public struct CSQueryRankSelfReq : IStructMessage<CSQueryRankSelfReq>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (RankId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RankId);
+			size = size + 1 + WireFormat.ComputeInt32Size(RankId);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear()
@@ -1123,14 +1123,14 @@ public struct CSQueryRankSelfRes : IStructMessage<CSQueryRankSelfRes>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int sizeTemp = 0;
 		if (Ret != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(Ret);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(Ret);
 		}
 		if (RankId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RankId);
+			sizeTemp = sizeTemp + 1 + WireFormat.ComputeInt32Size(RankId);
 		}
 		// A nested record with every field zero writes nothing, so presence is judged by its
 		// encoded size rather than a flag; an all-default SelfInfo is omitted and reads back as
@@ -1140,9 +1140,9 @@ public struct CSQueryRankSelfRes : IStructMessage<CSQueryRankSelfRes>
 			var size = SelfInfo.CalculateSize();
 			// Example: a SelfInfo of 10 bytes costs 1 tag byte, 1 length byte and 10 body bytes,
 			// which is 12.
-			num = num + 1 + size +WireFormat.ComputeLengthSize(size);
+			sizeTemp = sizeTemp + 1 + size +WireFormat.ComputeLengthSize(size);
 		}
-		return num;
+		return sizeTemp;
 	}
 
 	public void Clear()
@@ -1271,16 +1271,16 @@ public struct CSQueryRankDetailReq : IStructMessage<CSQueryRankDetailReq>
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (RankId != 0)
 		{
-			num = num + 1 + WireFormat.ComputeInt32Size(RankId);
+			size = size + 1 + WireFormat.ComputeInt32Size(RankId);
 		}
 		if (Uid != 0L)
 		{
-			num = num + 1 + WireFormat.ComputeInt64Size(Uid);
+			size = size + 1 + WireFormat.ComputeInt64Size(Uid);
 		}
-		return num;
+		return size;
 	}
 
 	public void Clear()

@@ -88,161 +88,161 @@ namespace ProtoCSStruct {
             // Tags for fields 1 to 15 encode in one byte and fields 16 and up in two. Hence "1 +"
             // above field 16 and "2 +" from AccountEmail on. For example, field 16 with wire type
             // 2 gives tag 130, which needs two varint bytes.
-            int num = 0;
+            int size = 0;
             if (LastVersionUpdateCompensate != 0) {
                 // Varint size depends on the value: 300 takes 2 bytes, so this field costs 1 + 2 =
                 // 3 bytes.
-                num += 1 + WireFormat.ComputeUInt32Size(LastVersionUpdateCompensate);
+                size += 1 + WireFormat.ComputeUInt32Size(LastVersionUpdateCompensate);
             }
             if (ShareCountYestoday != 0) {
                 // A negative int32 is sign-extended to 64 bits on the wire and always takes 10
                 // bytes, so -1 here costs 11 bytes.
-                num += 1 + WireFormat.ComputeInt32Size(ShareCountYestoday);
+                size += 1 + WireFormat.ComputeInt32Size(ShareCountYestoday);
             }
             if (ContinueLoginDays != 0) {
-                num += 1 + WireFormat.ComputeInt32Size(ContinueLoginDays);
+                size += 1 + WireFormat.ComputeInt32Size(ContinueLoginDays);
             }
             if (LastLoginDayTime != 0) {
-                num += 1 + WireFormat.ComputeInt64Size(LastLoginDayTime);
+                size += 1 + WireFormat.ComputeInt64Size(LastLoginDayTime);
             }
             if (LastGetSignRewardTime != 0) {
-                num += 1 + WireFormat.ComputeInt64Size(LastGetSignRewardTime);
+                size += 1 + WireFormat.ComputeInt64Size(LastGetSignRewardTime);
             }
             if (OnlineRewardID != 0) {
-                num += 1 + WireFormat.ComputeInt32Size(OnlineRewardID);
+                size += 1 + WireFormat.ComputeInt32Size(OnlineRewardID);
             }
             if (OnlineRewardIDStartTime != 0) {
-                num += 1 + WireFormat.ComputeInt64Size(OnlineRewardIDStartTime);
+                size += 1 + WireFormat.ComputeInt64Size(OnlineRewardIDStartTime);
             }
             if (OnlineRewardTimeLeft != 0) {
-                num += 1 + WireFormat.ComputeInt32Size(OnlineRewardTimeLeft);
+                size += 1 + WireFormat.ComputeInt32Size(OnlineRewardTimeLeft);
             }
             if (FinishNewbieGuideTime != 0) {
-                num += 1 + WireFormat.ComputeInt64Size(FinishNewbieGuideTime);
+                size += 1 + WireFormat.ComputeInt64Size(FinishNewbieGuideTime);
             }
             if (FinishBrokenGrantShareTime != 0) {
-                num += 1 + WireFormat.ComputeInt64Size(FinishBrokenGrantShareTime);
+                size += 1 + WireFormat.ComputeInt64Size(FinishBrokenGrantShareTime);
             }
             if (HideMyInfo != 0) {
-                num += 1 + WireFormat.ComputeInt32Size(HideMyInfo);
+                size += 1 + WireFormat.ComputeInt32Size(HideMyInfo);
             }
             if (InviteMeUid != 0) {
-                num += 1 + WireFormat.ComputeInt64Size(InviteMeUid);
+                size += 1 + WireFormat.ComputeInt64Size(InviteMeUid);
             }
             // String fields are counted as tag, length prefix and payload. An empty string
             // contributes nothing, which matches WriteTo skipping it.
             if (Adid.Length != 0) {
                 var msgSize = Adid.CalculateSize();
-                num += 1 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 1 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
             if (InstallChannel.Length != 0) {
                 var msgSize = InstallChannel.CalculateSize();
-                num += 1 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 1 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
             if (AccumulativeSignCount != 0) {
-                num += 1 + WireFormat.ComputeInt32Size(AccumulativeSignCount);
+                size += 1 + WireFormat.ComputeInt32Size(AccumulativeSignCount);
             }
             if (AccountEmail.Length != 0) {
                 var msgSize = AccountEmail.CalculateSize();
-                num += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
             if (NewNick.Length != 0) {
                 var msgSize = NewNick.CalculateSize();
-                num += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
             if (NewGender != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(NewGender);
+                size += 2 + WireFormat.ComputeInt32Size(NewGender);
             }
             if (NewIcon.Length != 0) {
                 var msgSize = NewIcon.CalculateSize();
-                num += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
             if (TimingDraw != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(TimingDraw);
+                size += 2 + WireFormat.ComputeInt32Size(TimingDraw);
             }
             if (PlayerInitItemVer != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(PlayerInitItemVer);
+                size += 2 + WireFormat.ComputeInt32Size(PlayerInitItemVer);
             }
             if (ExpCardEndTime != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(ExpCardEndTime);
+                size += 2 + WireFormat.ComputeInt32Size(ExpCardEndTime);
             }
             if (PlayerCurEnergy != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(PlayerCurEnergy);
+                size += 2 + WireFormat.ComputeInt32Size(PlayerCurEnergy);
             }
             if (LastRecoverEnergyTime != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(LastRecoverEnergyTime);
+                size += 2 + WireFormat.ComputeInt64Size(LastRecoverEnergyTime);
             }
             if (RenameTimes != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(RenameTimes);
+                size += 2 + WireFormat.ComputeInt32Size(RenameTimes);
             }
             if (PlayerArenaMoney != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(PlayerArenaMoney);
+                size += 2 + WireFormat.ComputeInt64Size(PlayerArenaMoney);
             }
             if (PlayerEquipMoney != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(PlayerEquipMoney);
+                size += 2 + WireFormat.ComputeInt64Size(PlayerEquipMoney);
             }
             if (PlayerSuperEquipMoney != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(PlayerSuperEquipMoney);
+                size += 2 + WireFormat.ComputeInt64Size(PlayerSuperEquipMoney);
             }
             if (GmLevel != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(GmLevel);
+                size += 2 + WireFormat.ComputeInt32Size(GmLevel);
             }
             if (OnlineExpStartTime != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(OnlineExpStartTime);
+                size += 2 + WireFormat.ComputeInt64Size(OnlineExpStartTime);
             }
             if (OnlineExpAllTime != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(OnlineExpAllTime);
+                size += 2 + WireFormat.ComputeInt64Size(OnlineExpAllTime);
             }
             if (CurrFriendGift != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(CurrFriendGift);
+                size += 2 + WireFormat.ComputeInt32Size(CurrFriendGift);
             }
             if (LastDeviceId.Length != 0) {
                 var msgSize = LastDeviceId.CalculateSize();
-                num += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
             if (UpPoolCoin != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(UpPoolCoin);
+                size += 2 + WireFormat.ComputeInt64Size(UpPoolCoin);
             }
             if (HighDrawCoin != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(HighDrawCoin);
+                size += 2 + WireFormat.ComputeInt64Size(HighDrawCoin);
             }
             if (StarCoin != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(StarCoin);
+                size += 2 + WireFormat.ComputeInt64Size(StarCoin);
             }
             if (TotalLoginDays != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(TotalLoginDays);
+                size += 2 + WireFormat.ComputeInt32Size(TotalLoginDays);
             }
             if (SpecificLogicBit != 0) {
-                num += 2 + WireFormat.ComputeUInt32Size(SpecificLogicBit);
+                size += 2 + WireFormat.ComputeUInt32Size(SpecificLogicBit);
             }
             if (UnionCoin != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(UnionCoin);
+                size += 2 + WireFormat.ComputeInt64Size(UnionCoin);
             }
             if (TreasureCion != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(TreasureCion);
+                size += 2 + WireFormat.ComputeInt64Size(TreasureCion);
             }
             if (TreasureLowExp != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(TreasureLowExp);
+                size += 2 + WireFormat.ComputeInt64Size(TreasureLowExp);
             }
             if (TreasureMidExp != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(TreasureMidExp);
+                size += 2 + WireFormat.ComputeInt64Size(TreasureMidExp);
             }
             if (TreasureHighExp != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(TreasureHighExp);
+                size += 2 + WireFormat.ComputeInt64Size(TreasureHighExp);
             }
             if (HeroTalentExp != 0) {
-                num += 2 + WireFormat.ComputeInt64Size(HeroTalentExp);
+                size += 2 + WireFormat.ComputeInt64Size(HeroTalentExp);
             }
             if (ClosePayChanel != 0) {
-                num += 2 + WireFormat.ComputeInt32Size(ClosePayChanel);
+                size += 2 + WireFormat.ComputeInt32Size(ClosePayChanel);
             }
             // Unlike the strings, presence of this nested message is judged by its encoded size. A
             // nested value whose fields are all zero is omitted entirely.
             if (OtherCurrency.CalculateSize() != 0) {
                 var msgSize = OtherCurrency.CalculateSize();
-                num += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
+                size += 2 + msgSize + WireFormat.ComputeLengthSize(msgSize);
             }
-            return num;
+            return size;
         }
 
         /// <summary>

@@ -33,20 +33,20 @@ namespace ProtoCSStruct
 
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (ActivityList.GetCount() != 0)
             {
                 // Field 1, length-delimited (tag 10): each record is written as its own nested
                 // message.
-                num += ActivityList.CalculateSize(10u);
+                size += ActivityList.CalculateSize(10u);
             }
             if (ClosedDynamicActivityId.GetCount() != 0)
             {
                 // Field 2 uses tag 18, the length-delimited wire type. How the ints are packed is
                 // up to the list type.
-                num += ClosedDynamicActivityId.CalculateSize(18u);
+                size += ClosedDynamicActivityId.CalculateSize(18u);
             }
-            return num;
+            return size;
         }
 
 

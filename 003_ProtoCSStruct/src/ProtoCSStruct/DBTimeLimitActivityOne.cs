@@ -40,34 +40,34 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Id != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Id);
+                size += 1 + WireFormat.ComputeInt32Size(Id);
             }
             if (StartTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(StartTime);
+                size += 1 + WireFormat.ComputeInt32Size(StartTime);
             }
             if (EndTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(EndTime);
+                size += 1 + WireFormat.ComputeInt32Size(EndTime);
             }
             if (ItemStatus != 0u)
             {
                 // ItemStatus is unsigned, so it never takes the ten-byte negative encoding that
                 // the signed fields can.
-                num += 1 + WireFormat.ComputeUInt32Size(ItemStatus);
+                size += 1 + WireFormat.ComputeUInt32Size(ItemStatus);
             }
             if (LastGetDailyGiftTime != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(LastGetDailyGiftTime);
+                size += 1 + WireFormat.ComputeInt32Size(LastGetDailyGiftTime);
             }
             if (MaxPassedMainlandId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(MaxPassedMainlandId);
+                size += 1 + WireFormat.ComputeInt32Size(MaxPassedMainlandId);
             }
-            return num;
+            return size;
         }
 
 

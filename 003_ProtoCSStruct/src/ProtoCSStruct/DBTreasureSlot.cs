@@ -40,24 +40,24 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (Id != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Id);
+                size += 1 + WireFormat.ComputeInt32Size(Id);
             }
             if (Star != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Star);
+                size += 1 + WireFormat.ComputeInt32Size(Star);
             }
             if (Level != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Level);
+                size += 1 + WireFormat.ComputeInt32Size(Level);
             }
             if (SkillLevel != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(SkillLevel);
+                size += 1 + WireFormat.ComputeInt32Size(SkillLevel);
             }
-            return num;
+            return size;
         }
 
 

@@ -35,16 +35,16 @@ namespace ProtoCSStruct
         /// </summary>
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (TiesId != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(TiesId);
+                size += 1 + WireFormat.ComputeInt32Size(TiesId);
             }
             if (Level != 0)
             {
-                num += 1 + WireFormat.ComputeInt32Size(Level);
+                size += 1 + WireFormat.ComputeInt32Size(Level);
             }
-            return num;
+            return size;
         }
 
 
