@@ -117,15 +117,15 @@ public struct SSArenaChallengeResultReq : IStructMessage<SSArenaChallengeResultR
 	{
 		if(RealmId != 0) 
 		{
-			RealmId = (int)0;
+			RealmId = 0;
 		}
 		if(ArenaGroupId != 0) 
 		{
-			ArenaGroupId = (int)0;
+			ArenaGroupId = 0;
 		}
 		if(Result != 0) 
 		{
-			Result = (int)0;
+			Result = 0;
 		}
 		AttackData.Clear();
 		DefenceData.Clear();
@@ -138,7 +138,7 @@ public struct SSArenaChallengeResultReq : IStructMessage<SSArenaChallengeResultR
 		BattleResults.Clear();
 		if(BattleCount != 0) 
 		{
-			BattleCount = (int)0;
+			BattleCount = 0;
 		}
 		BriefStats.Clear();
 		BriefStats2.Clear();
@@ -509,21 +509,21 @@ public struct SSArenaChallengeResultRes : IStructMessage<SSArenaChallengeResultR
 	{
 		if(Ret != 0) 
 		{
-			Ret = (int)0;
+			Ret = 0;
 		}
 		if(Uid != 0L) 
 		{
-			Uid = (long)0L;
+			Uid = 0L;
 		}
 		SelfChange.Clear();
 		if(DefenceUid != 0L) 
 		{
-			DefenceUid = (long)0L;
+			DefenceUid = 0L;
 		}
 		DefenceChange.Clear();
 		if(Result != 0) 
 		{
-			Result = (int)0;
+			Result = 0;
 		}
 		BattleIds.Clear();
 		if(ArenaType != ArenaType.None) 
@@ -533,7 +533,7 @@ public struct SSArenaChallengeResultRes : IStructMessage<SSArenaChallengeResultR
 		Record.Clear();
 		if(BattleCount != 0) 
 		{
-			BattleCount = (int)0;
+			BattleCount = 0;
 		}
 		BriefStats.Clear();
 		BriefStats2.Clear();

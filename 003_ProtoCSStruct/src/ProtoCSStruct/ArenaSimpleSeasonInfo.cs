@@ -43,10 +43,10 @@ namespace ProtoCSStruct
             if (CurSeasonNum != 0) {
                 size += 1 + WireFormat.ComputeInt32Size(CurSeasonNum);
             }
-            if (CurBenginTime != (Int64)0) {
+            if (CurBenginTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(CurBenginTime);
             }
-            if (CurEndTime != (Int64)0) {
+            if (CurEndTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(CurEndTime);
             }
             return size;
@@ -63,10 +63,10 @@ namespace ProtoCSStruct
             if (CurSeasonNum != 0) {
                 CurSeasonNum = 0;
             }
-            if (CurBenginTime != (Int64)0) {
+            if (CurBenginTime != 0) {
                 CurBenginTime = 0;
             }
-            if (CurEndTime != (Int64)0) {
+            if (CurEndTime != 0) {
                 CurEndTime = 0;
             }
         }
@@ -96,11 +96,11 @@ namespace ProtoCSStruct
                 output.WriteTag(24);
                 output.WriteInt32(CurSeasonNum);
             }
-            if (CurBenginTime != (Int64)0) {
+            if (CurBenginTime != 0) {
                 output.WriteTag(32);
                 output.WriteInt64(CurBenginTime);
             }
-            if (CurEndTime != (Int64)0) {
+            if (CurEndTime != 0) {
                 output.WriteTag(40);
                 output.WriteInt64(CurEndTime);
             }

@@ -72,7 +72,7 @@ namespace ProtoCSStruct {
 		if (this.CurGetGridRewardIds.GetCount() != 0) {
               	// Tag 34 is field 4 with the length-delimited wire type (4 << 3 | 2). The list is
               	// counted in packed form, with that one tag covering all its ids.
-              	size += this.CurGetGridRewardIds.CalculateSize((uint)pb::WireFormat.MakeTag(4, pb::WireFormat.WireType.LengthDelimited));
+              	size += this.CurGetGridRewardIds.CalculateSize(pb::WireFormat.MakeTag(4, pb::WireFormat.WireType.LengthDelimited));
             }
 		if (this.CurStage != 0) {
 			size += 1 + pb::WireFormat.ComputeInt32Size(this.CurStage);
@@ -143,7 +143,7 @@ namespace ProtoCSStruct {
 			output.WriteInt32(this.CurArenaStarVictoryTimes);
 		}
 		if (this.CurGetGridRewardIds.GetCount() != 0) {
-              	this.CurGetGridRewardIds.WriteTo(output, (uint)pb::WireFormat.MakeTag(4, pb::WireFormat.WireType.LengthDelimited));
+              	this.CurGetGridRewardIds.WriteTo(output, pb::WireFormat.MakeTag(4, pb::WireFormat.WireType.LengthDelimited));
             }
 		if (this.CurStage != 0) {
 			output.WriteTag(40);
@@ -202,7 +202,7 @@ namespace ProtoCSStruct {
 				case 34: {
 					// Only the packed encoding of field 4 is read here. A varint tag 32 for the
 					// same field falls to the default case and is skipped.
-					this.CurGetGridRewardIds.ReadFrom(input, (uint)pb::WireFormat.MakeTag(4, pb::WireFormat.WireType.LengthDelimited));
+					this.CurGetGridRewardIds.ReadFrom(input, pb::WireFormat.MakeTag(4, pb::WireFormat.WireType.LengthDelimited));
 					break;
 				}
 				case 40: {

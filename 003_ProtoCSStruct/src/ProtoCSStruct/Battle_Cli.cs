@@ -10,7 +10,7 @@ namespace ProtoCSStruct
 		public uint ObjId;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -101,7 +101,7 @@ namespace ProtoCSStruct
 		public RepeatedUint_4 EffectTargets;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -268,7 +268,7 @@ namespace ProtoCSStruct
 		public int BuffLayer;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -462,7 +462,7 @@ namespace ProtoCSStruct
 		public int BuffLayer;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -645,7 +645,7 @@ namespace ProtoCSStruct
 		public int EnergyB;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -763,7 +763,7 @@ namespace ProtoCSStruct
 		public int Side;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -853,7 +853,7 @@ namespace ProtoCSStruct
 		public int SpellId;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -995,7 +995,7 @@ namespace ProtoCSStruct
 		public int SpellId;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {
@@ -1131,7 +1131,7 @@ namespace ProtoCSStruct
 		public int NowStage;
 		public int StructSizeof()
         {
-			return (int)SizeOf;
+			return SizeOf;
         }
 		public string GetName()
         {

@@ -28,7 +28,7 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.Num != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Num);
+                size += 1 + WireFormat.ComputeInt32Size(this.Num);
             }
             if (this.BindDropOne.GetCount() != 0) {
                 size += this.BindDropOne.CalculateSize(18u);
@@ -52,7 +52,7 @@ namespace ProtoCSStruct
         {
             if (this.Num != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.Num);
+                output.WriteInt32(this.Num);
             }
             if (this.BindDropOne.GetCount() != 0) {
                 this.BindDropOne.WriteTo(output, 18u);

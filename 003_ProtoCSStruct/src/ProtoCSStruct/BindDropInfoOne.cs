@@ -24,7 +24,7 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.Index != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.Index);
+                size += 1 + WireFormat.ComputeInt32Size(this.Index);
             }
             return size;
         }
@@ -43,7 +43,7 @@ namespace ProtoCSStruct
         {
             if (this.Index != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.Index);
+                output.WriteInt32(this.Index);
             }
         }
         /// <summary>

@@ -42,54 +42,54 @@ namespace ProtoCSStruct
 				int __tempsize__ = Account.CalculateSize();
 				// Tag byte, varint length prefix, then body; a 130-byte body costs 1 + 2 + 130 =
 				// 133 bytes.
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (Version.CalculateSize() != 0) {
 				int __tempsize__ = Version.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			// Strings are tested by Length but measured by CalculateSize, which gives the encoded
 			// byte count that goes after the length prefix.
 			if (DeviceId.Length != 0) {
 				int __tempsize__ = DeviceId.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (DeviceInfo.Length != 0) {
 				int __tempsize__ = DeviceInfo.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (OsInfo.Length != 0) {
 				int __tempsize__ = OsInfo.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (NetInfo.Length != 0) {
 				int __tempsize__ = NetInfo.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (Timezone != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(Timezone);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(Timezone);
 			}
 			if (Channel.Length != 0) {
 				int __tempsize__ = Channel.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (ServerID != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeUInt32Size(ServerID);
+				__ret__ += 1 + WireFormat.ComputeUInt32Size(ServerID);
 			}
 			if (Ip.Length != 0) {
 				int __tempsize__ = Ip.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (AuthCode.Length != 0) {
 				int __tempsize__ = AuthCode.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (TaDistinctID.Length != 0) {
 				int __tempsize__ = TaDistinctID.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (ChannelId != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt64Size(ChannelId);
+				__ret__ += 1 + WireFormat.ComputeInt64Size(ChannelId);
 			}
 			return __ret__;
     }

@@ -38,45 +38,45 @@ namespace ProtoCSStruct
 			// Ret 0 is never written, so a reader cannot tell an explicit zero result from an
 			// absent field.
 			if (Ret != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(Ret);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(Ret);
 			}
 			if (Token.Length != 0) {
 				int __tempsize__ = Token.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (Account.CalculateSize() != 0) {
 				int __tempsize__ = Account.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (ServerID != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeUInt32Size(ServerID);
+				__ret__ += 1 + WireFormat.ComputeUInt32Size(ServerID);
 			}
 			if (Nick.Length != 0) {
 				int __tempsize__ = Nick.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (Gender != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(Gender);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(Gender);
 			}
 			if (Icon.Length != 0) {
 				int __tempsize__ = Icon.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (TimeZone != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(TimeZone);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(TimeZone);
 			}
 			if (CheckCode != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt64Size(CheckCode);
+				__ret__ += 1 + WireFormat.ComputeInt64Size(CheckCode);
 			}
 			if (LastLoginRealm != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(LastLoginRealm);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(LastLoginRealm);
 			}
 			if (ClientVer.Length != 0) {
 				int __tempsize__ = ClientVer.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (Grade != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(Grade);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(Grade);
 			}
 			return __ret__;
     }

@@ -43,15 +43,15 @@ namespace ProtoCSStruct
             // 18 is field 2, length-delimited. Each lineup is counted with its own tag and length
             // prefix.
             if (Lineups.GetCount() > 0) {
-                size += Lineups.CalculateSize((int)18);
+                size += Lineups.CalculateSize(18);
             }
-            if (Uid != (Int64)0) {
+            if (Uid != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(Uid);
             }
-            if (RankId != (Int64)0) {
+            if (RankId != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(RankId);
             }
-            if (SelfRank != (Int64)0) {
+            if (SelfRank != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(SelfRank);
             }
             if ((int)Type != 0) {
@@ -59,7 +59,7 @@ namespace ProtoCSStruct
             }
             // RecordBattleId is unsigned and uses the UInt64 varint. Values at or above 2^63 take
             // 10 bytes.
-            if (RecordBattleId != (UInt64)0) {
+            if (RecordBattleId != 0) {
                 size += 1 + WireFormat.ComputeUInt64Size(RecordBattleId);
             }
             // Type (field 6, tag 48) and ArenaType (field 8, tag 64) are distinct enums. Zero in
@@ -76,21 +76,21 @@ namespace ProtoCSStruct
                 AttackHeroNum = 0;
             }
             Lineups.Clear();
-            if (Uid != (Int64)0) {
+            if (Uid != 0) {
                 Uid = 0;
             }
-            if (RankId != (Int64)0) {
+            if (RankId != 0) {
                 RankId = 0;
             }
-            if (SelfRank != (Int64)0) {
+            if (SelfRank != 0) {
                 SelfRank = 0;
             }
             if ((int)Type != 0) {
                 Type = ArenaDetailInfoType.None;
             }
             // The cast keeps the literal typed as UInt64, matching the field's unsigned type.
-            if (RecordBattleId != (UInt64)0) {
-                RecordBattleId = (UInt64)0;
+            if (RecordBattleId != 0) {
+                RecordBattleId = 0;
             }
             if ((int)ArenaType != 0) {
                 ArenaType = ArenaType.None;
@@ -118,15 +118,15 @@ namespace ProtoCSStruct
             if (Lineups.GetCount() > 0) {
                 Lineups.WriteTo(output, (uint)18);
             }
-            if (Uid != (Int64)0) {
+            if (Uid != 0) {
                 output.WriteTag(24);
                 output.WriteInt64(Uid);
             }
-            if (RankId != (Int64)0) {
+            if (RankId != 0) {
                 output.WriteTag(32);
                 output.WriteInt64(RankId);
             }
-            if (SelfRank != (Int64)0) {
+            if (SelfRank != 0) {
                 output.WriteTag(40);
                 output.WriteInt64(SelfRank);
             }
@@ -134,7 +134,7 @@ namespace ProtoCSStruct
                 output.WriteTag(48);
                 output.WriteEnum((int)Type);
             }
-            if (RecordBattleId != (UInt64)0) {
+            if (RecordBattleId != 0) {
                 output.WriteTag(56);
                 output.WriteUInt64(RecordBattleId);
             }

@@ -33,10 +33,10 @@ namespace ProtoCSStruct
             // 18 and 26 are field numbers 2 and 3 with wire type 2, length-delimited. The repeated
             // type writes one tagged entry per element, and an empty list writes nothing.
             if (TimeList.GetCount() > 0) {
-                size += TimeList.CalculateSize((int)18);
+                size += TimeList.CalculateSize(18);
             }
             if (Infos.GetCount() > 0) {
-                size += Infos.CalculateSize((int)26);
+                size += Infos.CalculateSize(26);
             }
             return size;
         }

@@ -32,26 +32,26 @@ namespace ProtoCSStruct
 			if (StartRealmId != 0) {
 				// Negative int32 values sign-extend to 10 varint bytes, so a negative StartRealmId
 				// costs 11 bytes, not 2.
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(StartRealmId);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(StartRealmId);
 			}
 			if (AccountType != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(AccountType);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(AccountType);
 			}
 			if (AccountID.Length != 0) {
 				int __tempsize__ = AccountID.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (ClientVer.Length != 0) {
 				int __tempsize__ = ClientVer.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (Ip.Length != 0) {
 				int __tempsize__ = Ip.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			if (AreaName.Length != 0) {
 				int __tempsize__ = AreaName.CalculateSize();
-				__ret__ += 1 + __tempsize__ + (int)WireFormat.ComputeLengthSize(__tempsize__);
+				__ret__ += 1 + __tempsize__ + WireFormat.ComputeLengthSize(__tempsize__);
 			}
 			return __ret__;
     }

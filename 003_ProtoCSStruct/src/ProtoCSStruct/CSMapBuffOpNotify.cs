@@ -45,11 +45,11 @@ public struct CSMapBuffOpNotify : IStructMessage<CSMapBuffOpNotify>
 		}
 		if (BuffObjectId != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)BuffObjectId);
+			val += 1 + WireFormat.ComputeInt32Size(BuffObjectId);
 		}
 		if (BuffDescId != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)BuffDescId);
+			val += 1 + WireFormat.ComputeInt32Size(BuffDescId);
 		}
 		if ((int)OpType != 0)
 		{
@@ -57,7 +57,7 @@ public struct CSMapBuffOpNotify : IStructMessage<CSMapBuffOpNotify>
 		}
 		if (ReplacedBuffObjectId != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)ReplacedBuffObjectId);
+			val += 1 + WireFormat.ComputeInt32Size(ReplacedBuffObjectId);
 		}
 		return val;
 	}
@@ -116,12 +116,12 @@ public struct CSMapBuffOpNotify : IStructMessage<CSMapBuffOpNotify>
 		if (BuffObjectId != 0)
 		{
 			output.WriteTag(24);
-			output.WriteInt32((int)BuffObjectId);
+			output.WriteInt32(BuffObjectId);
 		}
 		if (BuffDescId != 0)
 		{
 			output.WriteTag(32);
-			output.WriteInt32((int)BuffDescId);
+			output.WriteInt32(BuffDescId);
 		}
 		if ((int)OpType != 0)
 		{
@@ -131,7 +131,7 @@ public struct CSMapBuffOpNotify : IStructMessage<CSMapBuffOpNotify>
 		if (ReplacedBuffObjectId != 0)
 		{
 			output.WriteTag(48);
-			output.WriteInt32((int)ReplacedBuffObjectId);
+			output.WriteInt32(ReplacedBuffObjectId);
 		}
 	}
 	/// <summary>

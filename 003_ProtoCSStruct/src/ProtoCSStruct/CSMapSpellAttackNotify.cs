@@ -51,7 +51,7 @@ public struct CSMapSpellAttackNotify : IStructMessage<CSMapSpellAttackNotify>
 
 		if (Seq != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)Seq);
+			val += 1 + WireFormat.ComputeInt32Size(Seq);
 		}
 		if (CasterId != 0L)
 		{
@@ -59,15 +59,15 @@ public struct CSMapSpellAttackNotify : IStructMessage<CSMapSpellAttackNotify>
 		}
 		if (SpellId != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)SpellId);
+			val += 1 + WireFormat.ComputeInt32Size(SpellId);
 		}
 		if (Dir != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)Dir);
+			val += 1 + WireFormat.ComputeInt32Size(Dir);
 		}
 		if (TargetType != 0)
 		{
-			val += 1 + WireFormat.ComputeInt32Size((int)TargetType);
+			val += 1 + WireFormat.ComputeInt32Size(TargetType);
 		}
 		if (TargetId != 0L)
 		{
@@ -133,7 +133,7 @@ public struct CSMapSpellAttackNotify : IStructMessage<CSMapSpellAttackNotify>
 		if (Seq != 0)
 		{
 			output.WriteTag(8);
-			output.WriteInt32((int)Seq);
+			output.WriteInt32(Seq);
 		}
 		if (CasterId != 0L)
 		{
@@ -143,17 +143,17 @@ public struct CSMapSpellAttackNotify : IStructMessage<CSMapSpellAttackNotify>
 		if (SpellId != 0)
 		{
 			output.WriteTag(24);
-			output.WriteInt32((int)SpellId);
+			output.WriteInt32(SpellId);
 		}
 		if (Dir != 0)
 		{
 			output.WriteTag(32);
-			output.WriteInt32((int)Dir);
+			output.WriteInt32(Dir);
 		}
 		if (TargetType != 0)
 		{
 			output.WriteTag(40);
-			output.WriteInt32((int)TargetType);
+			output.WriteInt32(TargetType);
 		}
 		if (TargetId != 0L)
 		{

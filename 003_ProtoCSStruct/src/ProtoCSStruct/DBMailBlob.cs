@@ -34,7 +34,7 @@ namespace ProtoCSStruct
 			int __ret__ = 0;
 			if (LastSeq != 0) {
 				// One tag byte plus the varint; for example LastSeq 300 costs 1 + 2 = 3 bytes.
-				__ret__ += 1 + (int)WireFormat.ComputeUInt32Size(LastSeq);
+				__ret__ += 1 + WireFormat.ComputeUInt32Size(LastSeq);
 			}
 			if (MailList.GetCount() != 0) {
 				// The list is passed tag 18 (field 2, length-delimited) and adds its own tag and
@@ -42,16 +42,16 @@ namespace ProtoCSStruct
 				__ret__ += MailList.CalculateSize(18);
 			}
 			if (TodayResetTime != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt64Size(TodayResetTime);
+				__ret__ += 1 + WireFormat.ComputeInt64Size(TodayResetTime);
 			}
 			if (FriendDailyChipMailCount != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(FriendDailyChipMailCount);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(FriendDailyChipMailCount);
 			}
 			if (InviteeSuccessMailCount != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(InviteeSuccessMailCount);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(InviteeSuccessMailCount);
 			}
 			if (SysMailId != 0) {
-				__ret__ += 1 + (int)WireFormat.ComputeInt32Size(SysMailId);
+				__ret__ += 1 + WireFormat.ComputeInt32Size(SysMailId);
 			}
 			return __ret__;
     }

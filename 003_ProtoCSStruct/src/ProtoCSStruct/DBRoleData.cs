@@ -184,153 +184,153 @@ namespace ProtoCSStruct
 			// A nested part whose own size is 0 is omitted, tag and all. An empty part and a
 			// missing part therefore read back the same.
 			if (PayData.CalculateSize() != 0) {
-				var dim_ = (int)PayData.CalculateSize();
+				var dim_ = PayData.CalculateSize();
 				// Nested cost is one tag byte, plus the varint length prefix, plus the body. For
 				// example, a 200-byte body costs 1 + 2 + 200 = 203 bytes.
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (StatData.CalculateSize() != 0) {
-				var dim_ = (int)StatData.CalculateSize();
+				var dim_ = StatData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Bag.CalculateSize() != 0) {
-				var dim_ = (int)Bag.CalculateSize();
+				var dim_ = Bag.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (MailOp.CalculateSize() != 0) {
-				var dim_ = (int)MailOp.CalculateSize();
+				var dim_ = MailOp.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (OtherData.CalculateSize() != 0) {
-				var dim_ = (int)OtherData.CalculateSize();
+				var dim_ = OtherData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ActivityData.CalculateSize() != 0) {
-				var dim_ = (int)ActivityData.CalculateSize();
+				var dim_ = ActivityData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (SysData.CalculateSize() != 0) {
-				var dim_ = (int)SysData.CalculateSize();
+				var dim_ = SysData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ArchievData.CalculateSize() != 0) {
-				var dim_ = (int)ArchievData.CalculateSize();
+				var dim_ = ArchievData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (LevelData.CalculateSize() != 0) {
-				var dim_ = (int)LevelData.CalculateSize();
+				var dim_ = LevelData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (RateData.CalculateSize() != 0) {
-				var dim_ = (int)RateData.CalculateSize();
+				var dim_ = RateData.CalculateSize();
 				sz_ += 1 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			// From field 16 on, the tag is 128 or more and needs two varint bytes, so the constant
 			// becomes 2. Tag 130 is field 16, length-delimited.
 			if (BindAccountData.CalculateSize() != 0) {
-				var dim_ = (int)BindAccountData.CalculateSize();
+				var dim_ = BindAccountData.CalculateSize();
 				// For example, a 100-byte body costs 2 + 1 + 100 = 103 bytes, and a 128-byte body
 				// costs 2 + 2 + 128 = 132 bytes.
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (HerosData.CalculateSize() != 0) {
-				var dim_ = (int)HerosData.CalculateSize();
+				var dim_ = HerosData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (EquipmentData.CalculateSize() != 0) {
-				var dim_ = (int)EquipmentData.CalculateSize();
+				var dim_ = EquipmentData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Mainland.CalculateSize() != 0) {
-				var dim_ = (int)Mainland.CalculateSize();
+				var dim_ = Mainland.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ChapterAward.CalculateSize() != 0) {
-				var dim_ = (int)ChapterAward.CalculateSize();
+				var dim_ = ChapterAward.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (MarketShopData.CalculateSize() != 0) {
-				var dim_ = (int)MarketShopData.CalculateSize();
+				var dim_ = MarketShopData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Draw.CalculateSize() != 0) {
-				var dim_ = (int)Draw.CalculateSize();
+				var dim_ = Draw.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Arena.CalculateSize() != 0) {
-				var dim_ = (int)Arena.CalculateSize();
+				var dim_ = Arena.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (HeroAtlasData.CalculateSize() != 0) {
-				var dim_ = (int)HeroAtlasData.CalculateSize();
+				var dim_ = HeroAtlasData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (TaskEXData.CalculateSize() != 0) {
-				var dim_ = (int)TaskEXData.CalculateSize();
+				var dim_ = TaskEXData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (HangupBonus.CalculateSize() != 0) {
-				var dim_ = (int)HangupBonus.CalculateSize();
+				var dim_ = HangupBonus.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Dungeon.CalculateSize() != 0) {
-				var dim_ = (int)Dungeon.CalculateSize();
+				var dim_ = Dungeon.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Tujian.CalculateSize() != 0) {
-				var dim_ = (int)Tujian.CalculateSize();
+				var dim_ = Tujian.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ProvingGround.CalculateSize() != 0) {
-				var dim_ = (int)ProvingGround.CalculateSize();
+				var dim_ = ProvingGround.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (RankData.CalculateSize() != 0) {
-				var dim_ = (int)RankData.CalculateSize();
+				var dim_ = RankData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ArtifactData.CalculateSize() != 0) {
-				var dim_ = (int)ArtifactData.CalculateSize();
+				var dim_ = ArtifactData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Campaign.CalculateSize() != 0) {
-				var dim_ = (int)Campaign.CalculateSize();
+				var dim_ = Campaign.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (MainCity.CalculateSize() != 0) {
-				var dim_ = (int)MainCity.CalculateSize();
+				var dim_ = MainCity.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (MineData.CalculateSize() != 0) {
-				var dim_ = (int)MineData.CalculateSize();
+				var dim_ = MineData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (DispatchData.CalculateSize() != 0) {
-				var dim_ = (int)DispatchData.CalculateSize();
+				var dim_ = DispatchData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (LineupRecommendData.CalculateSize() != 0) {
-				var dim_ = (int)LineupRecommendData.CalculateSize();
+				var dim_ = LineupRecommendData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (SignData.CalculateSize() != 0) {
-				var dim_ = (int)SignData.CalculateSize();
+				var dim_ = SignData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (UnionData.CalculateSize() != 0) {
-				var dim_ = (int)UnionData.CalculateSize();
+				var dim_ = UnionData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (TimeLimitActivity.CalculateSize() != 0) {
-				var dim_ = (int)TimeLimitActivity.CalculateSize();
+				var dim_ = TimeLimitActivity.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (BaseActivity.CalculateSize() != 0) {
-				var dim_ = (int)BaseActivity.CalculateSize();
+				var dim_ = BaseActivity.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ActivityPoint.CalculateSize() != 0) {
-				var dim_ = (int)ActivityPoint.CalculateSize();
+				var dim_ = ActivityPoint.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			// Tag 368 is field 46 as a varint and takes two bytes, so a DataVersion of 3 costs 2 +
@@ -339,39 +339,39 @@ namespace ProtoCSStruct
 				sz_ += 2 + WireFormat.ComputeInt32Size(DataVersion);
 			}
 			if (TreasureSysData.CalculateSize() != 0) {
-				var dim_ = (int)TreasureSysData.CalculateSize();
+				var dim_ = TreasureSysData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (Wilderness.CalculateSize() != 0) {
-				var dim_ = (int)Wilderness.CalculateSize();
+				var dim_ = Wilderness.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (CommanderData.CalculateSize() != 0) {
-				var dim_ = (int)CommanderData.CalculateSize();
+				var dim_ = CommanderData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (LineupData.CalculateSize() != 0) {
-				var dim_ = (int)LineupData.CalculateSize();
+				var dim_ = LineupData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (AutoChallengeData.CalculateSize() != 0) {
-				var dim_ = (int)AutoChallengeData.CalculateSize();
+				var dim_ = AutoChallengeData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ActivityHeroGrowUp.CalculateSize() != 0) {
-				var dim_ = (int)ActivityHeroGrowUp.CalculateSize();
+				var dim_ = ActivityHeroGrowUp.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ExchangeCodeData.CalculateSize() != 0) {
-				var dim_ = (int)ExchangeCodeData.CalculateSize();
+				var dim_ = ExchangeCodeData.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ActivityTurnTable.CalculateSize() != 0) {
-				var dim_ = (int)ActivityTurnTable.CalculateSize();
+				var dim_ = ActivityTurnTable.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			if (ActivityNewAll.CalculateSize() != 0) {
-				var dim_ = (int)ActivityNewAll.CalculateSize();
+				var dim_ = ActivityNewAll.CalculateSize();
 				sz_ += 2 + dim_ + WireFormat.ComputeLengthSize(dim_);
 			}
 			// This is the length a parent writes in front of this message when it nests it.
@@ -508,7 +508,7 @@ namespace ProtoCSStruct
 				// Tag 18 is field 2 with wire type 2 (length-delimited). Every nested part below
 				// uses type 2.
 				output.WriteTag(18);
-				var s_ = (int)PayData.CalculateSize();
+				var s_ = PayData.CalculateSize();
 				// The length goes before the body, so the body's CalculateSize must equal the
 				// bytes its WriteTo then writes.
 				output.WriteLength(s_);
@@ -516,31 +516,31 @@ namespace ProtoCSStruct
 			}
 			if (StatData.CalculateSize() != 0) {
 				output.WriteTag(26);
-				var s_ = (int)StatData.CalculateSize();
+				var s_ = StatData.CalculateSize();
 				output.WriteLength(s_);
 				StatData.WriteTo(output);
 			}
 			if (Bag.CalculateSize() != 0) {
 				output.WriteTag(34);
-				var s_ = (int)Bag.CalculateSize();
+				var s_ = Bag.CalculateSize();
 				output.WriteLength(s_);
 				Bag.WriteTo(output);
 			}
 			if (MailOp.CalculateSize() != 0) {
 				output.WriteTag(42);
-				var s_ = (int)MailOp.CalculateSize();
+				var s_ = MailOp.CalculateSize();
 				output.WriteLength(s_);
 				MailOp.WriteTo(output);
 			}
 			if (OtherData.CalculateSize() != 0) {
 				output.WriteTag(50);
-				var s_ = (int)OtherData.CalculateSize();
+				var s_ = OtherData.CalculateSize();
 				output.WriteLength(s_);
 				OtherData.WriteTo(output);
 			}
 			if (ActivityData.CalculateSize() != 0) {
 				output.WriteTag(58);
-				var s_ = (int)ActivityData.CalculateSize();
+				var s_ = ActivityData.CalculateSize();
 				output.WriteLength(s_);
 				ActivityData.WriteTo(output);
 			}
@@ -548,186 +548,186 @@ namespace ProtoCSStruct
 				// Tag 82 is field 10. Field numbers 8 and 9 do not appear in this message, so no
 				// tags 66 or 74 are written.
 				output.WriteTag(82);
-				var s_ = (int)SysData.CalculateSize();
+				var s_ = SysData.CalculateSize();
 				output.WriteLength(s_);
 				SysData.WriteTo(output);
 			}
 			if (ArchievData.CalculateSize() != 0) {
 				output.WriteTag(90);
-				var s_ = (int)ArchievData.CalculateSize();
+				var s_ = ArchievData.CalculateSize();
 				output.WriteLength(s_);
 				ArchievData.WriteTo(output);
 			}
 			if (LevelData.CalculateSize() != 0) {
 				// Tag 106 is field 13. Field 12 is not used here.
 				output.WriteTag(106);
-				var s_ = (int)LevelData.CalculateSize();
+				var s_ = LevelData.CalculateSize();
 				output.WriteLength(s_);
 				LevelData.WriteTo(output);
 			}
 			if (RateData.CalculateSize() != 0) {
 				output.WriteTag(114);
-				var s_ = (int)RateData.CalculateSize();
+				var s_ = RateData.CalculateSize();
 				output.WriteLength(s_);
 				RateData.WriteTo(output);
 			}
 			if (BindAccountData.CalculateSize() != 0) {
 				// Tag 130 is field 16, the first tag that is two bytes long on the wire.
 				output.WriteTag(130);
-				var s_ = (int)BindAccountData.CalculateSize();
+				var s_ = BindAccountData.CalculateSize();
 				output.WriteLength(s_);
 				BindAccountData.WriteTo(output);
 			}
 			if (HerosData.CalculateSize() != 0) {
 				output.WriteTag(138);
-				var s_ = (int)HerosData.CalculateSize();
+				var s_ = HerosData.CalculateSize();
 				output.WriteLength(s_);
 				HerosData.WriteTo(output);
 			}
 			if (EquipmentData.CalculateSize() != 0) {
 				output.WriteTag(146);
-				var s_ = (int)EquipmentData.CalculateSize();
+				var s_ = EquipmentData.CalculateSize();
 				output.WriteLength(s_);
 				EquipmentData.WriteTo(output);
 			}
 			if (Mainland.CalculateSize() != 0) {
 				output.WriteTag(154);
-				var s_ = (int)Mainland.CalculateSize();
+				var s_ = Mainland.CalculateSize();
 				output.WriteLength(s_);
 				Mainland.WriteTo(output);
 			}
 			if (ChapterAward.CalculateSize() != 0) {
 				// Tag 170 is field 21. Field 20 is not used.
 				output.WriteTag(170);
-				var s_ = (int)ChapterAward.CalculateSize();
+				var s_ = ChapterAward.CalculateSize();
 				output.WriteLength(s_);
 				ChapterAward.WriteTo(output);
 			}
 			if (MarketShopData.CalculateSize() != 0) {
 				output.WriteTag(178);
-				var s_ = (int)MarketShopData.CalculateSize();
+				var s_ = MarketShopData.CalculateSize();
 				output.WriteLength(s_);
 				MarketShopData.WriteTo(output);
 			}
 			if (Draw.CalculateSize() != 0) {
 				output.WriteTag(186);
-				var s_ = (int)Draw.CalculateSize();
+				var s_ = Draw.CalculateSize();
 				output.WriteLength(s_);
 				Draw.WriteTo(output);
 			}
 			if (Arena.CalculateSize() != 0) {
 				output.WriteTag(194);
-				var s_ = (int)Arena.CalculateSize();
+				var s_ = Arena.CalculateSize();
 				output.WriteLength(s_);
 				Arena.WriteTo(output);
 			}
 			if (HeroAtlasData.CalculateSize() != 0) {
 				output.WriteTag(202);
-				var s_ = (int)HeroAtlasData.CalculateSize();
+				var s_ = HeroAtlasData.CalculateSize();
 				output.WriteLength(s_);
 				HeroAtlasData.WriteTo(output);
 			}
 			if (TaskEXData.CalculateSize() != 0) {
 				// Tag 218 is field 27. Field 26 is not used.
 				output.WriteTag(218);
-				var s_ = (int)TaskEXData.CalculateSize();
+				var s_ = TaskEXData.CalculateSize();
 				output.WriteLength(s_);
 				TaskEXData.WriteTo(output);
 			}
 			if (HangupBonus.CalculateSize() != 0) {
 				// Tag 242 is field 30. Fields 28 and 29 are not used.
 				output.WriteTag(242);
-				var s_ = (int)HangupBonus.CalculateSize();
+				var s_ = HangupBonus.CalculateSize();
 				output.WriteLength(s_);
 				HangupBonus.WriteTo(output);
 			}
 			if (Dungeon.CalculateSize() != 0) {
 				output.WriteTag(250);
-				var s_ = (int)Dungeon.CalculateSize();
+				var s_ = Dungeon.CalculateSize();
 				output.WriteLength(s_);
 				Dungeon.WriteTo(output);
 			}
 			if (Tujian.CalculateSize() != 0) {
 				output.WriteTag(258);
-				var s_ = (int)Tujian.CalculateSize();
+				var s_ = Tujian.CalculateSize();
 				output.WriteLength(s_);
 				Tujian.WriteTo(output);
 			}
 			if (ProvingGround.CalculateSize() != 0) {
 				output.WriteTag(266);
-				var s_ = (int)ProvingGround.CalculateSize();
+				var s_ = ProvingGround.CalculateSize();
 				output.WriteLength(s_);
 				ProvingGround.WriteTo(output);
 			}
 			if (RankData.CalculateSize() != 0) {
 				output.WriteTag(274);
-				var s_ = (int)RankData.CalculateSize();
+				var s_ = RankData.CalculateSize();
 				output.WriteLength(s_);
 				RankData.WriteTo(output);
 			}
 			if (ArtifactData.CalculateSize() != 0) {
 				output.WriteTag(282);
-				var s_ = (int)ArtifactData.CalculateSize();
+				var s_ = ArtifactData.CalculateSize();
 				output.WriteLength(s_);
 				ArtifactData.WriteTo(output);
 			}
 			if (Campaign.CalculateSize() != 0) {
 				output.WriteTag(290);
-				var s_ = (int)Campaign.CalculateSize();
+				var s_ = Campaign.CalculateSize();
 				output.WriteLength(s_);
 				Campaign.WriteTo(output);
 			}
 			if (MainCity.CalculateSize() != 0) {
 				output.WriteTag(298);
-				var s_ = (int)MainCity.CalculateSize();
+				var s_ = MainCity.CalculateSize();
 				output.WriteLength(s_);
 				MainCity.WriteTo(output);
 			}
 			if (MineData.CalculateSize() != 0) {
 				output.WriteTag(306);
-				var s_ = (int)MineData.CalculateSize();
+				var s_ = MineData.CalculateSize();
 				output.WriteLength(s_);
 				MineData.WriteTo(output);
 			}
 			if (DispatchData.CalculateSize() != 0) {
 				output.WriteTag(314);
-				var s_ = (int)DispatchData.CalculateSize();
+				var s_ = DispatchData.CalculateSize();
 				output.WriteLength(s_);
 				DispatchData.WriteTo(output);
 			}
 			if (LineupRecommendData.CalculateSize() != 0) {
 				output.WriteTag(322);
-				var s_ = (int)LineupRecommendData.CalculateSize();
+				var s_ = LineupRecommendData.CalculateSize();
 				output.WriteLength(s_);
 				LineupRecommendData.WriteTo(output);
 			}
 			if (SignData.CalculateSize() != 0) {
 				output.WriteTag(330);
-				var s_ = (int)SignData.CalculateSize();
+				var s_ = SignData.CalculateSize();
 				output.WriteLength(s_);
 				SignData.WriteTo(output);
 			}
 			if (UnionData.CalculateSize() != 0) {
 				output.WriteTag(338);
-				var s_ = (int)UnionData.CalculateSize();
+				var s_ = UnionData.CalculateSize();
 				output.WriteLength(s_);
 				UnionData.WriteTo(output);
 			}
 			if (TimeLimitActivity.CalculateSize() != 0) {
 				output.WriteTag(346);
-				var s_ = (int)TimeLimitActivity.CalculateSize();
+				var s_ = TimeLimitActivity.CalculateSize();
 				output.WriteLength(s_);
 				TimeLimitActivity.WriteTo(output);
 			}
 			if (BaseActivity.CalculateSize() != 0) {
 				output.WriteTag(354);
-				var s_ = (int)BaseActivity.CalculateSize();
+				var s_ = BaseActivity.CalculateSize();
 				output.WriteLength(s_);
 				BaseActivity.WriteTo(output);
 			}
 			if (ActivityPoint.CalculateSize() != 0) {
 				output.WriteTag(362);
-				var s_ = (int)ActivityPoint.CalculateSize();
+				var s_ = ActivityPoint.CalculateSize();
 				output.WriteLength(s_);
 				ActivityPoint.WriteTo(output);
 			}
@@ -739,56 +739,56 @@ namespace ProtoCSStruct
 			}
 			if (TreasureSysData.CalculateSize() != 0) {
 				output.WriteTag(378);
-				var s_ = (int)TreasureSysData.CalculateSize();
+				var s_ = TreasureSysData.CalculateSize();
 				output.WriteLength(s_);
 				TreasureSysData.WriteTo(output);
 			}
 			if (Wilderness.CalculateSize() != 0) {
 				output.WriteTag(386);
-				var s_ = (int)Wilderness.CalculateSize();
+				var s_ = Wilderness.CalculateSize();
 				output.WriteLength(s_);
 				Wilderness.WriteTo(output);
 			}
 			if (CommanderData.CalculateSize() != 0) {
 				// Tag 402 is field 50. Field 49 is not used.
 				output.WriteTag(402);
-				var s_ = (int)CommanderData.CalculateSize();
+				var s_ = CommanderData.CalculateSize();
 				output.WriteLength(s_);
 				CommanderData.WriteTo(output);
 			}
 			if (LineupData.CalculateSize() != 0) {
 				output.WriteTag(410);
-				var s_ = (int)LineupData.CalculateSize();
+				var s_ = LineupData.CalculateSize();
 				output.WriteLength(s_);
 				LineupData.WriteTo(output);
 			}
 			if (AutoChallengeData.CalculateSize() != 0) {
 				output.WriteTag(418);
-				var s_ = (int)AutoChallengeData.CalculateSize();
+				var s_ = AutoChallengeData.CalculateSize();
 				output.WriteLength(s_);
 				AutoChallengeData.WriteTo(output);
 			}
 			if (ActivityHeroGrowUp.CalculateSize() != 0) {
 				output.WriteTag(426);
-				var s_ = (int)ActivityHeroGrowUp.CalculateSize();
+				var s_ = ActivityHeroGrowUp.CalculateSize();
 				output.WriteLength(s_);
 				ActivityHeroGrowUp.WriteTo(output);
 			}
 			if (ExchangeCodeData.CalculateSize() != 0) {
 				output.WriteTag(434);
-				var s_ = (int)ExchangeCodeData.CalculateSize();
+				var s_ = ExchangeCodeData.CalculateSize();
 				output.WriteLength(s_);
 				ExchangeCodeData.WriteTo(output);
 			}
 			if (ActivityTurnTable.CalculateSize() != 0) {
 				output.WriteTag(442);
-				var s_ = (int)ActivityTurnTable.CalculateSize();
+				var s_ = ActivityTurnTable.CalculateSize();
 				output.WriteLength(s_);
 				ActivityTurnTable.WriteTo(output);
 			}
 			if (ActivityNewAll.CalculateSize() != 0) {
 				output.WriteTag(450);
-				var s_ = (int)ActivityNewAll.CalculateSize();
+				var s_ = ActivityNewAll.CalculateSize();
 				output.WriteLength(s_);
 				ActivityNewAll.WriteTo(output);
 			}

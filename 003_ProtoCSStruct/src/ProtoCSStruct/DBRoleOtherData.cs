@@ -874,7 +874,7 @@ namespace ProtoCSStruct {
                         // The nested message reads until its tag 0. The pushed limit makes the
                         // stream report end-of-input after exactly length bytes, so the nested
                         // reader cannot consume the parent's fields that follow.
-                        int length = (int)input.ReadLength();
+                        int length = input.ReadLength();
                         int oldLimit = input.PushLimit(length);
                         OtherCurrency.ReadFrom(input);
                         // Confirms the nested reader stopped on an end-of-stream tag rather than

@@ -28,10 +28,10 @@ namespace ProtoCSStruct
         {
             int size = 0;
             if (this.MasterDescID != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.MasterDescID);
+                size += 1 + WireFormat.ComputeInt32Size(this.MasterDescID);
             }
             if (this.MasterObjID != 0) {
-                size += 1 + WireFormat.ComputeInt32Size((int)this.MasterObjID);
+                size += 1 + WireFormat.ComputeInt32Size(this.MasterObjID);
             }
             if (this.DropData.CalculateSize() != 0) {
                 int subSize = DropData.CalculateSize();
@@ -62,11 +62,11 @@ namespace ProtoCSStruct
         {
             if (this.MasterDescID != 0) {
                 output.WriteTag(8);
-                output.WriteInt32((int)this.MasterDescID);
+                output.WriteInt32(this.MasterDescID);
             }
             if (this.MasterObjID != 0) {
                 output.WriteTag(16);
-                output.WriteInt32((int)this.MasterObjID);
+                output.WriteInt32(this.MasterObjID);
             }
             // The length prefix must be written before the body and must equal the size DropData
             // then writes, or readers lose framing.
