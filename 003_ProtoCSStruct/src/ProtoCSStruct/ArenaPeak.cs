@@ -8,7 +8,7 @@ namespace ProtoCSStruct
 
 		public int RewardId;
 
-		public int  StructSizeof() { return 8 ;}
+		public int  StructSizeof() { return SizeOf ;}
 
 		public string GetName() { return "CSArenaGetIntegralRewardReq" ;}
 
@@ -229,7 +229,7 @@ namespace ProtoCSStruct
 
 		public int MaxIntegral;
 
-		public int  StructSizeof() { return 8 ;}
+		public int  StructSizeof() { return SizeOf ;}
 
 		public string GetName() { return "CSArenaMaxIntegralChangeNotify" ;}
 
@@ -392,7 +392,7 @@ namespace ProtoCSStruct
 		/// </summary>
 		public int Ret;
 
-		public int  StructSizeof() { return 8 ;}
+		public int  StructSizeof() { return SizeOf ;}
 
 		public string GetName() { return "CsArenaPeakRegistrationRes" ;}
 
@@ -457,7 +457,7 @@ namespace ProtoCSStruct
 
 		public static StructMessageParser<CSArenaPeakQueryFinalReq> Parser = new StructMessageParser<CSArenaPeakQueryFinalReq>();
 
-		public int  StructSizeof() { return 8 ;}
+		public int  StructSizeof() { return SizeOf ;}
 
 		public string GetName() { return "CSArenaPeakQueryFinalReq" ;}
 
@@ -963,7 +963,7 @@ namespace ProtoCSStruct
 		/// </summary>
 		public int Count;
 
-		public int  StructSizeof() { return 8 ;}
+		public int  StructSizeof() { return SizeOf ;}
 
 		public string GetName() { return "ArenaPeakMatchInfoGroup" ;}
 

@@ -9,7 +9,7 @@ public struct CSBattleMatchBeginReq : IStructMessage<CSBattleMatchBeginReq>, ISt
 {
 	public const int SizeOf = 8;
     public int HeroDescId; //英雄配置指针
-    public int StructSizeof() { return 8; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleMatchBeginReq"; }
     public int CalculateSize()
     {
@@ -198,7 +198,7 @@ public struct CSBattleMatchCancelReq : IStructMessage<CSBattleMatchCancelReq>, I
 	/// SizeOf is 8 even though the struct declares no fields.
 	/// </summary>
 	public const int SizeOf = 8;
-    public int StructSizeof() { return 8; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleMatchCancelReq"; }
     public int CalculateSize()
     {
@@ -240,7 +240,7 @@ public struct CSBattleMatchCancelRes : IStructMessage<CSBattleMatchCancelRes>, I
 	public const int SizeOf = 8;
     public BattleMatchCancelReason Reason;
     public int Ret;
-    public int StructSizeof() { return 8; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleMatchCancelRes"; }
     public int CalculateSize()
     {
@@ -536,7 +536,7 @@ public struct CSBattleClientAnimationEndRes : IStructMessage<CSBattleClientAnima
 {
 	public const int SizeOf = 8;
     public int Ret; //错误码
-    public int StructSizeof() { return 8; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleClientAnimationEndRes"; }
     public int CalculateSize()
     {
@@ -605,7 +605,7 @@ public struct CSBattleInitNotify : IStructMessage<CSBattleInitNotify>, IStructMe
 	/// </summary>
 	public const int SizeOf = 15784;
 	public BattleInfoAll Data;
-    public int StructSizeof() { return 15784; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleInitNotify"; }
     public int CalculateSize()
     {
@@ -691,7 +691,7 @@ public struct CSBattleEndNotify : IStructMessage<CSBattleEndNotify>, IStructMess
 {
 	public const int SizeOf = 8;
     public ulong BattleId;
-    public int StructSizeof() { return 8; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleEndNotify"; }
     public int CalculateSize()
     {
@@ -757,7 +757,7 @@ public struct CSBattleCancelReq : IStructMessage<CSBattleCancelReq>, IStructMess
 	public const int SizeOf = 16;
     public ulong BattleId;
     public long ReqUid;
-    public int StructSizeof() { return 16; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleCancelReq"; }
     public int CalculateSize()
     {
@@ -842,7 +842,7 @@ public struct CSBattleCancelRes : IStructMessage<CSBattleCancelRes>, IStructMess
 	public const int SizeOf = 16;
     public ulong BattleId;
     public int Ret;
-    public int StructSizeof() { return 16; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleCancelRes"; }
     public int CalculateSize()
     {
@@ -936,7 +936,7 @@ public struct CSBattleHeroEnterMap : IStructMessage<CSBattleHeroEnterMap>, IStru
     public int Side;
     public HeroType HeroType;
 	public RepeatedDBIDValue_8 SpellCD;
-    public int StructSizeof() { return 168; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleHeroEnterMap"; }
     public int CalculateSize()
     {
@@ -1143,7 +1143,7 @@ public struct CSBattleHeroHurt : IStructMessage<CSBattleHeroHurt>, IStructMessag
     public int SpellId;
     public int SpellShowId;
     public HurtShowType HurtType;
-    public int StructSizeof() { return 40; }
+    public int StructSizeof() { return SizeOf; }
 	public string GetName() { return "CSBattleHeroHurt"; }
     public int CalculateSize()
     {

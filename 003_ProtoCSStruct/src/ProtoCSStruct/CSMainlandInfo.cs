@@ -366,7 +366,7 @@ namespace ProtoCSStruct {
     /// </summary>
     public int CheckBuyEnterCount;
 
-    public int StructSizeof() { return 8; }
+    public int StructSizeof() { return SizeOf; }
     public string GetName() { return "CSBuyMainlandEnterTimesReq"; }
     /// <summary>
     /// Each nonzero field costs 1 tag byte plus its varint, so both fields at zero give an empty

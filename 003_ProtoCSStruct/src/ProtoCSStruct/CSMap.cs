@@ -166,7 +166,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -553,7 +553,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -630,7 +630,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -848,7 +848,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()

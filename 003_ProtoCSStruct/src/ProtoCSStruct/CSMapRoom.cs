@@ -168,7 +168,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -403,7 +403,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -596,7 +596,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -1235,7 +1235,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -1316,7 +1316,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()
@@ -1417,7 +1417,7 @@ namespace ProtoCSStruct
 
 		public int StructSizeof()
 		{
-			return 8;
+			return SizeOf;
 		}
 
 		public string GetName()

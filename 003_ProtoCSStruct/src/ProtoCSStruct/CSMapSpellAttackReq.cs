@@ -20,7 +20,7 @@ namespace ProtoCSStruct
 
         public int StructSizeof()
         {
-            return 40 ;
+            return SizeOf ;
         }
 
         public string GetName()

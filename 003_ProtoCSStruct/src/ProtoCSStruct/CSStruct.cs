@@ -18,7 +18,7 @@ namespace ProtoCSStruct
 		/// </summary>
 		public int Count;
 
-		public unsafe fixed byte Buffer[26624];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -27,7 +27,7 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 128;
+			return MaxCount;
 		}
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace ProtoCSStruct
 		/// </summary>
 		public void Add(ref PeakArenaTrialMatchGroupOne item)
 		{
-			if (Count >= 128)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedPeakArenaTrialMatchGroupOne_128 count{0}", Count));
 			}
@@ -47,7 +47,7 @@ namespace ProtoCSStruct
 
 		public void Add(PeakArenaTrialMatchGroupOne item)
 		{
-			if (Count >= 128)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedPeakArenaTrialMatchGroupOne_128 count{0}", Count));
 			}
@@ -116,7 +116,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[37760];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -125,12 +125,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 16;
+			return MaxCount;
 		}
 
 		public void Add(ref RecordBaseInfo item)
 		{
-			if (Count >= 16)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedRecordBaseInfo_16 count{0}", Count));
 			}
@@ -141,7 +141,7 @@ namespace ProtoCSStruct
 
 		public void Add(RecordBaseInfo item)
 		{
-			if (Count >= 16)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedRecordBaseInfo_16 count{0}", Count));
 			}
@@ -202,7 +202,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[96];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -211,12 +211,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 12;
+			return MaxCount;
 		}
 
 		public void Add(ref subSchoolOne item)
 		{
-			if (Count >= 12)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedsubSchoolOne_12 count{0}", Count));
 			}
@@ -226,7 +226,7 @@ namespace ProtoCSStruct
 
 		public void Add(subSchoolOne item)
 		{
-			if (Count >= 12)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedsubSchoolOne_12 count{0}", Count));
 			}
@@ -282,7 +282,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[448];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -291,12 +291,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 4;
+			return MaxCount;
 		}
 
 		public void Add(ref PracticeOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedPracticeOne_4 count{0}", Count));
 			}
@@ -306,7 +306,7 @@ namespace ProtoCSStruct
 
 		public void Add(PracticeOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedPracticeOne_4 count{0}", Count));
 			}
@@ -362,7 +362,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[32];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -371,12 +371,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 4;
+			return MaxCount;
 		}
 
 		public void Add(ref long item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedLong_4 count{0}", Count));
 			}
@@ -385,7 +385,7 @@ namespace ProtoCSStruct
 
 		public void Add(long item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedLong_4 count{0}", Count));
 			}
@@ -461,7 +461,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[2832];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -470,12 +470,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 6;
+			return MaxCount;
 		}
 
 		public void Add(ref SchoolOne item)
 		{
-			if (Count >= 6)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedSchoolOne_6 count{0}", Count));
 			}
@@ -486,7 +486,7 @@ namespace ProtoCSStruct
 
 		public void Add(SchoolOne item)
 		{
-			if (Count >= 6)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedSchoolOne_6 count{0}", Count));
 			}
@@ -542,7 +542,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[640];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -551,12 +551,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 4;
+			return MaxCount;
 		}
 
 		public void Add(ref NormalSchoolOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedNormalSchoolOne_4 count{0}", Count));
 			}
@@ -566,7 +566,7 @@ namespace ProtoCSStruct
 
 		public void Add(NormalSchoolOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedNormalSchoolOne_4 count{0}", Count));
 			}
@@ -619,7 +619,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[3072];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -628,12 +628,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 128;
+			return MaxCount;
 		}
 
 		public void Add(ref DropDataOne item)
 		{
-			if (Count >= 128)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDropDataOne_128 count{0}", Count));
 			}
@@ -643,7 +643,7 @@ namespace ProtoCSStruct
 
 		public void Add(DropDataOne item)
 		{
-			if (Count >= 128)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDropDataOne_128 count{0}", Count));
 			}
@@ -699,7 +699,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[1536];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -708,12 +708,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 64;
+			return MaxCount;
 		}
 
 		public void Add(ref EmployeeOne item)
 		{
-			if (Count >= 64)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedEmployeeOne_64 count{0}", Count));
 			}
@@ -723,7 +723,7 @@ namespace ProtoCSStruct
 
 		public void Add(EmployeeOne item)
 		{
-			if (Count >= 64)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedEmployeeOne_64 count{0}", Count));
 			}
@@ -776,7 +776,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[6144];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -785,12 +785,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 256;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonHeroOne item)
 		{
-			if (Count >= 256)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonHeroOne_256 count{0}", Count));
 			}
@@ -800,7 +800,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonHeroOne item)
 		{
-			if (Count >= 256)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonHeroOne_256 count{0}", Count));
 			}
@@ -856,7 +856,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[1024];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -865,12 +865,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 32;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonEventOne item)
 		{
-			if (Count >= 32)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonEventOne_32 count{0}", Count));
 			}
@@ -880,7 +880,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonEventOne item)
 		{
-			if (Count >= 32)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonEventOne_32 count{0}", Count));
 			}
@@ -933,7 +933,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[4256];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -942,12 +942,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 4;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonRoomOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonRoomOne_4 count{0}", Count));
 			}
@@ -958,7 +958,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonRoomOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonRoomOne_4 count{0}", Count));
 			}
@@ -1011,7 +1011,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[192];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -1020,12 +1020,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 8;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonEnemyOne item)
 		{
-			if (Count >= 8)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonEnemyOne_8 count{0}", Count));
 			}
@@ -1035,7 +1035,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonEnemyOne item)
 		{
-			if (Count >= 8)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonEnemyOne_8 count{0}", Count));
 			}
@@ -1088,7 +1088,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[160];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -1097,12 +1097,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 4;
+			return MaxCount;
 		}
 
 		public void Add(ref DBDungeonNextChoosenLayerOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDBDungeonNextChoosenLayerOne_4 count{0}", Count));
 			}
@@ -1112,7 +1112,7 @@ namespace ProtoCSStruct
 
 		public void Add(DBDungeonNextChoosenLayerOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDBDungeonNextChoosenLayerOne_4 count{0}", Count));
 			}
@@ -1165,7 +1165,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[4608];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -1174,12 +1174,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 64;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonRelicAward item)
 		{
-			if (Count >= 64)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonRelicAward_64 count{0}", Count));
 			}
@@ -1189,7 +1189,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonRelicAward item)
 		{
-			if (Count >= 64)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonRelicAward_64 count{0}", Count));
 			}
@@ -1242,7 +1242,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[4480];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -1251,12 +1251,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 4;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonShopOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonShopOne_4 count{0}", Count));
 			}
@@ -1266,7 +1266,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonShopOne item)
 		{
-			if (Count >= 4)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonShopOne_4 count{0}", Count));
 			}
@@ -1319,7 +1319,7 @@ namespace ProtoCSStruct
 
 		public int Count;
 
-		public unsafe fixed byte Buffer[1664];
+		public unsafe fixed byte Buffer[BuffSize];
 
 		public int GetCount()
 		{
@@ -1328,12 +1328,12 @@ namespace ProtoCSStruct
 
 		public int GetMaxCount()
 		{
-			return 8;
+			return MaxCount;
 		}
 
 		public void Add(ref DungeonEnemyInfo item)
 		{
-			if (Count >= 8)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonEnemyInfo_8 count{0}", Count));
 			}
@@ -1343,7 +1343,7 @@ namespace ProtoCSStruct
 
 		public void Add(DungeonEnemyInfo item)
 		{
-			if (Count >= 8)
+			if (Count >= MaxCount)
 			{
 				throw new ArgumentOutOfRangeException(string.Format("class RepeatedDungeonEnemyInfo_8 count{0}", Count));
 			}

@@ -15,7 +15,7 @@ namespace ProtoCSStruct
 
         public int StructSizeof()
         {
-            return 8 ;
+            return SizeOf ;
         }
 
         public string GetName()

@@ -26,7 +26,7 @@ namespace ProtoCSStruct
         public CSErrCode Ret;
         public int StructSizeof()
         {
-            return 6256;
+            return SizeOf;
         }
 
         public string GetName()
@@ -209,7 +209,7 @@ namespace ProtoCSStruct
         public int Seq;
         public int StructSizeof()
         {
-            return 8;
+            return SizeOf;
         }
 
         public string GetName()
@@ -300,7 +300,7 @@ namespace ProtoCSStruct
         public CSErrCode Ret;
         public int StructSizeof()
         {
-            return 6256;
+            return SizeOf;
         }
 
         public string GetName()
@@ -449,7 +449,7 @@ namespace ProtoCSStruct
         // 挂机数据
         public int StructSizeof()
         {
-            return 3168;
+            return SizeOf;
         }
 
         public string GetName()
@@ -540,7 +540,7 @@ namespace ProtoCSStruct
         public int Level;
         public int StructSizeof()
         {
-            return 8;
+            return SizeOf;
         }
 
         public string GetName()
@@ -626,7 +626,7 @@ namespace ProtoCSStruct
         // 掉落
         public int StructSizeof()
         {
-            return 112;
+            return SizeOf;
         }
 
         public string GetName()

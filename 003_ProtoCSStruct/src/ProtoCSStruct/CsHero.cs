@@ -26,7 +26,7 @@ namespace ProtoCSStruct
 
         public int StructSizeof()
         {
-            return 632;
+            return SizeOf;
         }
 
         public string GetName()
@@ -270,7 +270,7 @@ namespace ProtoCSStruct
 
         public int StructSizeof()
         {
-            return 624;
+            return SizeOf;
         }
 
         public string GetName()
@@ -461,7 +461,7 @@ namespace ProtoCSStruct
         public DBLineupData Lineup;
         public int StructSizeof()
         {
-            return 12568;
+            return SizeOf;
         }
 
         public string GetName()
@@ -555,7 +555,7 @@ namespace ProtoCSStruct
         public FormationOpType OpType;
         public int StructSizeof()
         {
-            return 160;
+            return SizeOf;
         }
 
         public string GetName()

@@ -12,7 +12,7 @@ namespace ProtoCSStruct
         /// <summary>
         /// Returns the literal 8 rather than SizeOf, so both must be changed together.
         /// </summary>
-        public int StructSizeof() => 8;
+        public int StructSizeof() => SizeOf;
         public string GetName() => "CsTreasureLevelResetReq";
         /// <summary>
         /// An all-default request sizes to 0 and writes nothing; a reader then sees TreasureId 0.

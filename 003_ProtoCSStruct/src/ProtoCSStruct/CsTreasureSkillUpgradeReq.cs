@@ -13,7 +13,7 @@ namespace ProtoCSStruct
         /// <summary>
         /// Returns the literal 8 rather than SizeOf, so both must be changed together.
         /// </summary>
-        public int StructSizeof() => 8;
+        public int StructSizeof() => SizeOf;
         public string GetName() => "CsTreasureSkillUpgradeReq";
         /// <summary>
         /// Zero is the default and is left off the wire, so an all-default message sizes to 0

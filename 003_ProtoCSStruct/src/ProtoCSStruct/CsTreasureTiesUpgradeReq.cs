@@ -13,7 +13,7 @@ namespace ProtoCSStruct
         /// <summary>
         /// Returns the literal 8 rather than SizeOf, so both must be changed together.
         /// </summary>
-        public int StructSizeof() => 8;
+        public int StructSizeof() => SizeOf;
         public string GetName() => "CsTreasureTiesUpgradeReq";
         /// <summary>
         /// Zero is left off the wire. Example: TiesId 200 takes 1 tag byte plus 2 varint bytes.

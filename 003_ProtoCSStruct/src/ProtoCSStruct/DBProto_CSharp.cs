@@ -1030,7 +1030,7 @@ public struct CSQueryRankSelfReq : IStructMessage<CSQueryRankSelfReq>
 
 	public int StructSizeof()
 	{
-		return 8;
+		return SizeOf;
 	}
 	public string GetName()
 	{

@@ -20,7 +20,7 @@ namespace ProtoCSStruct
         /// </summary>
         public int StructSizeof()
         {
-            return 8;
+            return SizeOf;
         }
 
 

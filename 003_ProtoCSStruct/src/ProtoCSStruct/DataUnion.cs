@@ -109,19 +109,19 @@ namespace ProtoCSStruct
         public Int32 GetMaxCount()
         {
             // Returns the literal 2, which must match MaxCount if either changes.
-            return 2;
+            return MaxCount;
         }
 
         public void Add(ref WilderShopOne item)
         {
             // The literal 2 here is the capacity check; a third Add throws and leaves the list
             // unchanged.
-            if (Count >= 2) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedWilderShopOne_2 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedWilderShopOne_2 count{0}", Count)); }
             Get(Count++) = item;
         }
         public void Add(WilderShopOne item)
         {
-            if (Count >= 2) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedWilderShopOne_2 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedWilderShopOne_2 count{0}", Count)); }
             Get(Count++) = item;
         }
 
@@ -270,18 +270,18 @@ namespace ProtoCSStruct
         public Int32 GetMaxCount()
         {
             // Returns the literal 8, which must stay equal to MaxCount.
-            return 8;
+            return MaxCount;
         }
 
         public void Add(ref OneChallengeInfo item)
         {
             // A ninth Add throws before anything is written.
-            if (Count >= 8) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedOneChallengeInfo_8 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedOneChallengeInfo_8 count{0}", Count)); }
             Get(Count++) = item;
         }
         public void Add(OneChallengeInfo item)
         {
-            if (Count >= 8) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedOneChallengeInfo_8 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedOneChallengeInfo_8 count{0}", Count)); }
             Get(Count++) = item;
         }
 
@@ -599,18 +599,18 @@ namespace ProtoCSStruct
         public Int32 GetMaxCount()
         {
             // Returns the literal 4, which must stay equal to MaxCount.
-            return 4;
+            return MaxCount;
         }
 
         public void Add(ref IDValue64 item)
         {
             // A fifth Add throws before any write.
-            if (Count >= 4) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedIDValue64_4 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedIDValue64_4 count{0}", Count)); }
             Get(Count++) = item;
         }
         public void Add(IDValue64 item)
         {
-            if (Count >= 4) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedIDValue64_4 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedIDValue64_4 count{0}", Count)); }
             Get(Count++) = item;
         }
 
@@ -932,17 +932,17 @@ namespace ProtoCSStruct
         public Int32 GetMaxCount()
         {
             // Returns the literal 4, which must stay equal to MaxCount.
-            return 4;
+            return MaxCount;
         }
 
         public void Add(ref CSItemInfo item)
         {
-            if (Count >= 4) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedCSItemInfo_4 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedCSItemInfo_4 count{0}", Count)); }
             Get(Count++) = item;
         }
         public void Add(CSItemInfo item)
         {
-            if (Count >= 4) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedCSItemInfo_4 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedCSItemInfo_4 count{0}", Count)); }
             Get(Count++) = item;
         }
 
@@ -999,18 +999,18 @@ namespace ProtoCSStruct
         public Int32 GetMaxCount()
         {
             // Returns the literal 6, which must stay equal to MaxCount.
-            return 6;
+            return MaxCount;
         }
 
         public void Add(ref TypeIDValue32 item)
         {
             // A seventh Add throws before any write.
-            if (Count >= 6) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedTypeIDValue32_6 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedTypeIDValue32_6 count{0}", Count)); }
             Get(Count++) = item;
         }
         public void Add(TypeIDValue32 item)
         {
-            if (Count >= 6) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedTypeIDValue32_6 count{0}", Count)); }
+            if (Count >= MaxCount) { throw new System.ArgumentOutOfRangeException(String.Format("class RepeatedTypeIDValue32_6 count{0}", Count)); }
             Get(Count++) = item;
         }
 
