@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the local MariaDB that GameDB and MysqlHandling use (127.0.0.1:3306) and loads 001_GameDB/sql/schema.sql.
+# Starts the local MariaDB that GameDB and MysqlHandling use (127.0.0.1:3306) and loads GameDB/sql/schema.sql.
 # Idempotent: installs the Debian packages only when missing, starts mysqld only when nothing answers.
 set -euo pipefail
 ROOT="$(cd "$(dirname "$0")/.." && pwd)"
@@ -55,5 +55,5 @@ ALTER USER '$DB_USER'@'127.0.0.1' IDENTIFIED BY '$DB_PASSWORD';
 GRANT ALL PRIVILEGES ON \`$DB_NAME\`.* TO '$DB_USER'@'localhost', '$DB_USER'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
-root_sql "$DB_NAME" < "$ROOT/001_GameDB/sql/schema.sql"
+root_sql "$DB_NAME" < "$ROOT/GameDB/sql/schema.sql"
 echo "MariaDB ready on 127.0.0.1:3306 (database $DB_NAME, user $DB_USER)"

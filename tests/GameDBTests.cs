@@ -14,7 +14,7 @@ namespace GameServer.Tests
     [CollectionDefinition("GameDB server", DisableParallelization = true)]
     public class GameDBServerCollection : ICollectionFixture<GameDBServerFixture> { }
 
-    /// <summary>GameDB started through WelritraLoader's own code from the shipped 001_GameDB/cfg (free ports, logs in a
+    /// <summary>GameDB started through WelritraLoader's own code from the shipped GameDB/cfg (free ports, logs in a
     /// temp folder) on the CI's MariaDB, and a game app in the same cluster that sends requests and collects replies.</summary>
     public class GameDBServerFixture : IDisposable
     {
@@ -33,9 +33,9 @@ namespace GameServer.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "gamedbtests-" + Guid.NewGuid().ToString("N"));
             string cfg = Path.Combine(dir, "cfg");
-            foreach (string f in Directory.GetFiles(Path.Combine(MysqlHandlingTests.RepoRoot(), "001_GameDB", "cfg"), "*", SearchOption.AllDirectories))
+            foreach (string f in Directory.GetFiles(Path.Combine(MysqlHandlingTests.RepoRoot(), "GameDB", "cfg"), "*", SearchOption.AllDirectories))
             {
-                string to = Path.Combine(cfg, Path.GetRelativePath(Path.Combine(MysqlHandlingTests.RepoRoot(), "001_GameDB", "cfg"), f));
+                string to = Path.Combine(cfg, Path.GetRelativePath(Path.Combine(MysqlHandlingTests.RepoRoot(), "GameDB", "cfg"), f));
                 Directory.CreateDirectory(Path.GetDirectoryName(to));
                 string text = File.ReadAllText(f).Replace("\"../cfg\"", "\"" + cfg + "\"").Replace("\"../log\"", "\"" + Path.Combine(dir, "log") + "\"")
                     .Replace("\"../bin/Debug/net10.0/GameDB\"", "\"" + Path.Combine(AppContext.BaseDirectory, "GameDB") + "\"");

@@ -7,7 +7,7 @@ using Xunit;
 namespace GameServer.Tests
 {
     /// <summary>MysqlHandling's own Role written, read back and deleted through MysqlGameDBOperator on the
-    /// MariaDB that .ci/mariadb.sh starts, with the settings of 002_MysqlHandling/cfg/config.json.</summary>
+    /// MariaDB that .ci/mariadb.sh starts, with the settings of MysqlHandling/cfg/config.json.</summary>
     public class MysqlHandlingTests
     {
         // the repository holding this source file (the build may put the test binaries elsewhere)
@@ -19,7 +19,7 @@ namespace GameServer.Tests
             // what MysqlHandling's Main sets up before the workers run
             new Welritra.AppTime().UpdateTime();
             Welritra.TraceLog.SetLogPathName(Path.Combine(Path.GetTempPath(), "mysqlhandlingtests"), "testLog");
-            new Config(Path.Combine(RepoRoot(), "002_MysqlHandling", "cfg", "config.json"));
+            new Config(Path.Combine(RepoRoot(), "MysqlHandling", "cfg", "config.json"));
             DBConfig cfg = Config.m_DBConfig;
             var op = new MysqlGameDBOperator(cfg.dbname, cfg.ip, cfg.user, cfg.password);
             long uid = 990000000 + System.Environment.ProcessId % 100000;
@@ -44,7 +44,7 @@ namespace GameServer.Tests
         {
             new Welritra.AppTime().UpdateTime();
             Welritra.TraceLog.SetLogPathName(Path.Combine(Path.GetTempPath(), "mysqlhandlingtests"), "testLog");
-            new Config(Path.Combine(RepoRoot(), "002_MysqlHandling", "cfg", "config.json"));
+            new Config(Path.Combine(RepoRoot(), "MysqlHandling", "cfg", "config.json"));
             Assert.Equal(1, Config.m_DBConfig.testGet);
             string logDir = Directory.CreateTempSubdirectory("mysqlhandling").FullName;
             EasyLog.CreatLogFile(logDir, "perform.log");

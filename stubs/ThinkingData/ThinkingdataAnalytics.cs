@@ -2,7 +2,7 @@
 // package registry here serves. Only what BillLogWriter and TALogHelper call. Like the SDK, each call
 // builds one event (#type, #time, #account_id, #distinct_id, #event_name, #event_id, #uuid,
 // properties) and hands it to the IConsumer it was given; the consumer decides where it goes.
-// The SDK's IConsumer stands in the project's own tree (003 src/ThinkingData/Analytics), so this file
+// The SDK's IConsumer stands in the project's own tree (ProtoCSStruct/src/ThinkingData/Analytics), so this file
 // is compiled into Welritra.csproj (ItemGroup "framework") rather than into OutsideSdk.
 using System;
 using System.Collections.Generic;

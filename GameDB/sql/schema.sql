@@ -1,5 +1,5 @@
 -- MySQL/MariaDB tables that MysqlGameDBOperator reads and writes. Load with the mariadb client
--- (bash .ci/mariadb.sh does it): mariadb -ugamedb -p gamedb < 001_GameDB/sql/schema.sql
+-- (bash .ci/mariadb.sh does it): mariadb -ugamedb -p gamedb < GameDB/sql/schema.sql
 -- Table counts follow TableIndexCalc (indexes 1..N) and QueryGameDbRank/ReplaceGameRank (tbrank 1..10).
 -- Blob columns are MEDIUMBLOB: the operator reads them with buffers up to 500 KB.
 DELIMITER //

@@ -1,4 +1,4 @@
-// Generated from 003_ProtoCSStruct/src/Welritra/ProtoRegister.cs and ProtoCSStruct/Enum.cs: one id space.
+// Generated from ProtoCSStruct/src/Welritra/ProtoRegister.cs and ProtoCSStruct/Enum.cs: one id space.
 using ProtoCSStruct;
 
 namespace Www.Welritra
