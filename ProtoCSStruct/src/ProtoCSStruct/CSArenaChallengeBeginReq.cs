@@ -116,7 +116,7 @@ namespace ProtoCSStruct
                 output.WriteInt32(AttackHeroNum);
             }
             if (Lineups.GetCount() > 0) {
-                Lineups.WriteTo(output, (uint)18);
+                Lineups.WriteTo(output, 18);
             }
             if (Uid != 0) {
                 output.WriteTag(24);
@@ -158,7 +158,7 @@ namespace ProtoCSStruct
                     break;
                 }
                 case 18: {
-                    Lineups.ReadFrom(input, (uint)18);
+                    Lineups.ReadFrom(input, 18);
                     break;
                 }
                 case 24: {

@@ -68,10 +68,10 @@ namespace ProtoCSStruct
                 output.WriteEnum((int)Ret);
             }
             if (TimeList.GetCount() > 0) {
-                TimeList.WriteTo(output, (uint)18);
+                TimeList.WriteTo(output, 18);
             }
             if (Infos.GetCount() > 0) {
-                Infos.WriteTo(output, (uint)26);
+                Infos.WriteTo(output, 26);
             }
         }
 
@@ -87,11 +87,11 @@ namespace ProtoCSStruct
                 // The tag is passed through, so the repeated reader can check or handle the
                 // element encoding. Each occurrence appends one element up to the capacity.
                 case 18: {
-                    TimeList.ReadFrom(input, (uint)18);
+                    TimeList.ReadFrom(input, 18);
                     break;
                 }
                 case 26: {
-                    Infos.ReadFrom(input, (uint)26);
+                    Infos.ReadFrom(input, 26);
                     break;
                 }
                 default: {

@@ -29,7 +29,7 @@ namespace ProtoCSStruct
             {
                 // Tag 10 is field 1 with length-delimited wire type; the same tag must be used in
                 // WriteTo and ReadFrom.
-                size += Info.CalculateSize((uint) 10);
+                size += Info.CalculateSize(10);
             }
 
             return size;
@@ -49,7 +49,7 @@ namespace ProtoCSStruct
         {
             if (Info.GetCount() != 0)
             {
-                Info.WriteTo(output, (uint) 10);
+                Info.WriteTo(output, 10);
             }
         }
 
@@ -66,7 +66,7 @@ namespace ProtoCSStruct
                 }
                 else
                 {
-                    Info.ReadFrom(input, (uint) 10);
+                    Info.ReadFrom(input, 10);
                 }
             }
         }

@@ -64,24 +64,24 @@ namespace ProtoCSStruct
 			// The guards only skip redundant stores; after Clear every scalar is zero either way.
 			if (MoneyType != 0)
 			{
-				MoneyType = (int)(0);
+				MoneyType = 0;
 			}
 			if (Money != 0)
 			{
-				Money = (int)(0);
+				Money = 0;
 			}
 			if (VipExp != 0)
 			{
-				VipExp = (int)(0);
+				VipExp = 0;
 			}
 			Prepayget.Clear();
 		}
 		public void CopyFrom(ref NovicePrepay other)
 		{
 			this.ItemID.CopyFrom(ref other.ItemID);
-			this.MoneyType=(Int32)(other.MoneyType);
-			this.Money=(Int32)(other.Money);
-			this.VipExp=(Int32)(other.VipExp);
+			this.MoneyType=other.MoneyType;
+			this.Money=other.Money;
+			this.VipExp=other.VipExp;
 			this.Prepayget.CopyFrom(ref other.Prepayget);
 		}
 		/// <summary>
@@ -99,17 +99,17 @@ namespace ProtoCSStruct
 			if (MoneyType != 0)
 			{
 				output.WriteTag(32);
-				output.WriteInt32((Int32)(this.MoneyType));
+				output.WriteInt32(this.MoneyType);
 			}
 			if (Money != 0)
 			{
 				output.WriteTag(40);
-				output.WriteInt32((Int32)(this.Money));
+				output.WriteInt32(this.Money);
 			}
 			if (VipExp != 0)
 			{
 				output.WriteTag(56);
-				output.WriteInt32((Int32)(this.VipExp));
+				output.WriteInt32(this.VipExp);
 			}
 			if (Prepayget.GetCount() != 0)
 			{
@@ -265,28 +265,28 @@ namespace ProtoCSStruct
 		{
 			if (PayType != 0)
 			{
-				PayType = (int)(0);
+				PayType = 0;
 			}
 			ItemID.Clear();
 			Icon.Clear();
 			if (MoneyType != 0)
 			{
-				MoneyType = (int)(0);
+				MoneyType = 0;
 			}
 			if (Money != 0)
 			{
-				Money = (int)(0);
+				Money = 0;
 			}
 			PackBg.Clear();
 			GiveItem.Clear();
 		}
 		public void CopyFrom(ref NovicePack other)
 		{
-			this.PayType=(Int32)(other.PayType);
+			this.PayType=other.PayType;
 			this.ItemID.CopyFrom(ref other.ItemID);
 			this.Icon.CopyFrom(ref other.Icon);
-			this.MoneyType=(Int32)(other.MoneyType);
-			this.Money=(Int32)(other.Money);
+			this.MoneyType=other.MoneyType;
+			this.Money=other.Money;
 			this.PackBg.CopyFrom(ref other.PackBg);
 			this.GiveItem.CopyFrom(ref other.GiveItem);
 		}
@@ -295,7 +295,7 @@ namespace ProtoCSStruct
 			if (PayType != 0)
 			{
 				output.WriteTag(8);
-				output.WriteInt32((Int32)(this.PayType));
+				output.WriteInt32(this.PayType);
 			}
 			if (ItemID.Length != 0)
 			{
@@ -310,12 +310,12 @@ namespace ProtoCSStruct
 			if (MoneyType != 0)
 			{
 				output.WriteTag(32);
-				output.WriteInt32((Int32)(this.MoneyType));
+				output.WriteInt32(this.MoneyType);
 			}
 			if (Money != 0)
 			{
 				output.WriteTag(40);
-				output.WriteInt32((Int32)(this.Money));
+				output.WriteInt32(this.Money);
 			}
 			if (PackBg.Length != 0)
 			{

@@ -256,13 +256,13 @@ namespace ProtoCSStruct
 		{
 			if (Level != 0)
 			{
-				Level = (int)(0);
+				Level = 0;
 			}
 			GetItem.Clear();
 		}
 		public void CopyFrom(ref MonthCardDayDrop other)
 		{
-			this.Level=(Int32)(other.Level);
+			this.Level=other.Level;
 			this.GetItem.CopyFrom(ref other.GetItem);
 		}
 		public void WriteTo(CodedOutputStream output)		
@@ -270,7 +270,7 @@ namespace ProtoCSStruct
 			if (Level != 0)
 			{
 				output.WriteTag(8);
-				output.WriteInt32((Int32)(this.Level));
+				output.WriteInt32(this.Level);
 			}
 			if (GetItem.GetCount() != 0)
 			{
@@ -464,23 +464,23 @@ namespace ProtoCSStruct
 		{
 			if (Seq != 0)
 			{
-				Seq = (int)(0);
+				Seq = 0;
 			}
 			if (PassCardPoint != 0)
 			{
-				PassCardPoint = (int)(0);
+				PassCardPoint = 0;
 			}
 			if (Passbattle != 0)
 			{
-				Passbattle = (int)(0);
+				Passbattle = 0;
 			}
 			GetItem.Clear();
 		}
 		public void CopyFrom(ref FoudOneGet other)
 		{
-			this.Seq=(Int32)(other.Seq);
-			this.PassCardPoint=(Int32)(other.PassCardPoint);
-			this.Passbattle=(Int32)(other.Passbattle);
+			this.Seq=other.Seq;
+			this.PassCardPoint=other.PassCardPoint;
+			this.Passbattle=other.Passbattle;
 			this.GetItem.CopyFrom(ref other.GetItem);
 		}
 		public void WriteTo(CodedOutputStream output)		
@@ -488,17 +488,17 @@ namespace ProtoCSStruct
 			if (Seq != 0)
 			{
 				output.WriteTag(8);
-				output.WriteInt32((Int32)(this.Seq));
+				output.WriteInt32(this.Seq);
 			}
 			if (PassCardPoint != 0)
 			{
 				output.WriteTag(16);
-				output.WriteInt32((Int32)(this.PassCardPoint));
+				output.WriteInt32(this.PassCardPoint);
 			}
 			if (Passbattle != 0)
 			{
 				output.WriteTag(24);
-				output.WriteInt32((Int32)(this.Passbattle));
+				output.WriteInt32(this.Passbattle);
 			}
 			if (GetItem.CalculateSize() != 0)
 			{
@@ -624,48 +624,48 @@ namespace ProtoCSStruct
 		{
 			if (Seq != 0)
 			{
-				Seq = (int)(0);
+				Seq = 0;
 			}
 			if (PassCardPoint != 0)
 			{
-				PassCardPoint = (int)(0);
+				PassCardPoint = 0;
 			}
 			if (Passbattle != 0)
 			{
-				Passbattle = (int)(0);
+				Passbattle = 0;
 			}
 			FreeGet.Clear();
 			PayGet.Clear();
 			if (CostDiamond != 0)
 			{
-				CostDiamond = (int)(0);
+				CostDiamond = 0;
 			}
 		}
 		public void CopyFrom(ref passcardGetOne other)
 		{
-			this.Seq=(Int32)(other.Seq);
-			this.PassCardPoint=(Int32)(other.PassCardPoint);
-			this.Passbattle=(Int32)(other.Passbattle);
+			this.Seq=other.Seq;
+			this.PassCardPoint=other.PassCardPoint;
+			this.Passbattle=other.Passbattle;
 			this.FreeGet.CopyFrom(ref other.FreeGet);
 			this.PayGet.CopyFrom(ref other.PayGet);
-			this.CostDiamond=(Int32)(other.CostDiamond);
+			this.CostDiamond=other.CostDiamond;
 		}
 		public void WriteTo(CodedOutputStream output)		
 		{
 			if (Seq != 0)
 			{
 				output.WriteTag(8);
-				output.WriteInt32((Int32)(this.Seq));
+				output.WriteInt32(this.Seq);
 			}
 			if (PassCardPoint != 0)
 			{
 				output.WriteTag(16);
-				output.WriteInt32((Int32)(this.PassCardPoint));
+				output.WriteInt32(this.PassCardPoint);
 			}
 			if (Passbattle != 0)
 			{
 				output.WriteTag(24);
-				output.WriteInt32((Int32)(this.Passbattle));
+				output.WriteInt32(this.Passbattle);
 			}
 			if (FreeGet.CalculateSize() != 0)
 			{
@@ -683,7 +683,7 @@ namespace ProtoCSStruct
 			if (CostDiamond != 0)
 			{
 				output.WriteTag(48);
-				output.WriteInt32((Int32)(this.CostDiamond));
+				output.WriteInt32(this.CostDiamond);
 			}
 		}
 		public void ReadFrom(CodedInputStream input)

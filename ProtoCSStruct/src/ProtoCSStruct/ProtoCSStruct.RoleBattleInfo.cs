@@ -125,10 +125,10 @@ namespace ProtoCSStruct{
 
 
 	            // The text form prints every field, including defaults that WriteTo leaves out.
-	            ps.WriteLine((string) ("Nick : \"" + Nick.ToString() + "\"" + ","));
+	            ps.WriteLine("Nick : \"" + Nick.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("Gender : " + Gender.ToString() + " }"));
+	          ps.WriteLine("Gender : " + Gender.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -260,12 +260,12 @@ namespace ProtoCSStruct{
 	          ps.WriteLine("{");
 	          ps.Indent();
 
-	          ps.WriteLine((string) ("Ret : " + Ret.ToString() + ","));
+	          ps.WriteLine("Ret : " + Ret.ToString() + ",");
 
-	            ps.WriteLine((string) ("Nick : \"" + Nick.ToString() + "\"" + ","));
+	            ps.WriteLine("Nick : \"" + Nick.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("Gender : " + Gender.ToString() + " }"));
+	          ps.WriteLine("Gender : " + Gender.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -572,30 +572,30 @@ namespace ProtoCSStruct{
 	          ps.WriteLine("{");
 	          ps.Indent();
 
-	          ps.WriteLine((string) ("RealmId : " + RealmId.ToString() + ","));
+	          ps.WriteLine("RealmId : " + RealmId.ToString() + ",");
 
-	            ps.WriteLine((string) ("RealmName : \"" + RealmName.ToString() + "\"" + ","));
+	            ps.WriteLine("RealmName : \"" + RealmName.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("State : " + State.ToString() + ","));
+	          ps.WriteLine("State : " + State.ToString() + ",");
 
-	            ps.WriteLine((string) ("RealmBdcName : \"" + RealmBdcName.ToString() + "\"" + ","));
+	            ps.WriteLine("RealmBdcName : \"" + RealmBdcName.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("OpenTime : " + OpenTime.ToString() + ","));
+	          ps.WriteLine("OpenTime : " + OpenTime.ToString() + ",");
 
-	          ps.WriteLine((string) ("WorldId : " + WorldId.ToString() + ","));
+	          ps.WriteLine("WorldId : " + WorldId.ToString() + ",");
 
-	            ps.WriteLine((string) ("VisibleOnlyCliVersion : \"" + VisibleOnlyCliVersion.ToString() + "\"" + ","));
+	            ps.WriteLine("VisibleOnlyCliVersion : \"" + VisibleOnlyCliVersion.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("VisibleOnlyWhiteList : " + VisibleOnlyWhiteList.ToString() + ","));
+	          ps.WriteLine("VisibleOnlyWhiteList : " + VisibleOnlyWhiteList.ToString() + ",");
 
-	          ps.WriteLine((string) ("MailId : " + MailId.ToString() + ","));
+	          ps.WriteLine("MailId : " + MailId.ToString() + ",");
 
-	          ps.WriteLine((string) ("VisibleTime : " + VisibleTime.ToString() + ","));
+	          ps.WriteLine("VisibleTime : " + VisibleTime.ToString() + ",");
 
-			  ps.WriteLine((string) ("BigRealmId : " + BigRealmId.ToString() + " }"));
+			  ps.WriteLine("BigRealmId : " + BigRealmId.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -796,19 +796,19 @@ namespace ProtoCSStruct{
 	          ps.WriteLine("{");
 	          ps.Indent();
 
-	          ps.WriteLine((string) ("Uid : " + Uid.ToString() + ","));
+	          ps.WriteLine("Uid : " + Uid.ToString() + ",");
 
-	            ps.WriteLine((string) ("Nick : \"" + Nick.ToString() + "\"" + ","));
+	            ps.WriteLine("Nick : \"" + Nick.ToString() + "\"" + ",");
 
-	            ps.WriteLine((string) ("Icon : \"" + Icon.ToString() + "\"" + ","));
+	            ps.WriteLine("Icon : \"" + Icon.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("Level : " + Level.ToString() + ","));
+	          ps.WriteLine("Level : " + Level.ToString() + ",");
 
-	          ps.WriteLine((string) ("RealmId : " + RealmId.ToString() + ","));
+	          ps.WriteLine("RealmId : " + RealmId.ToString() + ",");
 
 				//头像框
-				ps.WriteLine((string)("IconFrameId : " + IconFrameId.ToString() + " }"));
+				ps.WriteLine("IconFrameId : " + IconFrameId.ToString() + " }");
 
 				ps.Outdent();
 	          return ps.ToString();
@@ -981,10 +981,10 @@ namespace ProtoCSStruct{
 	          ps.Indent();
 
 
-	          ps.WriteLine((string) ("RealmList : " + RealmList.ToString() + ","));
+	          ps.WriteLine("RealmList : " + RealmList.ToString() + ",");
 
 
-			  ps.WriteLine((string)("RoleList : " + RoleList.ToString() + " }"));
+			  ps.WriteLine("RoleList : " + RoleList.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -1079,7 +1079,7 @@ namespace ProtoCSStruct{
 	          ps.Indent();
 
 
-	            ps.WriteLine((string) ("Sign : \"" + Sign.ToString() + "\" }"));
+	            ps.WriteLine("Sign : \"" + Sign.ToString() + "\" }");
 	          
 	          ps.Outdent();
 	          return ps.ToString();
@@ -1193,10 +1193,10 @@ namespace ProtoCSStruct{
 	          ps.Indent();
 
 
-	            ps.WriteLine((string) ("Sign : \"" + Sign.ToString() + "\"" + ","));
+	            ps.WriteLine("Sign : \"" + Sign.ToString() + "\"" + ",");
 	          
 
-	          ps.WriteLine((string) ("Ret : " + Ret.ToString() + " }"));
+	          ps.WriteLine("Ret : " + Ret.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -1325,10 +1325,10 @@ namespace ProtoCSStruct{
 	          ps.Indent();
 
 
-	          ps.WriteLine((string) ("RoleBase : " + RoleBase.ToString()));
+	          ps.WriteLine("RoleBase : " + RoleBase.ToString());
 
 
-			ps.WriteLine((string)("GameServerId : " + GameServerId.ToString() + " }"));
+			ps.WriteLine("GameServerId : " + GameServerId.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -1478,14 +1478,14 @@ namespace ProtoCSStruct{
 	          ps.Indent();
 
 
-	          ps.WriteLine((string) ("Dbhero : " + Dbhero.ToString()));
+	          ps.WriteLine("Dbhero : " + Dbhero.ToString());
 
 
 	          // The name is printed together with its numeric value, so values that are not
 	          // defined in the enum can still be spotted.
 	          ps.WriteLine((string) ("HeroType : " + HeroType.ToString() + "(" + ((int) HeroType).ToString() + ")" + ","));
 
-	          ps.WriteLine((string) ("LineupPos : " + LineupPos.ToString() + " }"));
+	          ps.WriteLine("LineupPos : " + LineupPos.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}
@@ -1574,7 +1574,7 @@ namespace ProtoCSStruct{
 	          ps.Indent();
 
 
-	          ps.WriteLine((string) ("List : " + List.ToString() + " }"));
+	          ps.WriteLine("List : " + List.ToString() + " }");
 	          ps.Outdent();
 	          return ps.ToString();
 		}

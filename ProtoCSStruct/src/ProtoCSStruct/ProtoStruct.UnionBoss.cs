@@ -31,7 +31,7 @@ namespace ProtoCSStruct
             int size = 0;
             if (Name.Length != 0)
             {
-                int nameSize = (int)Name.CalculateSize();
+                int nameSize = Name.CalculateSize();
                 // Each term is 1 tag byte, plus the payload, plus the varint length prefix. Field
                 // numbers below 16 keep the tag to a single byte. For example, a 5-byte name costs
                 // 1 + 5 + 1 = 7 bytes, and a 200-byte notice costs 1 + 200 + 2 = 203 bytes,
@@ -40,12 +40,12 @@ namespace ProtoCSStruct
             }
             if (Icon.Length != 0)
             {
-                int iconSize = (int)Icon.CalculateSize();
+                int iconSize = Icon.CalculateSize();
                 size += 1 + iconSize + WireFormat.ComputeLengthSize(iconSize);
             }
             if (Notices.Length != 0)
             {
-                int noticesSize = (int)Notices.CalculateSize();
+                int noticesSize = Notices.CalculateSize();
                 size += 1 + noticesSize + WireFormat.ComputeLengthSize(noticesSize);
             }
             if (NeedPermit != 0)
@@ -243,17 +243,17 @@ namespace ProtoCSStruct
             }
             if (Name.Length != 0)
             {
-                int nameSize = (int)Name.CalculateSize();
+                int nameSize = Name.CalculateSize();
                 size += 1 + nameSize + WireFormat.ComputeLengthSize(nameSize);
             }
             if (Icon.Length != 0)
             {
-                int iconSize = (int)Icon.CalculateSize();
+                int iconSize = Icon.CalculateSize();
                 size += 1 + iconSize + WireFormat.ComputeLengthSize(iconSize);
             }
             if (Notices.Length != 0)
             {
-                int noticesSize = (int)Notices.CalculateSize();
+                int noticesSize = Notices.CalculateSize();
                 size += 1 + noticesSize + WireFormat.ComputeLengthSize(noticesSize);
             }
             if (NeedPermit != 0)
@@ -442,7 +442,7 @@ namespace ProtoCSStruct
             int size = 0;
             if (Name.Length != 0)
             {
-                int nameSize = (int)Name.CalculateSize();
+                int nameSize = Name.CalculateSize();
                 size += 1 + nameSize + WireFormat.ComputeLengthSize(nameSize);
             }
             return size;
@@ -534,7 +534,7 @@ namespace ProtoCSStruct
             }
             if (Name.Length != 0)
             {
-                int nameSize = (int)Name.CalculateSize();
+                int nameSize = Name.CalculateSize();
                 size += 1 + nameSize + WireFormat.ComputeLengthSize(nameSize);
             }
             return size;
@@ -748,7 +748,7 @@ namespace ProtoCSStruct
             // twice for large statistics.
             if (BattleStats.CalculateSize() != 0)
             {
-                int battleStatsSize = (int)BattleStats.CalculateSize();
+                int battleStatsSize = BattleStats.CalculateSize();
                 // For example, a 300-byte BattleStats costs 1 tag byte + 300 + 2 length bytes =
                 // 303 bytes.
                 size += 1 + battleStatsSize + WireFormat.ComputeLengthSize(battleStatsSize);
@@ -759,7 +759,7 @@ namespace ProtoCSStruct
             }
             if (BriefStats.CalculateSize() != 0)
             {
-                int briefStatsSize = (int)BriefStats.CalculateSize();
+                int briefStatsSize = BriefStats.CalculateSize();
                 size += 1 + briefStatsSize + WireFormat.ComputeLengthSize(briefStatsSize);
             }
             return size;
@@ -808,7 +808,7 @@ namespace ProtoCSStruct
             if (BattleStats.CalculateSize() != 0)
             {
                 output.WriteTag(26);
-                int battleStatsSize = (int)BattleStats.CalculateSize();
+                int battleStatsSize = BattleStats.CalculateSize();
                 output.WriteLength(battleStatsSize);
                 BattleStats.WriteTo(output);
             }
@@ -820,7 +820,7 @@ namespace ProtoCSStruct
             if (BriefStats.CalculateSize() != 0)
             {
                 output.WriteTag(42);
-                int briefStatsSize = (int)BriefStats.CalculateSize();
+                int briefStatsSize = BriefStats.CalculateSize();
                 output.WriteLength(briefStatsSize);
                 BriefStats.WriteTo(output);
             }
@@ -1037,7 +1037,7 @@ namespace ProtoCSStruct
             // with tag 42 (field 5, length-delimited) for each element.
             if (InfoList.GetCount() != 0)
             {
-                size += (int)InfoList.CalculateSize(42);
+                size += InfoList.CalculateSize(42);
             }
             return size;
         }
@@ -1195,7 +1195,7 @@ namespace ProtoCSStruct
             // all defaults is sent as absent.
             if (Data.CalculateSize() != 0)
             {
-                int dataSize = (int)Data.CalculateSize();
+                int dataSize = Data.CalculateSize();
                 size += 1 + dataSize + WireFormat.ComputeLengthSize(dataSize);
             }
             return size;
@@ -1226,7 +1226,7 @@ namespace ProtoCSStruct
                 // Tag 18 is field 2, length-delimited. The length prefix precedes Data's own
                 // fields.
                 output.WriteTag(18);
-                int dataSize = (int)Data.CalculateSize();
+                int dataSize = Data.CalculateSize();
                 output.WriteLength(dataSize);
                 Data.WriteTo(output);
             }

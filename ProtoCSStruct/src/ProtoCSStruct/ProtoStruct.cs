@@ -30,25 +30,25 @@ namespace ProtoCSStruct {
             var ret = 0;
             // Zero fields are skipped, following proto3 default elision. A zero read back is the
             // same as the field being absent, so zero cannot be told apart from "not set".
-            if (((int)CardType) != 0) {
+            if (CardType != 0) {
                 // Each field costs one tag byte plus its varint. WriteInt32 sign-extends
                 // negatives, so a negative value takes 10 bytes; a value of 300 takes 2, giving 3
                 // with the tag.
                 ret += 1 + WireFormat.ComputeInt32Size(CardType);
             }
-            if (((int)Diamond) != 0) {
+            if (Diamond != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(Diamond);
             }
-            if (((int)ItemId1) != 0) {
+            if (ItemId1 != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(ItemId1);
             }
-            if (((int)ItemNum1) != 0) {
+            if (ItemNum1 != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(ItemNum1);
             }
-            if (((int)ItemId2) != 0) {
+            if (ItemId2 != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(ItemId2);
             }
-            if (((int)ItemNum2) != 0) {
+            if (ItemNum2 != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(ItemNum2);
             }
             return ret;
@@ -59,27 +59,27 @@ namespace ProtoCSStruct {
         /// </summary>
         public void Clear() {
             // CardType
-            if (((int)CardType) != 0) {
+            if (CardType != 0) {
                 CardType = 0;
             }
             // Diamond
-            if (((int)Diamond) != 0) {
+            if (Diamond != 0) {
                 Diamond = 0;
             }
             // ItemId1
-            if (((int)ItemId1) != 0) {
+            if (ItemId1 != 0) {
                 ItemId1 = 0;
             }
             // ItemNum1
-            if (((int)ItemNum1) != 0) {
+            if (ItemNum1 != 0) {
                 ItemNum1 = 0;
             }
             // ItemId2
-            if (((int)ItemId2) != 0) {
+            if (ItemId2 != 0) {
                 ItemId2 = 0;
             }
             // ItemNum2
-            if (((int)ItemNum2) != 0) {
+            if (ItemNum2 != 0) {
                 ItemNum2 = 0;
             }
         }
@@ -99,34 +99,34 @@ namespace ProtoCSStruct {
 
         public void WriteTo(CodedOutputStream output) {
             // CardType
-            if (((int)CardType) != 0) {
+            if (CardType != 0) {
                 // Tag = field number << 3 | wire type. Here that is 1 << 3 | 0 (varint) = 8. These
                 // tag values must stay the same in CalculateSize, WriteTo and ReadFrom.
                 output.WriteTag(8);
                 output.WriteInt32(CardType);
             }
             // Diamond
-            if (((int)Diamond) != 0) {
+            if (Diamond != 0) {
                 output.WriteTag(16);
                 output.WriteInt32(Diamond);
             }
             // ItemId1
-            if (((int)ItemId1) != 0) {
+            if (ItemId1 != 0) {
                 output.WriteTag(24);
                 output.WriteInt32(ItemId1);
             }
             // ItemNum1
-            if (((int)ItemNum1) != 0) {
+            if (ItemNum1 != 0) {
                 output.WriteTag(32);
                 output.WriteInt32(ItemNum1);
             }
             // ItemId2
-            if (((int)ItemId2) != 0) {
+            if (ItemId2 != 0) {
                 output.WriteTag(40);
                 output.WriteInt32(ItemId2);
             }
             // ItemNum2
-            if (((int)ItemNum2) != 0) {
+            if (ItemNum2 != 0) {
                 output.WriteTag(48);
                 output.WriteInt32(ItemNum2);
             }
@@ -225,13 +225,13 @@ namespace ProtoCSStruct {
 
         public int CalculateSize() {
             var ret = 0;
-            if (((int)VipLevel) != 0) {
+            if (VipLevel != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(VipLevel);
             }
-            if (((int)LevelUpExp) != 0) {
+            if (LevelUpExp != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(LevelUpExp);
             }
-            if (((int)BuyEnergyMax) != 0) {
+            if (BuyEnergyMax != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(BuyEnergyMax);
             }
             // Strings are length-delimited, so the cost is tag byte, length varint, then payload.
@@ -272,15 +272,15 @@ namespace ProtoCSStruct {
         /// </summary>
         public void Clear() {
             // VipLevel
-            if (((int)VipLevel) != 0) {
+            if (VipLevel != 0) {
                 VipLevel = 0;
             }
             // LevelUpExp
-            if (((int)LevelUpExp) != 0) {
+            if (LevelUpExp != 0) {
                 LevelUpExp = 0;
             }
             // BuyEnergyMax
-            if (((int)BuyEnergyMax) != 0) {
+            if (BuyEnergyMax != 0) {
                 BuyEnergyMax = 0;
             }
             // Name
@@ -315,17 +315,17 @@ namespace ProtoCSStruct {
 
         public void WriteTo(CodedOutputStream output) {
             // VipLevel
-            if (((int)VipLevel) != 0) {
+            if (VipLevel != 0) {
                 output.WriteTag(8);
                 output.WriteInt32(VipLevel);
             }
             // LevelUpExp
-            if (((int)LevelUpExp) != 0) {
+            if (LevelUpExp != 0) {
                 output.WriteTag(16);
                 output.WriteInt32(LevelUpExp);
             }
             // BuyEnergyMax
-            if (((int)BuyEnergyMax) != 0) {
+            if (BuyEnergyMax != 0) {
                 output.WriteTag(24);
                 output.WriteInt32(BuyEnergyMax);
             }
@@ -469,10 +469,10 @@ namespace ProtoCSStruct {
 
         public int CalculateSize() {
             var ret = 0;
-            if (((int)Id) != 0) {
+            if (Id != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(Id);
             }
-            if (((int)Day) != 0) {
+            if (Day != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(Day);
             }
             if (ItemName.Length != 0) {
@@ -492,11 +492,11 @@ namespace ProtoCSStruct {
 
         public void Clear() {
             // Id
-            if (((int)Id) != 0) {
+            if (Id != 0) {
                 Id = 0;
             }
             // Day
-            if (((int)Day) != 0) {
+            if (Day != 0) {
                 Day = 0;
             }
             // ItemName
@@ -517,12 +517,12 @@ namespace ProtoCSStruct {
 
         public void WriteTo(CodedOutputStream output) {
             // Id
-            if (((int)Id) != 0) {
+            if (Id != 0) {
                 output.WriteTag(8);
                 output.WriteInt32(Id);
             }
             // Day
-            if (((int)Day) != 0) {
+            if (Day != 0) {
                 output.WriteTag(16);
                 output.WriteInt32(Day);
             }
@@ -642,82 +642,82 @@ namespace ProtoCSStruct {
         /// </summary>
         public int CalculateSize() {
             var ret = 0;
-            if (((int)CardIndex) != 0) {
+            if (CardIndex != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(CardIndex);
             }
-            if (((int)Seq) != 0) {
+            if (Seq != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(Seq);
             }
-            if (((int)CostDiamond) != 0) {
+            if (CostDiamond != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(CostDiamond);
             }
-            if (((int)PasscardPoint) != 0) {
+            if (PasscardPoint != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PasscardPoint);
             }
-            if (((int)Passbattle) != 0) {
+            if (Passbattle != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(Passbattle);
             }
-            if (((int)FreeType) != 0) {
+            if (FreeType != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(FreeType);
             }
-            if (((int)FreeId) != 0) {
+            if (FreeId != 0) {
                 // Field numbers 1 to 15 fit a one-byte tag, so each of these adds 1 for the tag
                 // plus the varint size of the value.
                 ret += 1 + WireFormat.ComputeInt32Size(FreeId);
             }
-            if (((int)FreeValue) != 0) {
+            if (FreeValue != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(FreeValue);
             }
-            if (((int)FreePriority) != 0) {
+            if (FreePriority != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(FreePriority);
             }
-            if (((int)PayType) != 0) {
+            if (PayType != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PayType);
             }
-            if (((int)PayId) != 0) {
+            if (PayId != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PayId);
             }
-            if (((int)PayValue) != 0) {
+            if (PayValue != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PayValue);
             }
-            if (((int)PayTypePriority) != 0) {
+            if (PayTypePriority != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PayTypePriority);
             }
-            if (((int)PayType2) != 0) {
+            if (PayType2 != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PayType2);
             }
-            if (((int)PayId2) != 0) {
+            if (PayId2 != 0) {
                 ret += 1 + WireFormat.ComputeInt32Size(PayId2);
             }
-            if (((int)PayValue2) != 0) {
+            if (PayValue2 != 0) {
                 // Field numbers 16 and up need a two-byte tag varint, so the tag overhead here is
                 // 2 rather than 1. Tag 128 for field 16 varint encodes as two bytes, which is why
                 // this and every later field adds 2. Changing it back to 1 makes CalculateSize
                 // disagree with WriteTo by one byte per non-zero field.
                 ret += 2 + WireFormat.ComputeInt32Size(PayValue2);
             }
-            if (((int)PayType2Priority) != 0) {
+            if (PayType2Priority != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(PayType2Priority);
             }
-            if (((int)PaySpecialReward) != 0) {
+            if (PaySpecialReward != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(PaySpecialReward);
             }
-            if (((int)PaySpecialRewardParam) != 0) {
+            if (PaySpecialRewardParam != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(PaySpecialRewardParam);
             }
-            if (((int)PaySpecialRewardParam2) != 0) {
+            if (PaySpecialRewardParam2 != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(PaySpecialRewardParam2);
             }
-            if (((int)IsImportantReward1) != 0) {
+            if (IsImportantReward1 != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(IsImportantReward1);
             }
-            if (((int)IsImportantReward2) != 0) {
+            if (IsImportantReward2 != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(IsImportantReward2);
             }
-            if (((int)IsImportantReward3) != 0) {
+            if (IsImportantReward3 != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(IsImportantReward3);
             }
-            if (((int)IsNode) != 0) {
+            if (IsNode != 0) {
                 ret += 2 + WireFormat.ComputeInt32Size(IsNode);
             }
             return ret;
@@ -725,99 +725,99 @@ namespace ProtoCSStruct {
 
         public void Clear() {
             // CardIndex
-            if (((int)CardIndex) != 0) {
+            if (CardIndex != 0) {
                 CardIndex = 0;
             }
             // Seq
-            if (((int)Seq) != 0) {
+            if (Seq != 0) {
                 Seq = 0;
             }
             // CostDiamond
-            if (((int)CostDiamond) != 0) {
+            if (CostDiamond != 0) {
                 CostDiamond = 0;
             }
             // PasscardPoint
-            if (((int)PasscardPoint) != 0) {
+            if (PasscardPoint != 0) {
                 PasscardPoint = 0;
             }
             // Passbattle
-            if (((int)Passbattle) != 0) {
+            if (Passbattle != 0) {
                 Passbattle = 0;
             }
             // FreeType
-            if (((int)FreeType) != 0) {
+            if (FreeType != 0) {
                 FreeType = 0;
             }
             // FreeId
-            if (((int)FreeId) != 0) {
+            if (FreeId != 0) {
                 FreeId = 0;
             }
             // FreeValue
-            if (((int)FreeValue) != 0) {
+            if (FreeValue != 0) {
                 FreeValue = 0;
             }
             // FreePriority
-            if (((int)FreePriority) != 0) {
+            if (FreePriority != 0) {
                 FreePriority = 0;
             }
             // PayType
-            if (((int)PayType) != 0) {
+            if (PayType != 0) {
                 PayType = 0;
             }
             // PayId
-            if (((int)PayId) != 0) {
+            if (PayId != 0) {
                 PayId = 0;
             }
             // PayValue
-            if (((int)PayValue) != 0) {
+            if (PayValue != 0) {
                 PayValue = 0;
             }
             // PayTypePriority
-            if (((int)PayTypePriority) != 0) {
+            if (PayTypePriority != 0) {
                 PayTypePriority = 0;
             }
             // PayType2
-            if (((int)PayType2) != 0) {
+            if (PayType2 != 0) {
                 PayType2 = 0;
             }
             // PayId2
-            if (((int)PayId2) != 0) {
+            if (PayId2 != 0) {
                 PayId2 = 0;
             }
             // PayValue2
-            if (((int)PayValue2) != 0) {
+            if (PayValue2 != 0) {
                 PayValue2 = 0;
             }
             // PayType2Priority
-            if (((int)PayType2Priority) != 0) {
+            if (PayType2Priority != 0) {
                 PayType2Priority = 0;
             }
             // PaySpecialReward
-            if (((int)PaySpecialReward) != 0) {
+            if (PaySpecialReward != 0) {
                 PaySpecialReward = 0;
             }
             // PaySpecialRewardParam
-            if (((int)PaySpecialRewardParam) != 0) {
+            if (PaySpecialRewardParam != 0) {
                 PaySpecialRewardParam = 0;
             }
             // PaySpecialRewardParam2
-            if (((int)PaySpecialRewardParam2) != 0) {
+            if (PaySpecialRewardParam2 != 0) {
                 PaySpecialRewardParam2 = 0;
             }
             // IsImportantReward1
-            if (((int)IsImportantReward1) != 0) {
+            if (IsImportantReward1 != 0) {
                 IsImportantReward1 = 0;
             }
             // IsImportantReward2
-            if (((int)IsImportantReward2) != 0) {
+            if (IsImportantReward2 != 0) {
                 IsImportantReward2 = 0;
             }
             // IsImportantReward3
-            if (((int)IsImportantReward3) != 0) {
+            if (IsImportantReward3 != 0) {
                 IsImportantReward3 = 0;
             }
             // IsNode
-            if (((int)IsNode) != 0) {
+            if (IsNode != 0) {
                 IsNode = 0;
             }
         }
@@ -851,124 +851,124 @@ namespace ProtoCSStruct {
 
         public void WriteTo(CodedOutputStream output) {
             // CardIndex
-            if (((int)CardIndex) != 0) {
+            if (CardIndex != 0) {
                 output.WriteTag(8);
                 output.WriteInt32(CardIndex);
             }
             // Seq
-            if (((int)Seq) != 0) {
+            if (Seq != 0) {
                 output.WriteTag(16);
                 output.WriteInt32(Seq);
             }
             // CostDiamond
-            if (((int)CostDiamond) != 0) {
+            if (CostDiamond != 0) {
                 output.WriteTag(24);
                 output.WriteInt32(CostDiamond);
             }
             // PasscardPoint
-            if (((int)PasscardPoint) != 0) {
+            if (PasscardPoint != 0) {
                 output.WriteTag(32);
                 output.WriteInt32(PasscardPoint);
             }
             // Passbattle
-            if (((int)Passbattle) != 0) {
+            if (Passbattle != 0) {
                 output.WriteTag(40);
                 output.WriteInt32(Passbattle);
             }
             // FreeType
-            if (((int)FreeType) != 0) {
+            if (FreeType != 0) {
                 output.WriteTag(48);
                 output.WriteInt32(FreeType);
             }
             // FreeId
-            if (((int)FreeId) != 0) {
+            if (FreeId != 0) {
                 output.WriteTag(56);
                 output.WriteInt32(FreeId);
             }
             // FreeValue
-            if (((int)FreeValue) != 0) {
+            if (FreeValue != 0) {
                 output.WriteTag(64);
                 output.WriteInt32(FreeValue);
             }
             // FreePriority
-            if (((int)FreePriority) != 0) {
+            if (FreePriority != 0) {
                 output.WriteTag(72);
                 output.WriteInt32(FreePriority);
             }
             // PayType
-            if (((int)PayType) != 0) {
+            if (PayType != 0) {
                 output.WriteTag(80);
                 output.WriteInt32(PayType);
             }
             // PayId
-            if (((int)PayId) != 0) {
+            if (PayId != 0) {
                 output.WriteTag(88);
                 output.WriteInt32(PayId);
             }
             // PayValue
-            if (((int)PayValue) != 0) {
+            if (PayValue != 0) {
                 output.WriteTag(96);
                 output.WriteInt32(PayValue);
             }
             // PayTypePriority
-            if (((int)PayTypePriority) != 0) {
+            if (PayTypePriority != 0) {
                 output.WriteTag(104);
                 output.WriteInt32(PayTypePriority);
             }
             // PayType2
-            if (((int)PayType2) != 0) {
+            if (PayType2 != 0) {
                 output.WriteTag(112);
                 output.WriteInt32(PayType2);
             }
             // PayId2
-            if (((int)PayId2) != 0) {
+            if (PayId2 != 0) {
                 output.WriteTag(120);
                 output.WriteInt32(PayId2);
             }
             // PayValue2
-            if (((int)PayValue2) != 0) {
+            if (PayValue2 != 0) {
                 // Tag 128 is field 16, wire type 0 (16 << 3 | 0). It is the first tag in this
                 // struct that takes two varint bytes, and it matches the "2 +" in CalculateSize.
                 output.WriteTag(128);
                 output.WriteInt32(PayValue2);
             }
             // PayType2Priority
-            if (((int)PayType2Priority) != 0) {
+            if (PayType2Priority != 0) {
                 output.WriteTag(136);
                 output.WriteInt32(PayType2Priority);
             }
             // PaySpecialReward
-            if (((int)PaySpecialReward) != 0) {
+            if (PaySpecialReward != 0) {
                 output.WriteTag(144);
                 output.WriteInt32(PaySpecialReward);
             }
             // PaySpecialRewardParam
-            if (((int)PaySpecialRewardParam) != 0) {
+            if (PaySpecialRewardParam != 0) {
                 output.WriteTag(152);
                 output.WriteInt32(PaySpecialRewardParam);
             }
             // PaySpecialRewardParam2
-            if (((int)PaySpecialRewardParam2) != 0) {
+            if (PaySpecialRewardParam2 != 0) {
                 output.WriteTag(160);
                 output.WriteInt32(PaySpecialRewardParam2);
             }
             // IsImportantReward1
-            if (((int)IsImportantReward1) != 0) {
+            if (IsImportantReward1 != 0) {
                 output.WriteTag(168);
                 output.WriteInt32(IsImportantReward1);
             }
             // IsImportantReward2
-            if (((int)IsImportantReward2) != 0) {
+            if (IsImportantReward2 != 0) {
                 output.WriteTag(176);
                 output.WriteInt32(IsImportantReward2);
             }
             // IsImportantReward3
-            if (((int)IsImportantReward3) != 0) {
+            if (IsImportantReward3 != 0) {
                 output.WriteTag(184);
                 output.WriteInt32(IsImportantReward3);
             }
             // IsNode
-            if (((int)IsNode) != 0) {
+            if (IsNode != 0) {
                 // 192 is field 24, the last one (24 << 3). Adding a field 25 would give tag 200,
                 // which still takes a two-byte tag.
                 output.WriteTag(192);

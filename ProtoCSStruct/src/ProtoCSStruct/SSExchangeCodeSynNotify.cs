@@ -31,10 +31,10 @@ namespace ProtoCSStruct
                 var tmpSize = ExchangeCode.CalculateSize();
                 size += 1 + tmpSize + WireFormat.ComputeLengthSize(tmpSize);
             }
-            if(BeginTime != (long) 0) {
+            if(BeginTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(BeginTime);
             }
-            if(EndTime != (long) 0) {
+            if(EndTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(EndTime);
             }
             // Field 6 is absent: numbering goes from 5 straight to 7, here and in ReadFrom.
@@ -61,11 +61,11 @@ namespace ProtoCSStruct
                 Id = 0;
             }
             ExchangeCode.Clear();
-            if(BeginTime != (long) 0) {
-                BeginTime = (long) 0;
+            if(BeginTime != 0) {
+                BeginTime = 0;
             }
-            if(EndTime != (long) 0) {
-                EndTime = (long) 0;
+            if(EndTime != 0) {
+                EndTime = 0;
             }
             if(Mainline != 0) {
                 Mainline = 0;
@@ -98,11 +98,11 @@ namespace ProtoCSStruct
                 output.WriteTag(2, WireFormat.WireType.LengthDelimited);
                 ExchangeCode.WriteTo(output);
             }
-            if(BeginTime != (long) 0) {
+            if(BeginTime != 0) {
                 output.WriteTag(3, WireFormat.WireType.Varint);
                 output.WriteInt64(BeginTime);
             }
-            if(EndTime != (long) 0) {
+            if(EndTime != 0) {
                 output.WriteTag(4, WireFormat.WireType.Varint);
                 output.WriteInt64(EndTime);
             }
@@ -370,7 +370,7 @@ namespace ProtoCSStruct
 
         public int CalculateSize() {
             int size = 0;
-            if(Uid != (long) 0) {
+            if(Uid != 0) {
                 // Uid is int64, so it takes one tag byte plus one to ten varint bytes; a negative
                 // value always takes the full ten.
                 size += 1 + WireFormat.ComputeInt64Size(Uid);
@@ -382,8 +382,8 @@ namespace ProtoCSStruct
         }
 
         public void Clear() {
-            if(Uid != (long) 0) {
-                Uid = (long) 0;
+            if(Uid != 0) {
+                Uid = 0;
             }
             if(CodeId != 0) {
                 CodeId = 0;
@@ -395,7 +395,7 @@ namespace ProtoCSStruct
             this.CodeId = other.CodeId;
         }
         public void WriteTo(CodedOutputStream output) {
-            if(Uid != (long) 0) {
+            if(Uid != 0) {
                 output.WriteTag(1, WireFormat.WireType.Varint);
                 output.WriteInt64(Uid);
             }

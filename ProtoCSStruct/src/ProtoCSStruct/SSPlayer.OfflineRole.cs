@@ -27,7 +27,7 @@ namespace ProtoCSStruct {
   
 
     public int StructSizeof() {
-      return (int)SizeOf;
+      return SizeOf;
     }
 
     public string GetName() {
@@ -177,7 +177,7 @@ namespace ProtoCSStruct {
   
 
     public int StructSizeof() {
-      return (int)SizeOf;
+      return SizeOf;
     }
 
     public string GetName() {
@@ -365,7 +365,7 @@ namespace ProtoCSStruct {
   
 
     public int StructSizeof() {
-      return (int)SizeOf;
+      return SizeOf;
     }
 
     public string GetName() {
@@ -483,7 +483,7 @@ namespace ProtoCSStruct {
   
 
     public int StructSizeof() {
-      return (int)SizeOf;
+      return SizeOf;
     }
 
     public string GetName() {

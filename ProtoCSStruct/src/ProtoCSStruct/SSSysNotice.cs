@@ -56,10 +56,10 @@ namespace ProtoCSStruct
                 // takes ten bytes, so Seq = -1 costs 11.
                 size += 1 + WireFormat.ComputeInt32Size(Seq);
             }
-            if(StartTime != (long) 0) {
+            if(StartTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(StartTime);
             }
-            if(EndTime != (long) 0) {
+            if(EndTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(EndTime);
             }
             if(Title.Length != 0) {
@@ -127,7 +127,7 @@ namespace ProtoCSStruct
             if(Dungeonid != 0) {
                 size += 2 + WireFormat.ComputeInt32Size(Dungeonid);
             }
-            if(Uptime != (long) 0) {
+            if(Uptime != 0) {
                 size += 2 + WireFormat.ComputeInt64Size(Uptime);
             }
             if(Intervaldays != 0) {
@@ -163,11 +163,11 @@ namespace ProtoCSStruct
             if(Seq != 0) {
                 Seq = 0;
             }
-            if(StartTime != (long) 0) {
-                StartTime = (long) 0;
+            if(StartTime != 0) {
+                StartTime = 0;
             }
-            if(EndTime != (long) 0) {
-                EndTime = (long) 0;
+            if(EndTime != 0) {
+                EndTime = 0;
             }
             Title.Clear();
             Content.Clear();
@@ -204,8 +204,8 @@ namespace ProtoCSStruct
             if(Dungeonid != 0) {
                 Dungeonid = 0;
             }
-            if(Uptime != (long) 0) {
-                Uptime = (long) 0;
+            if(Uptime != 0) {
+                Uptime = 0;
             }
             if(Intervaldays != 0) {
                 Intervaldays = 0;
@@ -267,11 +267,11 @@ namespace ProtoCSStruct
                 output.WriteTag(1, WireFormat.WireType.Varint);
                 output.WriteInt32(Seq);
             }
-            if(StartTime != (long) 0) {
+            if(StartTime != 0) {
                 output.WriteTag(2, WireFormat.WireType.Varint);
                 output.WriteInt64(StartTime);
             }
-            if(EndTime != (long) 0) {
+            if(EndTime != 0) {
                 output.WriteTag(3, WireFormat.WireType.Varint);
                 output.WriteInt64(EndTime);
             }
@@ -344,7 +344,7 @@ namespace ProtoCSStruct
                 output.WriteTag(21, WireFormat.WireType.Varint);
                 output.WriteInt32(Dungeonid);
             }
-            if(Uptime != (long) 0) {
+            if(Uptime != 0) {
                 output.WriteTag(22, WireFormat.WireType.Varint);
                 output.WriteInt64(Uptime);
             }

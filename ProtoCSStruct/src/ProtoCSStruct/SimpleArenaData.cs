@@ -42,7 +42,7 @@ namespace ProtoCSStruct
             }
             // CurrRank is Int64, so a negative rank would encode as a 10-byte varint, giving 11
             // bytes with its tag.
-            if (CurrRank != (Int64)0) {
+            if (CurrRank != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(CurrRank);
             }
             if (Integral != 0) {
@@ -62,13 +62,13 @@ namespace ProtoCSStruct
             if (StarCoinBox != 0) {
                 size += 1 + WireFormat.ComputeInt32Size(StarCoinBox);
             }
-            if (LastTakeStarCoinTime != (Int64)0) {
+            if (LastTakeStarCoinTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(LastTakeStarCoinTime);
             }
             if (IsPeakRegister != 0) {
                 size += 1 + WireFormat.ComputeInt32Size(IsPeakRegister);
             }
-            if (CurBenginTime != (Int64)0) {
+            if (CurBenginTime != 0) {
                 size += 1 + WireFormat.ComputeInt64Size(CurBenginTime);
             }
             return size;
@@ -79,7 +79,7 @@ namespace ProtoCSStruct
             if ((int)Type != 0) {
                 Type = ArenaType.None;
             }
-            if (CurrRank != (Int64)0) {
+            if (CurrRank != 0) {
                 CurrRank = 0;
             }
             if (Integral != 0) {
@@ -95,13 +95,13 @@ namespace ProtoCSStruct
             if (StarCoinBox != 0) {
                 StarCoinBox = 0;
             }
-            if (LastTakeStarCoinTime != (Int64)0) {
+            if (LastTakeStarCoinTime != 0) {
                 LastTakeStarCoinTime = 0;
             }
             if (IsPeakRegister != 0) {
                 IsPeakRegister = 0;
             }
-            if (CurBenginTime != (Int64)0) {
+            if (CurBenginTime != 0) {
                 CurBenginTime = 0;
             }
         }
@@ -126,7 +126,7 @@ namespace ProtoCSStruct
                 output.WriteTag(8);
                 output.WriteEnum((int)Type);
             }
-            if (CurrRank != (Int64)0) {
+            if (CurrRank != 0) {
                 output.WriteTag(16);
                 output.WriteInt64(CurrRank);
             }
@@ -150,7 +150,7 @@ namespace ProtoCSStruct
                 output.WriteTag(56);
                 output.WriteInt32(StarCoinBox);
             }
-            if (LastTakeStarCoinTime != (Int64)0) {
+            if (LastTakeStarCoinTime != 0) {
                 output.WriteTag(64);
                 output.WriteInt64(LastTakeStarCoinTime);
             }
@@ -160,7 +160,7 @@ namespace ProtoCSStruct
                 output.WriteTag(72);
                 output.WriteInt32(IsPeakRegister);
             }
-            if (CurBenginTime != (Int64)0) {
+            if (CurBenginTime != 0) {
                 output.WriteTag(80);
                 output.WriteInt64(CurBenginTime);
             }
