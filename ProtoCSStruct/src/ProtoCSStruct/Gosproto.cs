@@ -33,9 +33,9 @@ public struct CSMapEnterMapReq:IStructMessage<CSMapEnterMapReq> {
 	/// </summary>
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (MapdescId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(MapdescId));
+			size += 1 + (WireFormat.ComputeInt32Size(MapdescId));
 		}
 		// An all-default nested message is left out entirely. The reader then leaves Pos as it
 		// was, so only a cleared Pos round-trips to the same value.
@@ -43,16 +43,16 @@ public struct CSMapEnterMapReq:IStructMessage<CSMapEnterMapReq> {
 			var size__ = this.Pos.CalculateSize();
 			// Length-delimited field: tag, then a varint length, then the body. A 20-byte body
 			// costs 1 + 1 + 20 = 22 bytes.
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
 		if (UseServer != false) {
-			sizeflag__ += 1 + (WireFormat.ComputeBoolSize(UseServer));
+			size += 1 + (WireFormat.ComputeBoolSize(UseServer));
 		}
 		if (Camera.CalculateSize() != 0) {
 			var size__ = this.Camera.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -197,22 +197,22 @@ public struct CSMapEnterMapRes:IStructMessage<CSMapEnterMapRes> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (MapdescId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(MapdescId));
+			size += 1 + (WireFormat.ComputeInt32Size(MapdescId));
 		}
 		if (Pos.CalculateSize() != 0) {
 			var size__ = this.Pos.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
 		if (Ret != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(Ret));
+			size += 1 + (WireFormat.ComputeInt32Size(Ret));
 		}
 		if (Camera.CalculateSize() != 0) {
 			var size__ = this.Camera.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -330,8 +330,8 @@ public struct CSMapLeaveMapReq:IStructMessage<CSMapLeaveMapReq> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
-		return sizeflag__;
+		int size = 0;
+		return size;
 	}
 
 	// clear all fields
@@ -376,11 +376,11 @@ public struct CSMapLeaveMapRes:IStructMessage<CSMapLeaveMapRes> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (Ret != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(Ret));
+			size += 1 + (WireFormat.ComputeInt32Size(Ret));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -453,39 +453,39 @@ public struct CSMapEnterViewNotify:IStructMessage<CSMapEnterViewNotify> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (ActorId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt64Size(ActorId));
+			size += 1 + (WireFormat.ComputeInt64Size(ActorId));
 		}
 		if (ActorType != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(ActorType));
+			size += 1 + (WireFormat.ComputeInt32Size(ActorType));
 		}
 		if (DescId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(DescId));
+			size += 1 + (WireFormat.ComputeInt32Size(DescId));
 		}
 		if (Uid != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt64Size(Uid));
+			size += 1 + (WireFormat.ComputeInt64Size(Uid));
 		}
 		// Emptiness is tested by Length, not by the serialized size, so an empty name is never
 		// written. CalculateSize adds a length prefix here, so PlayerName.WriteTo must emit its
 		// own length before the bytes, which it does since no WriteLength call appears in WriteTo.
 		if (PlayerName.Length != 0) {
 			var size__ = this.PlayerName.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
 		if (Pos.CalculateSize() != 0) {
 			var size__ = this.Pos.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
 		// The repeated field sizes itself and receives the tag so it can count one tag per
 		// element. It is left out when the count is 0.
 		if (Props.GetCount() != 0) {
-			sizeflag__ += Props.CalculateSize(58u);
+			size += Props.CalculateSize(58u);
 		}
 		if (NewStateBits != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(NewStateBits));
+			size += 1 + (WireFormat.ComputeInt32Size(NewStateBits));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -647,11 +647,11 @@ public struct CSMapLeaveViewNotify:IStructMessage<CSMapLeaveViewNotify> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (ActorId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt64Size(ActorId));
+			size += 1 + (WireFormat.ComputeInt64Size(ActorId));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -719,17 +719,17 @@ public struct MapActorOnePropChange:IStructMessage<MapActorOnePropChange> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (Id != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(Id));
+			size += 1 + (WireFormat.ComputeInt32Size(Id));
 		}
 		if (OldValue != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(OldValue));
+			size += 1 + (WireFormat.ComputeInt32Size(OldValue));
 		}
 		if (Newvalue != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(Newvalue));
+			size += 1 + (WireFormat.ComputeInt32Size(Newvalue));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -823,20 +823,20 @@ public struct CSMapActorPropChangeNotify:IStructMessage<CSMapActorPropChangeNoti
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (ActorId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt64Size(ActorId));
+			size += 1 + (WireFormat.ComputeInt64Size(ActorId));
 		}
 		if (Changes.GetCount() != 0) {
-			sizeflag__ += Changes.CalculateSize(18u);
+			size += Changes.CalculateSize(18u);
 		}
 		if (StateUpdate != false) {
-			sizeflag__ += 1 + (WireFormat.ComputeBoolSize(StateUpdate));
+			size += 1 + (WireFormat.ComputeBoolSize(StateUpdate));
 		}
 		if (NewStateBits != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(NewStateBits));
+			size += 1 + (WireFormat.ComputeInt32Size(NewStateBits));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -936,15 +936,15 @@ public struct CSMapActorActionNotify:IStructMessage<CSMapActorActionNotify> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (ActorId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt64Size(ActorId));
+			size += 1 + (WireFormat.ComputeInt64Size(ActorId));
 		}
 		// A zero enum value, which Clear sets as MAATNone, is omitted like any other default.
 		if (ActionType != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeEnumSize((int)ActionType));
+			size += 1 + (WireFormat.ComputeEnumSize((int)ActionType));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -1032,20 +1032,20 @@ public struct RoomLimit:IStructMessage<RoomLimit> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (Diffculty != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(Diffculty));
+			size += 1 + (WireFormat.ComputeInt32Size(Diffculty));
 		}
 		if (LvMin != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(LvMin));
+			size += 1 + (WireFormat.ComputeInt32Size(LvMin));
 		}
 		if (LvMax != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(LvMax));
+			size += 1 + (WireFormat.ComputeInt32Size(LvMax));
 		}
 		if (OpenType != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(OpenType));
+			size += 1 + (WireFormat.ComputeInt32Size(OpenType));
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
@@ -1150,21 +1150,21 @@ public struct CSMapCreateRoomReq:IStructMessage<CSMapCreateRoomReq> {
 
 	public  int CalculateSize() {
 		// 计算本 struct 序列化后的字节数
-		int sizeflag__ = 0;
+		int size = 0;
 		if (InstanceDescId != 0) {
-			sizeflag__ += 1 + (WireFormat.ComputeInt32Size(InstanceDescId));
+			size += 1 + (WireFormat.ComputeInt32Size(InstanceDescId));
 		}
 		if (RoomName.Length != 0) {
 			var size__ = this.RoomName.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
 		// RoomLimit is written only if at least one of its fields is nonzero. Otherwise the
 		// receiver keeps whatever RoomLimit it already holds.
 		if (RoomLimit.CalculateSize() != 0) {
 			var size__ = this.RoomLimit.CalculateSize();
-			sizeflag__ += 1 + size__ + WireFormat.ComputeLengthSize(size__);
+			size += 1 + size__ + WireFormat.ComputeLengthSize(size__);
 		}
-		return sizeflag__;
+		return size;
 	}
 
 	// clear all fields
