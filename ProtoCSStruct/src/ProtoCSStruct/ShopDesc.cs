@@ -491,36 +491,36 @@ namespace ProtoCSStruct
         /// </summary>
         public override string ToString()
         {       
-            MessageFormat __p9 = new MessageFormat();
-            __p9.WriteLine(@"{");
-            __p9.Indent();
-            __p9.WriteLine(@"ShopId : " + ShopId.ToString() + @",");
-            __p9.WriteLine(@"GoodsIndex : " + GoodsIndex.ToString() + @",");
-            __p9.WriteLine(@"GoodsGroup : " + GoodsGroup.ToString() + @",");
-            __p9.WriteLine(@"ShopLV_Min : " + ShopLV_Min.ToString() + @",");
-            __p9.WriteLine(@"ShopLV_Max : " + ShopLV_Max.ToString() + @",");
-            __p9.WriteLine(@"LimitLV_Min : " + LimitLV_Min.ToString() + @",");
-            __p9.WriteLine(@"LimitLV_Max : " + LimitLV_Max.ToString() + @",");
-            __p9.WriteLine(@"LimitMainland_Min : " + LimitMainland_Min.ToString() + @",");
-            __p9.WriteLine(@"LimitMainland_Max : " + LimitMainland_Max.ToString() + @",");
-            __p9.WriteLine(@"LimitBoss_sub : " + LimitBoss_sub.ToString() + @",");
-            __p9.WriteLine(@"LimitBoss_Min : " + LimitBoss_Min.ToString() + @",");
-            __p9.WriteLine(@"LimitBoss_Max : " + LimitBoss_Max.ToString() + @",");
-            __p9.WriteLine(@"Goods_Weight : " + Goods_Weight.ToString() + @",");
-            __p9.WriteLine(@"BuyGoodsType : " + BuyGoodsType.ToString() + @",");
-            __p9.WriteLine(@"BuyGoodsId : " + BuyGoodsId.ToString() + @",");
-            __p9.WriteLine(@"Goods_WareMinNum : " + Goods_WareMinNum.ToString() + @",");
-            __p9.WriteLine(@"Goods_WareMaxNum : " + Goods_WareMaxNum.ToString() + @",");
-            __p9.WriteLine(@"CostGoodsType : " + CostGoodsType.ToString() + @",");
-            __p9.WriteLine(@"CostGoodsId : " + CostGoodsId.ToString() + @",");
-            __p9.WriteLine(@"CostGoodsNum : " + CostGoodsNum.ToString() + @",");
-            __p9.WriteLine(@"Goods_pos : " + Goods_pos.ToString() + @",");
-            __p9.WriteLine(@"MaxBuyTimes : " + MaxBuyTimes.ToString() + @",");
-            __p9.WriteLine(@"IsRareGoods : " + IsRareGoods.ToString() + @",");
-            __p9.WriteLine(@"Sale : " + Sale.ToString() + @",");
-            __p9.WriteLine(@"IsUnit : " + IsUnit.ToString() + @" }");
-            __p9.Outdent();
-            return __p9.ToString();
+            MessageFormat format = new MessageFormat();
+            format.WriteLine(@"{");
+            format.Indent();
+            format.WriteLine(@"ShopId : " + ShopId.ToString() + @",");
+            format.WriteLine(@"GoodsIndex : " + GoodsIndex.ToString() + @",");
+            format.WriteLine(@"GoodsGroup : " + GoodsGroup.ToString() + @",");
+            format.WriteLine(@"ShopLV_Min : " + ShopLV_Min.ToString() + @",");
+            format.WriteLine(@"ShopLV_Max : " + ShopLV_Max.ToString() + @",");
+            format.WriteLine(@"LimitLV_Min : " + LimitLV_Min.ToString() + @",");
+            format.WriteLine(@"LimitLV_Max : " + LimitLV_Max.ToString() + @",");
+            format.WriteLine(@"LimitMainland_Min : " + LimitMainland_Min.ToString() + @",");
+            format.WriteLine(@"LimitMainland_Max : " + LimitMainland_Max.ToString() + @",");
+            format.WriteLine(@"LimitBoss_sub : " + LimitBoss_sub.ToString() + @",");
+            format.WriteLine(@"LimitBoss_Min : " + LimitBoss_Min.ToString() + @",");
+            format.WriteLine(@"LimitBoss_Max : " + LimitBoss_Max.ToString() + @",");
+            format.WriteLine(@"Goods_Weight : " + Goods_Weight.ToString() + @",");
+            format.WriteLine(@"BuyGoodsType : " + BuyGoodsType.ToString() + @",");
+            format.WriteLine(@"BuyGoodsId : " + BuyGoodsId.ToString() + @",");
+            format.WriteLine(@"Goods_WareMinNum : " + Goods_WareMinNum.ToString() + @",");
+            format.WriteLine(@"Goods_WareMaxNum : " + Goods_WareMaxNum.ToString() + @",");
+            format.WriteLine(@"CostGoodsType : " + CostGoodsType.ToString() + @",");
+            format.WriteLine(@"CostGoodsId : " + CostGoodsId.ToString() + @",");
+            format.WriteLine(@"CostGoodsNum : " + CostGoodsNum.ToString() + @",");
+            format.WriteLine(@"Goods_pos : " + Goods_pos.ToString() + @",");
+            format.WriteLine(@"MaxBuyTimes : " + MaxBuyTimes.ToString() + @",");
+            format.WriteLine(@"IsRareGoods : " + IsRareGoods.ToString() + @",");
+            format.WriteLine(@"Sale : " + Sale.ToString() + @",");
+            format.WriteLine(@"IsUnit : " + IsUnit.ToString() + @" }");
+            format.Outdent();
+            return format.ToString();
         }
 
         public static StructMessageParser<strMarketShopGoodsDesc> Parser = new StructMessageParser<strMarketShopGoodsDesc>();
@@ -629,14 +629,14 @@ namespace ProtoCSStruct
 
         public override string ToString()
         {       
-            MessageFormat __p3 = new MessageFormat();
-            __p3.WriteLine(@"{");
-            __p3.Indent();
-            __p3.WriteLine(@"CardType : " + CardType.ToString() + @",");
-            __p3.WriteLine(@"VipLevel : " + VipLevel.ToString() + @",");
-            __p3.WriteLine(@"VipCardDailyReward : " + VipCardDailyReward.ToString() + @" }");
-            __p3.Outdent();
-            return __p3.ToString();
+            MessageFormat format = new MessageFormat();
+            format.WriteLine(@"{");
+            format.Indent();
+            format.WriteLine(@"CardType : " + CardType.ToString() + @",");
+            format.WriteLine(@"VipLevel : " + VipLevel.ToString() + @",");
+            format.WriteLine(@"VipCardDailyReward : " + VipCardDailyReward.ToString() + @" }");
+            format.Outdent();
+            return format.ToString();
         }
 
         public static StructMessageParser<StrMonthlyCardDesc> Parser = new StructMessageParser<StrMonthlyCardDesc>();

@@ -61,9 +61,9 @@ namespace ProtoCSStruct
 
         public override string ToString()
         {       
-            MessageFormat __p2 = new MessageFormat();
-            __p2.WriteLine(@"{ }");
-            return __p2.ToString();
+            MessageFormat format = new MessageFormat();
+            format.WriteLine(@"{ }");
+            return format.ToString();
         }
 
         public static StructMessageParser<CsStrShopMallDescReq> Parser = new StructMessageParser<CsStrShopMallDescReq>();
@@ -211,17 +211,17 @@ namespace ProtoCSStruct
 
         public override string ToString()
         {       
-            MessageFormat __p7 = new MessageFormat();
-            __p7.WriteLine(@"{");
-            __p7.Indent();
-            __p7.WriteLine(@"PayDiamond : " + PayDiamond.ToString() + @",");
-            __p7.WriteLine(@"PassCard : " + PassCard.ToString() + @",");
-            __p7.WriteLine(@"VipCfg : " + VipCfg.ToString() + @",");
-            __p7.WriteLine(@"PayPrepayItem : " + PayPrepayItem.ToString() + @",");
-            __p7.WriteLine(@"MonthlyCard : " + MonthlyCard.ToString() + @",");
-            __p7.WriteLine(@"MarketShop : " + MarketShop.ToString() + @" }");
-            __p7.Outdent();
-            return __p7.ToString();
+            MessageFormat format = new MessageFormat();
+            format.WriteLine(@"{");
+            format.Indent();
+            format.WriteLine(@"PayDiamond : " + PayDiamond.ToString() + @",");
+            format.WriteLine(@"PassCard : " + PassCard.ToString() + @",");
+            format.WriteLine(@"VipCfg : " + VipCfg.ToString() + @",");
+            format.WriteLine(@"PayPrepayItem : " + PayPrepayItem.ToString() + @",");
+            format.WriteLine(@"MonthlyCard : " + MonthlyCard.ToString() + @",");
+            format.WriteLine(@"MarketShop : " + MarketShop.ToString() + @" }");
+            format.Outdent();
+            return format.ToString();
         }
 
         public static StructMessageParser<CsStrShopMallDescRes> Parser = new StructMessageParser<CsStrShopMallDescRes>();
@@ -313,13 +313,13 @@ namespace ProtoCSStruct
 
         public override string ToString()
         {       
-            MessageFormat __p4 = new MessageFormat();
-            __p4.WriteLine(@"{");
-            __p4.Indent();
-            __p4.WriteLine(@"Id : " + Id.ToString() + @",");
-            __p4.WriteLine(@"Value : " + Value.ToString() + @" }");
-            __p4.Outdent();
-            return __p4.ToString();
+            MessageFormat format = new MessageFormat();
+            format.WriteLine(@"{");
+            format.Indent();
+            format.WriteLine(@"Id : " + Id.ToString() + @",");
+            format.WriteLine(@"Value : " + Value.ToString() + @" }");
+            format.Outdent();
+            return format.ToString();
         }
 
         public static StructMessageParser<DBIDValue> Parser = new StructMessageParser<DBIDValue>();
@@ -452,15 +452,15 @@ namespace ProtoCSStruct
 
         public override string ToString()
         {       
-            MessageFormat __p5 = new MessageFormat();
-            __p5.WriteLine(@"{");
-            __p5.Indent();
-            __p5.WriteLine(@"LastWeeklyTime : " + LastWeeklyTime.ToString() + @",");
-            __p5.WriteLine(@"WinChip : " + WinChip.ToString() + @",");
-            __p5.WriteLine(@"ShareFBSignAddDiamond : " + ShareFBSignAddDiamond.ToString() + @",");
-            __p5.WriteLine(@"ReceiveFriendGift : " + ReceiveFriendGift.ToString() + @" }");
-            __p5.Outdent();
-            return __p5.ToString();
+            MessageFormat format = new MessageFormat();
+            format.WriteLine(@"{");
+            format.Indent();
+            format.WriteLine(@"LastWeeklyTime : " + LastWeeklyTime.ToString() + @",");
+            format.WriteLine(@"WinChip : " + WinChip.ToString() + @",");
+            format.WriteLine(@"ShareFBSignAddDiamond : " + ShareFBSignAddDiamond.ToString() + @",");
+            format.WriteLine(@"ReceiveFriendGift : " + ReceiveFriendGift.ToString() + @" }");
+            format.Outdent();
+            return format.ToString();
         }
 
         public static StructMessageParser<DBStatWeekly> Parser = new StructMessageParser<DBStatWeekly>();
