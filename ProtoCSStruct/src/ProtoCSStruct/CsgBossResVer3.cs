@@ -301,8 +301,8 @@ namespace ProtoCSStruct
             {
                 // Tag 18 is field 2, length-delimited: (2 << 3) | 2.
                 output.WriteTag(18U);
-                int res = Data.CalculateSize();
-                output.WriteLength(res);
+                int size = Data.CalculateSize();
+                output.WriteLength(size);
                 Data.WriteTo(output);
             }
         }
@@ -321,7 +321,7 @@ namespace ProtoCSStruct
                     int length = input.ReadLength();
                     // The limit confines Data.ReadFrom to its declared length so it stops at the
                     // nested end instead of consuming the outer fields.
-                    int res = input.PushLimit(length);
+                    int oldLimit = input.PushLimit(length);
                     Data.ReadFrom(input);
                     input.CheckReadEndOfStreamTag();
                     // Reading must end exactly at the limit; stopping early means the nested body
@@ -329,7 +329,7 @@ namespace ProtoCSStruct
                     if (!input.ReachedLimit)
                         throw InvalidProtocolBufferException.TruncatedMessage();
                     // Restores the outer limit so the loop continues with the fields after Data.
-                    input.PopLimit(res);
+                    input.PopLimit(oldLimit);
                     continue;
                 default:
                     input.SkipLastField();
