@@ -324,13 +324,13 @@ namespace Welritra
         public void CheckAllReasonRegisted()
         {
             //检查所有的是否都注册了
-            foreach (var type in typeof(BillChangeItemReason).GetMembers(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public))
+            foreach (var member in typeof(BillChangeItemReason).GetMembers(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public))
             {
                 // Only fields count, so properties or methods added to that class are skipped.
-                if (type.MemberType == System.Reflection.MemberTypes.Field)
+                if (member.MemberType == System.Reflection.MemberTypes.Field)
                 {
                     // Uses the field name, not its value, as the lookup key.
-                    GetReasonIntType(type.Name,true);
+                    GetReasonIntType(member.Name,true);
                 }
             }
         }
