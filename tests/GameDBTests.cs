@@ -255,14 +255,14 @@ namespace GameServer.Tests
             foreach (int group in new[] { 1, 2 })
             {
                 var save = New<SSSaveRankDbReq>(b => { b.V.RankId = 3; b.V.RealmId = Realm; b.V.GroupId = group; b.V.BeginTime = Run; b.V.DataSeq = 8; b.V.Data.RankId = 3; b.V.Data.AwardTime = Run + group; });
-                ref SSSaveRankDbRes saved = ref db.Request(StructMsg.OP_SAVE_RANK_REQ, save, 0, (int)MessageCenter.SSSaveRankDbRes).GetMessage<SSSaveRankDbRes>();
+                ref SSSaveRankDbRes saved = ref db.Request(StructMsg.OP_SAVE_RANK_REQ, save, 0, MessageCenter.SSSaveRankDbRes).GetMessage<SSSaveRankDbRes>();
                 Assert.Equal(8u, saved.DataSeq);
                 ref SSQueryRankDbRes back = ref db.Request(StructMsg.OP_QUERY_RANK_REQ, New<SSQueryRankDbReq>(b => { b.V.RankId = 3; b.V.RealmId = Realm; b.V.GroupId = group; b.V.BeginTime = Run; }),
-                    0, (int)MessageCenter.SSQueryRankDbRes).GetMessage<SSQueryRankDbRes>();
+                    0, MessageCenter.SSQueryRankDbRes).GetMessage<SSQueryRankDbRes>();
                 Assert.Equal(Bytes(ref save.V.Data), Bytes(ref back.Data));
             }
             ref SSQueryRankDbRes none = ref db.Request(StructMsg.OP_QUERY_RANK_REQ, New<SSQueryRankDbReq>(b => { b.V.RankId = 3; b.V.RealmId = Realm; b.V.GroupId = 9; b.V.BeginTime = Run; }),
-                0, (int)MessageCenter.SSQueryRankDbRes).GetMessage<SSQueryRankDbRes>();
+                0, MessageCenter.SSQueryRankDbRes).GetMessage<SSQueryRankDbRes>();
             Assert.Equal(0, none.Data.AwardTime);
         }
 
@@ -272,28 +272,28 @@ namespace GameServer.Tests
             foreach (int arenaGroup in new[] { 1, 2 })
             {
                 var save = New<SSSaveArenaDbReq>(b => { b.V.RankId = 5; b.V.RealmId = Realm; b.V.ArenaGroupId = arenaGroup; b.V.GroupId = 7; b.V.BeginTime = Run; b.V.Data.TotalNum = arenaGroup + 10; });
-                Assert.NotNull(db.Request(StructMsg.OP_SAVE_ARENA_REQ, save, 0, (int)MessageCenter.SSSaveArenaDbRes));
+                Assert.NotNull(db.Request(StructMsg.OP_SAVE_ARENA_REQ, save, 0, MessageCenter.SSSaveArenaDbRes));
                 ref SSQueryArenaDbRes back = ref db.Request(StructMsg.GET_ARENA_DB_REQ,
                     New<SSQueryArenaDbReq>(b => { b.V.RankId = 5; b.V.RealmId = Realm; b.V.ArenaGroupId = arenaGroup; b.V.GroupId = 7; b.V.BeginTime = Run; }),
-                    0, (int)MessageCenter.SSQueryArenaDbRes).GetMessage<SSQueryArenaDbRes>();
+                    0, MessageCenter.SSQueryArenaDbRes).GetMessage<SSQueryArenaDbRes>();
                 Assert.Equal(Bytes(ref save.V.Data), Bytes(ref back.Data));
             }
             ref SSQueryArenaRankRes index = ref db.Request(StructMsg.GET_ARENARANK_DB_REQ, New<SSQueryArenaRankReq>(b => { b.V.RankId = 5; b.V.RealmId = Realm; b.V.BeginTime = Run; }),
-                0, (int)MessageCenter.SSQueryArenaRankRes).GetMessage<SSQueryArenaRankRes>();
+                0, MessageCenter.SSQueryArenaRankRes).GetMessage<SSQueryArenaRankRes>();
             Assert.Equal(2, index.Infos.Count);
             Assert.Equal(7, index.Infos[1].Value);
 
             foreach (long uid in new[] { Uid + 21, Uid + 22 })
             {
                 var defence = New<SSArenaSaveDefenceReq>(b => { b.V.Uid = uid; b.V.RealmId = Realm; b.V.Data.Base.Uid = uid; b.V.Data.Base.WinCount = 3; });
-                Assert.NotNull(db.Request(StructMsg.SAVE_ARENA_DEFENCE_REQ, defence, uid, (int)MessageCenter.SSArenaSaveDefenceRes));
+                Assert.NotNull(db.Request(StructMsg.SAVE_ARENA_DEFENCE_REQ, defence, uid, MessageCenter.SSArenaSaveDefenceRes));
                 ref SSArenaQueryDefenceRes back = ref db.Request(StructMsg.Arena_QUERY_DEFENCE_DB_REQ, New<SSArenaQueryDefenceReq>(b => b.V.Uid = uid),
-                    uid, (int)MessageCenter.SSArenaQueryDefenceRes).GetMessage<SSArenaQueryDefenceRes>();
+                    uid, MessageCenter.SSArenaQueryDefenceRes).GetMessage<SSArenaQueryDefenceRes>();
                 Assert.Equal(0, back.Ret);
                 Assert.Equal(Bytes(ref defence.V.Data), Bytes(ref back.Data));
             }
             ref SSArenaQueryDefenceRes none = ref db.Request(StructMsg.Arena_QUERY_DEFENCE_DB_REQ, New<SSArenaQueryDefenceReq>(b => b.V.Uid = Uid + 29),
-                Uid + 29, (int)MessageCenter.SSArenaQueryDefenceRes).GetMessage<SSArenaQueryDefenceRes>();
+                Uid + 29, MessageCenter.SSArenaQueryDefenceRes).GetMessage<SSArenaQueryDefenceRes>();
             Assert.Equal(-2, none.Ret);
         }
 
@@ -302,9 +302,9 @@ namespace GameServer.Tests
         {
             ulong battle = (ulong)(Uid + 31);
             var video = New<SSArenaSaveVideoReq>(b => { b.V.BattleId = battle; b.V.AttackUid = 5; b.V.DefenceUid = 6; b.V.RealmId = Realm; b.V.EffectiveTimes = 2; b.V.VideoCount = 1; b.V.Video.Data.BattleId = battle; b.V.Video.Data.MainlandId = 9; });
-            Assert.Equal(0, db.Request(StructMsg.ARENA_SAVE_VIDEO_DB_REQ, video, 5, (int)MessageCenter.SSArenaSaveVideoRes).GetMessage<SSArenaSaveVideoRes>().Ret);
+            Assert.Equal(0, db.Request(StructMsg.ARENA_SAVE_VIDEO_DB_REQ, video, 5, MessageCenter.SSArenaSaveVideoRes).GetMessage<SSArenaSaveVideoRes>().Ret);
             var query = New<SSArenaQueryVideoReq>(b => b.V.BattleId = battle);
-            ref SSArenaQueryVideoRes back = ref db.Request(StructMsg.ARENA_GET_VIDEO_DB_REQ, query, 5, (int)MessageCenter.SSArenaQueryVideoRes).GetMessage<SSArenaQueryVideoRes>();
+            ref SSArenaQueryVideoRes back = ref db.Request(StructMsg.ARENA_GET_VIDEO_DB_REQ, query, 5, MessageCenter.SSArenaQueryVideoRes).GetMessage<SSArenaQueryVideoRes>();
             Assert.Equal(0, back.Ret);
             Assert.Equal(6, back.DefenceUid);
             Assert.Equal(Bytes(ref video.V.Video), Bytes(ref back.Data));
@@ -312,8 +312,8 @@ namespace GameServer.Tests
             var release = New<SSArenaDelVideoReq>(b => b.V.BattleIdList.Add(battle));
             for (int left = 1; left >= 0; left--)
             {
-                Assert.Equal(0, db.Request(StructMsg.Arena_DEL_VIDEO_DB_REQ, release, 5, (int)MessageCenter.SSArenaDelVideoRes).GetMessage<SSArenaDelVideoRes>().Ret);
-                ref SSArenaQueryVideoRes after = ref db.Request(StructMsg.ARENA_GET_VIDEO_DB_REQ, query, 5, (int)MessageCenter.SSArenaQueryVideoRes).GetMessage<SSArenaQueryVideoRes>();
+                Assert.Equal(0, db.Request(StructMsg.Arena_DEL_VIDEO_DB_REQ, release, 5, MessageCenter.SSArenaDelVideoRes).GetMessage<SSArenaDelVideoRes>().Ret);
+                ref SSArenaQueryVideoRes after = ref db.Request(StructMsg.ARENA_GET_VIDEO_DB_REQ, query, 5, MessageCenter.SSArenaQueryVideoRes).GetMessage<SSArenaQueryVideoRes>();
                 Assert.Equal(left > 0 ? 0 : -1, after.Ret);
                 Assert.Equal(left, after.EffectiveTimes);
             }
@@ -321,13 +321,13 @@ namespace GameServer.Tests
             foreach (int arenaType in new[] { 1, 2 })
             {
                 var season = New<SSArenaSaveSeasonReq>(b => { b.V.Seq = 6; b.V.ArenaRealmId = Realm; b.V.Info.ArenaType = arenaType; b.V.Info.ArenaRealmId = Realm; b.V.Info.CurSeasonNum = arenaType + 20; });
-                Assert.Equal(0, db.Request(StructMsg.Arena_SAVE_SEASON_DB_REQ, season, 0, (int)MessageCenter.SSArenaSaveSeasonRes).GetMessage<SSArenaSaveSeasonRes>().Ret);
+                Assert.Equal(0, db.Request(StructMsg.Arena_SAVE_SEASON_DB_REQ, season, 0, MessageCenter.SSArenaSaveSeasonRes).GetMessage<SSArenaSaveSeasonRes>().Ret);
                 ref SSArenaQuerySeasonRes info = ref db.Request(StructMsg.Arena_QUERY_SEASON_DB_REQ, New<SSArenaQuerySeasonReq>(b => { b.V.ArenaType = arenaType; b.V.ArenaRealmId = Realm; }),
-                    0, (int)MessageCenter.SSArenaQuerySeasonRes).GetMessage<SSArenaQuerySeasonRes>();
+                    0, MessageCenter.SSArenaQuerySeasonRes).GetMessage<SSArenaQuerySeasonRes>();
                 Assert.Equal(Bytes(ref season.V.Info), Bytes(ref info.Info));
             }
             ref SSArenaQuerySeasonRes none = ref db.Request(StructMsg.Arena_QUERY_SEASON_DB_REQ, New<SSArenaQuerySeasonReq>(b => { b.V.ArenaType = 3; b.V.ArenaRealmId = Realm; }),
-                0, (int)MessageCenter.SSArenaQuerySeasonRes).GetMessage<SSArenaQuerySeasonRes>();
+                0, MessageCenter.SSArenaQuerySeasonRes).GetMessage<SSArenaQuerySeasonRes>();
             Assert.Equal(0, none.Info.CurSeasonNum);
         }
 
