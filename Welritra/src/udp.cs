@@ -30,6 +30,8 @@ namespace Welritra
 
         //kcpconv 到 session 的 map
         private Dictionary<UInt32, UdpSession> clientSession;
+        // The receive callback reads clientSession and feeds its sessions while the main thread updates them.
+        private object m_clientSessionLocker = new object();
 
         internal long LastRecvDataTimeSecond;
         internal long LastSendDataTimeSecond;
@@ -128,7 +130,10 @@ namespace Welritra
         // 主线程调用
         public void Update(long nowMs)
         {
-            UpdateAcceptedSession(nowMs);
+            lock (m_clientSessionLocker)
+            {
+                UpdateAcceptedSession(nowMs);
+            }
             StartReceiveFromAsync();
             StartSendToAsync();
         }
@@ -282,7 +287,7 @@ namespace Welritra
             }
             else
             {
-                OnDataReceive(conv);
+                OnDataReceive(conv, e.RemoteEndPoint);
             }
 
             // A synchronous completion (null sender) is continued by the loop in ReceiveFromAsync.
@@ -292,16 +297,25 @@ namespace Welritra
             }
         }
 
-        private void OnDataReceive(UInt32 conv)
+        private void OnDataReceive(UInt32 conv, EndPoint remoteEP)
         {
             UdpSession? session;
-            if(!clientSession.TryGetValue(conv, out session))
+            lock (m_clientSessionLocker)
             {
-                TraceLog.Error("UdpListener.OnDataReceive kcp conv {0} not exist", conv);
-                return;
-            }
+                if(!clientSession.TryGetValue(conv, out session))
+                {
+                    TraceLog.Error("UdpListener.OnDataReceive kcp conv {0} not exist", conv);
+                    return;
+                }
 
-            session.OnDataReceive(m_recvBuffer, m_recvLength);
+                if (!remoteEP.Equals(session.RemoteEndPoint))
+                {
+                    TraceLog.Error("UdpListener.OnDataReceive kcp conv {0} recv from remote {1}, not its remote {2}", conv, remoteEP, session.RemoteEndPoint);
+                    return;
+                }
+
+                session.OnDataReceive(m_recvBuffer, m_recvLength);
+            }
 
             Queue<MessageData> recvQueue = session.GetReceivedDataQueue();
 
@@ -360,9 +374,18 @@ namespace Welritra
             Kcp.ikcp_decode32u(m_recvBuffer, 4, ref conv);
 
             UdpSession? session;
-            if(!clientSession.TryGetValue(conv, out session))
+            lock (m_clientSessionLocker)
             {
-                TraceLog.Trace("UdpListener.OnClientDisconnect recv from remote {0} conv {1} not exist", remoteEP, conv);
+                if(!clientSession.TryGetValue(conv, out session))
+                {
+                    TraceLog.Trace("UdpListener.OnClientDisconnect recv from remote {0} conv {1} not exist", remoteEP, conv);
+                    return;
+                }
+            }
+
+            if (!remoteEP.Equals(session.RemoteEndPoint))
+            {
+                TraceLog.Error("UdpListener.OnClientDisconnect recv from remote {0} conv {1}, not its remote {2}", remoteEP, conv, session.RemoteEndPoint);
                 return;
             }
 
